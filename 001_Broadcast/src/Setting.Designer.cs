@@ -1,0 +1,4 @@
+namespace Broadcast {
+    partial class Setting {
+    }
+}
