@@ -17,17 +17,12 @@ namespace Broadcast
         private Dorakoko _Dorakoko;
         private UserLocation _UserLocation;
         private LiveConsole _LiveConsole;
-        private Setting _Setting;
         private MenuPanel _MenuPanel;
         private Destination _Destination;
-        private CommentViewer _CommentViewer;
         private Reservations _Reservations;
         private Login _LoginSetting;
         private Voicetext _Voicetext;
-        private User _User;
-        private UserInfo _UserInfo;
         private LocationDisplay _LocationDisplay;
-        private SplashScreen _Splash;
         private MoviePlay _MoviePlay;
         private Version _Version;
         private LoggerAnalysis _LoggerAnalysis;
@@ -37,18 +32,15 @@ namespace Broadcast
         private StudyEdit _StudyEdit;
         private Memo _Memo;
         private Analyser _Analyser;
-        private MessageFormat _MessageFormat;
         private ConnectionError _ConnectionError;
         private Launcher _Launcher;
         private Request _Request;
         private Microsoft.Web.WebView2.WinForms.WebView2 OAuth2;
-        private Microsoft.Web.WebView2.WinForms.WebView2 webView1;
         private Microsoft.Web.WebView2.WinForms.WebView2 webView2;
         private Microsoft.Web.WebView2.WinForms.WebView2 webView3;
         private Microsoft.Web.WebView2.WinForms.WebView2 webView4;
         private Microsoft.Web.WebView2.WinForms.WebView2 webView5;
 
-        private readonly Class.URL _URL;
         private readonly FormClose _FormClose;
         private readonly Microsoft.VisualBasic.Devices.Network network;
         private readonly Class.JsonErrCodeCheck _JsonErrCodeCheck;
@@ -72,14 +64,11 @@ namespace Broadcast
         private DateTime EndTime;
         private string TitleText;
 
-        public string owner_name;
 
-        public string default_community;
 
         private bool isMemberOnly;
 
         private string ChangeLive;
-        private string ElapsedTime;
         private string Level;
 
         /// <summary>
@@ -104,7 +93,6 @@ namespace Broadcast
         //別世代に接続したら判定用に使用
         private bool ConnectedLive = false;
         //チャンネル生放送の場合はtrueを返します
-        private bool IsChannel;
         //アカウントが公式の場合はtrueを返します
         private bool IsOfficial;
 
@@ -220,18 +208,15 @@ namespace Broadcast
         private string[] AnswerSort;
         private System.Collections.Generic.List<string[]> AutoResponseSpeech;
         private System.Collections.Generic.List<string[]> AutoResponseCommand;
-        private System.Collections.Generic.Dictionary<string, string[]> First;
         //ユーザーID取得再生
         private readonly System.Collections.Generic.List<string> CommandGetID;
         private System.Collections.Generic.List<string[]> AutoNotification;
 
         //GPS取得用変数
-        private string Address;
         private string straddress1;
         private string straddress2;
         private string straddress3;
         private string mcode;
-        private string Route;
         private string OtherLat;
         private string OtherLon;
         private string DirectionJ;
@@ -295,9 +280,6 @@ namespace Broadcast
 
         private readonly string LocationDisplayOffline;
         private readonly string LocationDisplayOffline2;
-        private string AddressLD;
-        private string RouteLD;
-        private string InformationLD;
         private string FacilityName;
         private string FacilityAddress;
         private string FacilityCategory;
@@ -833,31 +815,17 @@ namespace Broadcast
 
         private string SelectUserNum;
         private string SelectUserNumOld;
-        private string SelectUserMassage;
-        private string SelectUserID;
-        private string SelectUserColor;
         private string SelectUserName;
-        public string OpenCommunityURL;
-        private bool BatteryPost;
-        private bool BatteryPower;
 
-        private int BatteryPercent;
 
         //ドラコネ位置情報
-        private string SelectLat;
 
-        private string SelectLon;
 
         // AutoNightMode
-        private string ColorSunrise;
 
-        private string ColorSunset;
 
-        private string MoonRise;
 
-        private string MoonSet;
 
-        private string Moon;
 
         //左クリックメニュー
         private bool Press;
@@ -899,7 +867,7 @@ namespace Broadcast
         private static string mComment;
         private List<string> words;
 
-        private WebSocketServer server;
+        private WebSocketSharp.Server.WebSocketServer server;
         private string PostSpeechText;
 
         private readonly System.Collections.Generic.List<string> BluetoothSend;
@@ -962,14 +930,12 @@ namespace Broadcast
         private System.Data.DataColumn dataColumn5;
         private System.Data.DataColumn dataColumn6;
         private System.Data.DataColumn dataColumn7;
-        public System.Windows.Forms.ToolStripStatusLabel Status;
         private System.Windows.Forms.ContextMenuStrip CommentMenu;
         private System.Windows.Forms.ToolStripMenuItem ToolStripNGUser;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem ToolStripCommentCopy;
         private System.Data.DataColumn dataColumn8;
         private System.Windows.Forms.ToolStripMenuItem ToolStripIDCopy;
-        private System.Windows.Forms.ToolStripMenuItem ToolStripColor;
         private System.Windows.Forms.GroupBox StatusGroup;
         private System.Windows.Forms.Panel panel4;
         private System.Windows.Forms.Panel panel3;
@@ -981,7 +947,6 @@ namespace Broadcast
         private System.Windows.Forms.ToolStripStatusLabel Separator2;
         private System.Windows.Forms.ToolStripStatusLabel Separator4;
         private System.Windows.Forms.ToolStripStatusLabel Separator1;
-        private System.Windows.Forms.ToolStripStatusLabel StatusBattery;
         private System.Windows.Forms.ToolStripStatusLabel Separator6;
         private System.Windows.Forms.ToolStripMenuItem ToolStripReservationsTimer;
         public System.Windows.Forms.ToolStripMenuItem ToolStripWakutori;
@@ -1013,9 +978,6 @@ namespace Broadcast
         private System.Windows.Forms.ToolStripMenuItem ToolStripViewMessage;
         private System.Windows.Forms.ToolStripMenuItem ToolStripViewID;
         private System.Windows.Forms.ToolStripMenuItem ToolStripViewPostTime;
-        private System.Windows.Forms.FontDialog fontDialog1;
-        private System.Windows.Forms.ToolStripMenuItem ColorChangeToolStripMenuItem;
-        private System.Windows.Forms.ColorDialog colorDialog1;
         private System.Windows.Forms.ToolStripMenuItem プレイリストToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem OpenListToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem PlayList1ToolStripMenuItem;
@@ -1060,7 +1022,6 @@ namespace Broadcast
         private System.Windows.Forms.ToolStripMenuItem ButtonRestart;
         private System.Windows.Forms.Button ChangeColorPanel;
         private System.Windows.Forms.GroupBox groupBox5;
-        private System.Windows.Forms.DataGridView dataGridView2;
         private System.Windows.Forms.GroupBox groupBox8;
         private System.Windows.Forms.Button button7;
         private System.Windows.Forms.Button button6;
@@ -1117,8 +1078,6 @@ namespace Broadcast
         /// Only one process can hold the port open at a time.
         /// </summary>
         private System.IO.Ports.SerialPort serialPort1;
-        private System.Windows.Forms.DataGridView dataGridView1;
-        public System.Windows.Forms.Panel ColorChange;
         private System.Windows.Forms.Button PlayListClose;
         private System.Windows.Forms.ListBox MusicList;
         private System.Windows.Forms.Button MusicFolderChange;
@@ -1199,43 +1158,26 @@ namespace Broadcast
         public System.Windows.Forms.Label OnReconnect;
         private System.Windows.Forms.Label OnNextWaku;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label EndTimes;
-        private System.Windows.Forms.Label StartTimes;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Panel panel9;
         private System.Windows.Forms.Panel panel10;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.CheckBox CharColor;
         private System.Windows.Forms.CheckBox CommentViewerSort;
         private System.Windows.Forms.Button ChangeFontButton;
         private System.Windows.Forms.GroupBox groupBox4;
         private System.Windows.Forms.CheckBox AutoNightMode;
-        public System.Windows.Forms.RadioButton ColorChangeTimerNight;
         private System.Windows.Forms.Button ResetColor;
-        public System.Windows.Forms.RadioButton ColorChangeTimerDay;
         private System.Windows.Forms.Label label32;
-        private System.Windows.Forms.CheckBox ColorChangeTimer;
-        public System.Windows.Forms.ComboBox comboBox1;
-        public System.Windows.Forms.Button ChangeInfoColor;
         private System.Windows.Forms.Label label40;
         private System.Windows.Forms.Button ChangeColor;
-        public System.Windows.Forms.Button ChangeGridColor;
         private System.Windows.Forms.Label label41;
-        public System.Windows.Forms.Button ChangePastTimeColor;
         private System.Windows.Forms.Label label42;
-        public System.Windows.Forms.Button ChangeIDColor;
         private System.Windows.Forms.Label label43;
-        public System.Windows.Forms.Button ChangeID184Color;
         private System.Windows.Forms.Label label44;
-        public System.Windows.Forms.Button ChangeCasterCommentColor;
         private System.Windows.Forms.Label label45;
-        public System.Windows.Forms.Button ChangeGeneralCommentColor;
         private System.Windows.Forms.Label label46;
-        public System.Windows.Forms.Button ChangeNameColor;
         private System.Windows.Forms.Label label47;
-        public System.Windows.Forms.Button ChangeNumColor;
-        public System.Windows.Forms.Button ChangeBackColor;
         private System.Windows.Forms.Label label48;
         private System.Windows.Forms.Label label49;
         private System.Windows.Forms.Label CommentMode;
@@ -1281,7 +1223,6 @@ namespace Broadcast
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.WebBrowser webBrowser1;
         private System.Windows.Forms.ToolStripMenuItem DorakokoMapNone;
-        private System.Windows.Forms.Button MessageFormat;
         private System.Data.DataTable dataTable3;
         private System.Data.DataColumn dataColumn23;
         private System.Data.DataColumn dataColumn24;
@@ -1357,7 +1298,6 @@ namespace Broadcast
         private System.Windows.Forms.DataGridViewImageColumn UserImage;
         private System.Windows.Forms.DataGridViewTextBoxColumn 名前;
         private System.Windows.Forms.DataGridViewTextBoxColumn コメント;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ID;
         private System.Windows.Forms.DataGridViewTextBoxColumn 投稿時刻;
         private System.Windows.Forms.DataGridViewTextBoxColumn 情報;
         private System.Windows.Forms.DataGridViewTextBoxColumn Permium;
@@ -1404,7 +1344,6 @@ namespace Broadcast
         private System.Data.DataColumn dataColumn30;
         private System.Windows.Forms.ToolStripMenuItem ToolStripSearchMap;
         private System.Windows.Forms.Button RequestList;
-        private System.Windows.Forms.PictureBox Creator;
         private System.Windows.Forms.ToolStripMenuItem ToolStripAddNG;
         private System.Windows.Forms.PictureBox MovieDownload;
         private System.ComponentModel.BackgroundWorker CommentParseTimer;

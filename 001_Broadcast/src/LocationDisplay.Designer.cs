@@ -418,39 +418,5 @@ namespace Broadcast
                 System.Threading.Thread.Sleep(50);  //遅延
             }
         }
-
-        //-------------------- Designer変数 --------------------
-
-        public int ScrollAddressValue;
-        public int ScrollRouteValue;
-        public int ScrollInformationValue;
-        public int ScrollMusicTitleValue;
-        public int ScrollMusicArtistValue;
-        public int ScrollMusicAlbumValue;
-        public int ScrollMusicNextValue;
-        public System.Windows.Forms.Label Address;
-        public System.Windows.Forms.Label Route;
-        public System.Windows.Forms.Label Information;
-        public System.Windows.Forms.Label UpSpeed;
-        public System.Windows.Forms.Label DownSpeed;
-        public System.Windows.Forms.Label Speed;
-        public System.Windows.Forms.Label High;
-        public System.Windows.Forms.Label CPU;
-        public System.Windows.Forms.Label Battery;
-        public System.Windows.Forms.PictureBox Jacket;
-        public System.Windows.Forms.Label MusicTitle;
-        public System.Windows.Forms.Label MusicArtist;
-        public System.Windows.Forms.Label MusicTime;
-        public System.Windows.Forms.Label Direction;
-        public System.Windows.Forms.Label Wakusu;
-        public System.Windows.Forms.Label MusicAlbum;
-        public System.Windows.Forms.Label MusicNext;
-        public System.Windows.Forms.Panel AddressPanel;
-        public System.Windows.Forms.Panel RoutePanel;
-        public System.Windows.Forms.Panel InformationPanel;
-        public System.Windows.Forms.Panel MusicTitlePanel;
-        public System.Windows.Forms.Panel MusicArtistPanel;
-        public System.Windows.Forms.Panel MusicAlbumPanel;
-        public System.Windows.Forms.Panel MusicNextPanel;
     }
 }

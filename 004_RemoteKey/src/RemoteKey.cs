@@ -196,6 +196,14 @@ namespace RemoteKey
             DeviceWatcher.Added += Watcher_DeviceAdded;
             DeviceWatcher.Start();
         }
+        /// <summary>
+        /// Keeps the remote found for the keep-alive read and connects to it.
+        /// </summary>
+        private void Watcher_DeviceAdded(DeviceWatcher sender, DeviceInformation args)
+        {
+            _DeviceInformation = args;
+            StartServiceAsync(args);
+        }
         private async Task StartServiceAsync(DeviceInformation DeviceInfo)
         {
            

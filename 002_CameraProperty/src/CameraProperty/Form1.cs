@@ -131,6 +131,8 @@ namespace CameraProperty
                 StartupTsktray.Checked = Settings.Default.Tsktray;
                 onTopMost.Checked = Settings.Default.OnTopMost;
                 DataSource = "Data Source = '" + Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\CameraProperty\\CameraProperty.db'";
+                // SQLite does not create the folder of the file.
+                System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\CameraProperty");
                 Database.MakeTable(DataSource);
                 Device_Click(this, EventArgs.Empty);
                 DeviceName_SelectedIndexChanged(this, EventArgs.Empty);

@@ -1,0 +1,9 @@
+namespace Broadcast
+{
+    /// <summary>
+    /// Created by Broadcast; none of its members is used.
+    /// </summary>
+    internal class FormClose
+    {
+    }
+}
