@@ -220,7 +220,7 @@ public partial class Broadcast : Form
         return SceneName;
     }
 
-    public void HotKey(string Name, int Num)
+    public void HotKey(string Name, int Num = 0)
     {
         // PushPress stays true while the key push runs on the worker task. It is cleared in
         // finally, so an exception cannot leave it set.
@@ -468,11 +468,11 @@ public partial class Broadcast : Form
         // with the time actually left.
         if (Response.Contains("$RemainTime"))
         {
-            _ = PostMessage(Response.Replace("$RemainTime", time.ToString()));
+            PostMessage(Response.Replace("$RemainTime", time.ToString()));
         }
         else
         {
-            _ = PostMessage(Response);
+            PostMessage(Response);
         }
     }
 
@@ -483,7 +483,7 @@ public partial class Broadcast : Form
             {
                 // The message is read out after a one-second delay, on a background task.
                 Thread.Sleep(1000);
-                _ = Bouyomi(Properties.Settings.Default.AutoNextWakuStart, true, false);
+                Bouyomi(Properties.Settings.Default.AutoNextWakuStart, true, false);
             }
         );
     }
@@ -686,7 +686,7 @@ public partial class Broadcast : Form
                                         }
                                         else
                                         {
-                                            _ = Bouyomi(mes[2], true, false);
+                                            Bouyomi(mes[2], true, false);
                                         }
                                     }
                                 }

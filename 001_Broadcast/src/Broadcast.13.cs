@@ -507,7 +507,7 @@ namespace Broadcast
                 Thread.Sleep(15000);
             }
         }
-        public void ReConnectServer(bool talk)
+        public void ReConnectServer(bool talk = false)
         {
             if (!OnDisconnect)
             {

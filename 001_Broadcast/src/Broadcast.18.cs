@@ -940,7 +940,7 @@ namespace Broadcast
         }
 
         // プレスリリース関連 ユーザー名 ( ) の中身を取る
-        string GetBSPname(string Message)
+        internal string GetBSPname(string Message)
         {
             // For press comments, every known color prefix is stripped, then the name is the text
             // after the last " @ ".
@@ -959,7 +959,7 @@ namespace Broadcast
         }
 
         //プレスリリース対応
-        string GetBSPcomment(string Message)
+        internal string GetBSPcomment(string Message)
         {
             if (Message.StartsWith("/press show "))
             {

@@ -275,7 +275,7 @@ namespace Broadcast
             this.BluetoothSend = new List<string>();
             object[] customAttributes = Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(AssemblyTitleAttribute), false);
             this.AppName = ((AssemblyTitleAttribute)customAttributes[0]).Title;
-            Version version = Assembly.GetAssembly(base.GetType()).GetName().Version;
+            System.Version version = Assembly.GetAssembly(base.GetType()).GetName().Version;
             global::Broadcast.Class.LiveParameter.Version = "Haishintan2 Ver." + version.ToString();
             this.AppVersion = string.Format(this.AppName + " Ver.{0}.{1}.{2}.{3}", new object[]
             {
@@ -301,8 +301,8 @@ namespace Broadcast
             // maxima read just before are written back unchanged.
             ThreadPool.SetMinThreads(200, 200);
             ThreadPool.SetMaxThreads(workerThreads, completionPortThreads);
-            Application.ThreadException += new ThreadExceptionEventHandler(this.Application_ThreadException);
-            Thread.GetDomain().UnhandledException += new UnhandledExceptionEventHandler(this.Application_UnhandledException);
+            Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadException);
+            Thread.GetDomain().UnhandledException += new UnhandledExceptionEventHandler(Application_UnhandledException);
             BassNet.Registration(this.enc.GetString(this._URL.BassNetRegistrationID), this.enc.GetString(this._URL.BassNetRegistrationKey));
             Bass.BASS_PluginLoad("bassflac.dll");
             // Path.GetDirectoryName drops the trailing separator of "...\Broadcast\data\", and one

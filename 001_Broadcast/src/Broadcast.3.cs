@@ -1,4 +1,3 @@
-using Bass.Net;
 using Broadcast.Class;
 using Broadcast.Properties;
 using CoordinateSharp;

@@ -55,7 +55,7 @@ namespace Broadcast
                 CommentViewerBtnChange(_CommentViewer.LocationDisplayMenu, false);
         }
 
-        private void Analyser_Click(object sender, EventArgs e)
+        internal void Analyser_Click(object sender, EventArgs e)
         {
             if (_Analyser == null)
             {
@@ -79,7 +79,7 @@ namespace Broadcast
                 CommentViewerBtnChange(_CommentViewer.Analyser, false);
             _Analyser = null;
         }
-        private void MoviePlayMenuItem_Click(object sender, EventArgs e)
+        internal void MoviePlayMenuItem_Click(object sender, EventArgs e)
         {
             if (_MoviePlay == null)
             {

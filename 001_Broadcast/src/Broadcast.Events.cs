@@ -1122,7 +1122,7 @@ namespace Broadcast
         }
 
         //4.5.0　修正メモ：パネルのトグル表示からMenuPanelの起動にして、完全にトグル表示は廃止。
-        private void MenuPanel_Click(object sender, EventArgs e)
+        internal void MenuPanel_Click(object sender, EventArgs e)
         {
             // The click only flips the checkbox. The form itself is created or closed in
             // CheckedChanged.

@@ -92,7 +92,7 @@ namespace Broadcast
             }
         }
 
-        private Image LoadUserImage(string path)
+        internal Image LoadUserImage(string path)
         {
             string file = string.IsNullOrEmpty(path) || path == "null" ? "" : path + ".jpg";
             if (!UserImageCache.TryGetValue(file, out Image image))
@@ -125,7 +125,7 @@ namespace Broadcast
             }
         }
 
-        private void DataGridView1_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        internal void DataGridView1_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
             DataGridView grid = (DataGridView)sender;
             if (grid.RowHeadersVisible)

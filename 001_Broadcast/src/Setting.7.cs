@@ -6,7 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Configuration;
 using System.Web;
-using Bass.Net;
 using OpenAI_API;
 using OpenAI_API.Completions;
 using VoiceTextWebAPI.Client;

@@ -22,10 +22,10 @@ namespace RemoteKey
         /// </summary>
         public static void RestartApplication()
         {
-            Form Main = Application.OpenForms["RemoteKey"];
-            if (Main != null && Main.InvokeRequired)
+            Form Window = Application.OpenForms["RemoteKey"];
+            if (Window != null && Window.InvokeRequired)
             {
-                Main.BeginInvoke(new Action(RestartApplication));
+                Window.BeginInvoke(new Action(RestartApplication));
                 return;
             }
             Application.Restart();
