@@ -40,6 +40,10 @@ namespace Tests
         public RemoteKeyTests()
         {
             Settings["RestartCheck"] = false;
+            lock (InputSimulator.Pressed)
+            {
+                InputSimulator.Pressed.Clear();
+            }
             Window = new RemoteKey.RemoteKey();
             Field<Label>("label1").TextChanged += (s, e) => Log.Add(((Label)s).Text);
             Window.Show();
