@@ -1,6 +1,6 @@
 // Stand-in for AForge.Video.DirectShow (DirectShow video capture): the camera is a device, so this
 // plain stand-in camera offers three frame sizes and, while started, gives a frame of the chosen
-// size ten times a second, showing the time. Its property page is a message box.
+// size ten times a second, showing the time in its middle. Its property page is a message box.
 using System;
 using System.Drawing;
 using System.Threading;
@@ -70,7 +70,7 @@ namespace AForge.Video.DirectShow
                         using (Graphics graphics = Graphics.FromImage(frame))
                         {
                             graphics.Clear(Color.DimGray);
-                            graphics.DrawString(DateTime.Now.ToLongTimeString(), SystemFonts.DefaultFont, Brushes.White, 8, 8);
+                            graphics.DrawString(DateTime.Now.ToLongTimeString(), SystemFonts.DefaultFont, Brushes.White, new RectangleF(0, 0, frame.Width, frame.Height), new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center });
                         }
 
                         NewFrame?.Invoke(this, new NewFrameEventArgs(frame));
