@@ -619,7 +619,7 @@ namespace Broadcast
 
                                 {
                                     // The response is fetched but not used afterwards.
-                                    var Post = networkAccess3.GetObrarioPage(_URL.Obrario + "Receiver.cgi?AppID=" + Properties.Settings.Default.AppID + "&Lat=" + Class.LiveParameter.Lat + "&Lon=" + Class.LiveParameter.Lon + "&High=" + gpsH + "&Direction=" + gpsD + "&Speed=" + gpsV + "&ID=Broadcast2" + des + "").Replace(" ", "");
+                                    var Post = networkAccess3.GetDorakokoPage(_URL.Obrario + "Receiver.cgi?AppID=" + Properties.Settings.Default.AppID + "&Lat=" + Class.LiveParameter.Lat + "&Lon=" + Class.LiveParameter.Lon + "&High=" + gpsH + "&Direction=" + gpsD + "&Speed=" + gpsV + "&ID=Broadcast2" + des + "").Replace(" ", "");
                                 }
                                   
                             }

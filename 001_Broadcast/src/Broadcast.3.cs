@@ -568,6 +568,11 @@ namespace Broadcast
 				Database.MakeTable(Settings.Default.DataSourceUserData,
 				"KeyAllocation",
 				"('キー' TEXT, '割り当て' TEXT)");
+				// The number pad and the keys around it (0 to 23, Application_Idle), then Esc and F1 to F12
+				// (24 to 36, ProcessCmdKey).
+				Database.MakeKeyAllocation("NumPad0", "NumPad1", "NumPad2", "NumPad3", "NumPad4", "NumPad5", "NumPad6", "NumPad7", "NumPad8", "NumPad9",
+					"Decimal", "Divide", "Multiply", "Subtract", "Add", "PageUp", "PageDown", "Delete", "End", "Insert", "Up", "Right", "Down", "Left",
+					"Esc", "F1", "F2", "F3", "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12");
 
 				Database.MakeTable(Settings.Default.DataSourceUserData,
 				"Launcher",
@@ -652,6 +657,12 @@ namespace Broadcast
 				Database.MakeTable(Settings.Default.DataSourceUserData,
 				"WhatToday",
 				"('Day' TEXT, 'What' TEXT)");
+
+				// The fixed lists of ReadOnly.db, empty where no copy comes with the program.
+				Database.MakeTable(Settings.Default.DataSourceReadOnly, "Anniversary", "('Day' TEXT, 'What' TEXT)");
+				Database.MakeTable(Settings.Default.DataSourceReadOnly, "Flower", "('Day' TEXT, 'What' TEXT)");
+				Database.MakeTable(Settings.Default.DataSourceReadOnly, "Gem", "('Day' TEXT, 'What' TEXT)");
+				Database.MakeTable(Settings.Default.DataSourceReadOnly, "Slope", "('Name' TEXT, 'URL' TEXT)");
 
 				Database.DeleteTable(Settings.Default.DataSourceUserId, @"'- 選択してください -'");
 				Database.DeleteTable(Settings.Default.DataSourceUserId, @"''");

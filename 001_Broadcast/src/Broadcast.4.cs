@@ -452,7 +452,12 @@ namespace Broadcast
             OpenMainPanel();
             NetworkSpeed();
             OpenPanel();
-            Application.Idle += new EventHandler(Application_Idle);
+            // The idle handler only polls the number pad (WPF's Keyboard), so it is attached only
+            // while number-pad operation is on; Mono, which lacks WPF, then fails only there.
+            if (Properties.Settings.Default.TenKey)
+            {
+                Application.Idle += new EventHandler(Application_Idle);
+            }
             Html5CommentGeneratorSetting();
             UpdateSE();
 

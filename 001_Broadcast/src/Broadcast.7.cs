@@ -678,7 +678,7 @@ namespace Broadcast {
 				}
 				if (Properties.Settings.Default.CommandReplace)
 				{
-					string[] commandReplace = CommandReplace;
+					string[] commandReplace = CommandReplace.ToArray();
 					foreach (string command in commandReplace)
 					{
 						if (Message.StartsWith(command))
@@ -908,7 +908,7 @@ namespace Broadcast {
 			MainInfoBox.ScrollToCaret();
 		}
 
-		public void Bouyomi(string Talk, bool InfoAdd, bool NameTalk)
+		public void Bouyomi(string Talk, bool InfoAdd = false, bool NameTalk = false, bool sync = false)
 		{
 			NonConvert = true;
 			string text = CommentReplace(Talk);
@@ -1048,6 +1048,14 @@ namespace Broadcast {
 					_Voicetext.Talk(text);
 					_Voicetext.Close();
 					_Voicetext = null;
+				}
+				else if (sync)
+				{
+					// A synchronous notice is spoken at once instead of waiting in the queue.
+					using (BouyomiChan bouyomi = new BouyomiChan())
+					{
+						bouyomi.Talk(EscapeDataString(text));
+					}
 				}
 				else
 				{

@@ -564,14 +564,12 @@ namespace Broadcast
             this.statusStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.performanceCounter1)).BeginInit();
             this.MainMenu.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dataTable1)).BeginInit();
+            // dataSet1 and dataSet2 (with their tables) are left out of initialisation: a data set in
+            // initialisation holds back its tables, and Mono's DataGridView binds to them at once.
             this.CommentMenu.SuspendLayout();
             this.StatusGroup.SuspendLayout();
             this.groupBox5.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dataSet2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dataTable2)).BeginInit();
             this.groupBox8.SuspendLayout();
             this.MainInfo.SuspendLayout();
             this.splitContainer1.Panel1.SuspendLayout();

@@ -494,7 +494,7 @@ namespace Broadcast
                                     }
                                 }
                             }
-                            Version Ver = System.Reflection.Assembly.GetAssembly(GetType()).GetName().Version;
+                            System.Version Ver = System.Reflection.Assembly.GetAssembly(GetType()).GetName().Version;
                             if (NA.GetUpdate(_URL.Dorakoko + "Activation.cgi?" + Settings.Default.AppID + "&" + Ver).Contains("OK!"))
                             {
                                 Class.LiveParameter.ConnectNetwork = true;

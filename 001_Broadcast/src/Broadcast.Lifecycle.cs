@@ -320,7 +320,7 @@ namespace Broadcast
 
         /// <summary>
         /// Makes the local websocket server that the browser-source overlay
-        /// (LocationDisplay.html) connects to at ws://localhost:50001/. The page that connects
+        /// (LocationDisplay.html) connects to at ws://localhost:50002/. The page that connects
         /// last becomes wslp, which MainTimer feeds with LocationDisplayMakeXml once a second.
         /// </summary>
         private void LocationDisplayStartServer()
@@ -329,7 +329,7 @@ namespace Broadcast
             {
                 if (server == null)
                 {
-                    server = new WebSocketSharp.Server.WebSocketServer(IPAddress.Loopback, 50001);
+                    server = new WebSocketSharp.Server.WebSocketServer(IPAddress.Loopback, 50002);
                     server.AddWebSocketService<LocationDisplayService>("/", () => new LocationDisplayService(this));
                 }
             }

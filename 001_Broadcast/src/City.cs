@@ -207,12 +207,12 @@ namespace Broadcast
           y = "127.680932";
           break;
       }
-      // The result is an anonymous type, so callers outside this assembly can read Lat and Lng
+      // The result is an anonymous type, so callers outside this assembly can read Lat and Lon
       // only by reflection or dynamic.
       return (object)new
       {
         Lat = x,
-        Lng = y
+        Lon = y
       };
     }
   }

@@ -57,8 +57,9 @@ namespace Broadcast
         /// </summary>
         private void SaveEnquete()
         {
-            // A cell still being edited is committed first.
-            Validate();
+            // A cell or new row still being edited is committed first.
+            dataGridView1.EndEdit();
+            BindingContext[dataGridView1.DataSource].EndCurrentEdit();
             Class.Database.RemakeTable(Properties.Settings.Default.DataSourceUserData, "Enquete", Structure);
             using (var connection = new SQLiteConnection(Properties.Settings.Default.DataSourceUserData))
             using (var command = new SQLiteCommand("INSERT INTO Enquete VALUES (@Question, @Item1, @Item2, @Item3, @Item4, @Item5, @Item6, @Item7, @Item8, @Item9)", connection))
@@ -79,8 +80,9 @@ namespace Broadcast
 
         private async void Start_Click(object sender, EventArgs e)
         {
-            // A cell still being edited is committed first.
-            Validate();
+            // A cell or new row still being edited is committed first.
+            dataGridView1.EndEdit();
+            BindingContext[dataGridView1.DataSource].EndCurrentEdit();
             if (!(dataGridView1.CurrentRow?.DataBoundItem is DataRowView view) || string.IsNullOrEmpty(view["Question"].ToString()))
             {
                 return;

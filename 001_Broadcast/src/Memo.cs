@@ -60,8 +60,9 @@ namespace Broadcast
         /// </summary>
         private void SaveMemo()
         {
-            // A cell still being edited is committed first.
-            Validate();
+            // A cell or new row still being edited is committed first.
+            dataGridView1.EndEdit();
+            BindingContext[dataGridView1.DataSource].EndCurrentEdit();
             Class.Database.RemakeTable(Properties.Settings.Default.DataSourceMemo, "Memo", Structure);
             using (var connection = new SQLiteConnection(Properties.Settings.Default.DataSourceMemo))
             using (var command = new SQLiteCommand("INSERT INTO Memo VALUES (@Date, @NGscore, @Num, @Name, @Message, @ID, @PostTime, @Command, @Vpos)", connection))

@@ -127,19 +127,15 @@ namespace Broadcast
             // DaytimeColumn
             // 
             DaytimeColumn.DataPropertyName = "Daytime";
-            DaytimeColumn.FalseValue = "False";
             DaytimeColumn.HeaderText = "昼";
             DaytimeColumn.Name = "DaytimeColumn";
-            DaytimeColumn.TrueValue = "True";
             DaytimeColumn.Width = 40;
             // 
             // NighttimeColumn
             // 
             NighttimeColumn.DataPropertyName = "Nighttime";
-            NighttimeColumn.FalseValue = "False";
             NighttimeColumn.HeaderText = "夜";
             NighttimeColumn.Name = "NighttimeColumn";
-            NighttimeColumn.TrueValue = "True";
             NighttimeColumn.Width = 40;
             // 
             // MessageFormat

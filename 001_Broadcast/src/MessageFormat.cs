@@ -25,13 +25,22 @@ namespace Broadcast
         private void MessageFormat_Load(object sender, EventArgs e)
         {
             Size = Properties.Settings.Default.MessageFormatSize;
+            // Daytime and Nighttime are stored as "True"/"False" and edited as check boxes; new
+            // rows apply day and night until unticked.
+            FormatTable.Columns.Add("Name");
+            FormatTable.Columns.Add("ID");
+            FormatTable.Columns.Add("Format");
+            FormatTable.Columns.Add("Daytime", typeof(bool)).DefaultValue = true;
+            FormatTable.Columns.Add("Nighttime", typeof(bool)).DefaultValue = true;
+            var stored = new DataTable();
             using (var adapter = new SQLiteDataAdapter("SELECT * FROM MessageFormat", Properties.Settings.Default.DataSourceUserData))
             {
-                adapter.Fill(FormatTable);
+                adapter.Fill(stored);
             }
-            // New rows apply day and night until unticked.
-            FormatTable.Columns["Daytime"].DefaultValue = "True";
-            FormatTable.Columns["Nighttime"].DefaultValue = "True";
+            foreach (DataRow row in stored.Rows)
+            {
+                FormatTable.Rows.Add(row["Name"], row["ID"], row["Format"], row["Daytime"].ToString() == "True", row["Nighttime"].ToString() == "True");
+            }
             dataGridView1.DataSource = FormatTable;
         }
 
@@ -50,9 +59,9 @@ namespace Broadcast
         /// </summary>
         private void SaveFormat()
         {
-            // A cell still being edited is committed first.
+            // A cell or new row still being edited is committed first.
             dataGridView1.EndEdit();
-            Validate();
+            BindingContext[dataGridView1.DataSource].EndCurrentEdit();
             Class.Database.RemakeTable(Properties.Settings.Default.DataSourceUserData, "MessageFormat", Structure);
             using (var connection = new SQLiteConnection(Properties.Settings.Default.DataSourceUserData))
             using (var command = new SQLiteCommand("INSERT INTO MessageFormat VALUES (@Name, @ID, @Format, @Daytime, @Nighttime)", connection))

@@ -69,8 +69,9 @@ namespace Broadcast
         /// </summary>
         private void SavePlayer()
         {
-            // A cell still being edited is committed first.
-            Validate();
+            // A cell or new row still being edited is committed first.
+            dataGridView1.EndEdit();
+            BindingContext[dataGridView1.DataSource].EndCurrentEdit();
             Class.Database.RemakeTable(Properties.Settings.Default.DataSourceMoviePlay, "Player", Structure);
             using (var connection = new SQLiteConnection(Properties.Settings.Default.DataSourceMoviePlay))
             using (var command = new SQLiteCommand("INSERT INTO Player VALUES (@LiveID, @Title, @FileName, @Date)", connection))
@@ -93,9 +94,16 @@ namespace Broadcast
         {
             if (!(dataGridView1.CurrentRow?.DataBoundItem is DataRowView row)) return;
             string file = row["FileName"].ToString();
-            if (File.Exists(file))
+            try
             {
-                Process.Start(file);
+                if (File.Exists(file))
+                {
+                    Process.Start(file);
+                }
+            }
+            catch
+            {
+                // With no player for the file, the comments are still replayed.
             }
             string liveID = row["LiveID"].ToString();
             if (!string.IsNullOrEmpty(liveID))

@@ -588,7 +588,7 @@ namespace Broadcast
             {
                 // This copies the file path text, not the file contents. A clipboard failure, such
                 // as the clipboard being locked, is ignored.
-                Clipboard.SetText(Properties.Settings.Default.UserDataPath + @"TextOutput.txt");
+                System.Windows.Forms.Clipboard.SetText(Properties.Settings.Default.UserDataPath + @"TextOutput.txt");
             }
             catch
             {

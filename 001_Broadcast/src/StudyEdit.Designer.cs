@@ -24,6 +24,7 @@ namespace Broadcast
         }
         #region Designer Code
 
+        private Label label1;
         public TextBox textBox1;
         private DataGridView dataGridView1;
         private FlowLayoutPanel flowLayoutPanel1;
@@ -35,6 +36,7 @@ namespace Broadcast
 
         private void InitializeComponent()
         {
+            label1 = new Label();
             textBox1 = new TextBox();
             dataGridView1 = new DataGridView();
             flowLayoutPanel1 = new FlowLayoutPanel();
@@ -46,6 +48,14 @@ namespace Broadcast
             ((System.ComponentModel.ISupportInitialize)dataGridView1).BeginInit();
             flowLayoutPanel1.SuspendLayout();
             SuspendLayout();
+            // 
+            // label1
+            // 
+            label1.AutoSize = true;
+            label1.Dock = DockStyle.Top;
+            label1.Name = "label1";
+            label1.Padding = new Padding(3);
+            label1.Text = "最後に読み上げた文章";
             // 
             // textBox1
             // 
@@ -130,6 +140,7 @@ namespace Broadcast
             ClientSize = new Size(634, 361);
             Controls.Add(dataGridView1);
             Controls.Add(textBox1);
+            Controls.Add(label1);
             Controls.Add(flowLayoutPanel1);
             DataBindings.Add(new Binding("Location", Properties.Settings.Default, "StudyEditLocation", true, DataSourceUpdateMode.OnPropertyChanged));
             ForeColor = Color.WhiteSmoke;

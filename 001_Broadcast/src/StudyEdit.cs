@@ -41,8 +41,9 @@ namespace Broadcast
 
         private void SaveStudy()
         {
-            // A cell still being edited is committed first.
-            Validate();
+            // A cell or new row still being edited is committed first.
+            dataGridView1.EndEdit();
+            BindingContext[dataGridView1.DataSource].EndCurrentEdit();
             Class.Database.RemakeTable(Properties.Settings.Default.DataSourceUserData, "Study", Structure);
             Class.Database.SaveStudy(_Broadcast.dataSet3);
         }

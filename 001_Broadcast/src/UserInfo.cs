@@ -72,7 +72,7 @@ namespace Broadcast
             while (Opacity != 1.0)
             {
                 Opacity += 0.1;
-                Thread.Sleep(Broadcast.Class.LiveParameter.Opacity);
+                Thread.Sleep(LiveParameter.Opacity);
             }
         }
 

@@ -441,6 +441,7 @@ namespace Broadcast
                         //VOICETEXT
                         VoiceTextClient voice = new VoiceTextClient()
                         {
+                            BaseAddress = new Uri(Properties.Settings.Default.VoiceTextServer),
                             APIKey = "YOUR_VOICETEXT_API_KEY",
                             Speaker = Speaker.Hikari,
                             Emotion = Emotion.None,

@@ -24,6 +24,10 @@ YahooMap.Map(app);
 News.Map(app);
 VoiceText.Map(app);
 OpenAI.Map(app);
+Bluesky.Map(app);
+Weather.Map(app);
+Wikipedia.Map(app);
+Horoscope.Map(app);
 BouyomiChan.Start(int.Parse(app.Configuration["bouyomi-port"] ?? "50001"), app.Lifetime.ApplicationStopping);
 
 app.Run();

@@ -19,7 +19,7 @@ static class VoiceText
             var form = request.HasFormContentType ? request.Form : null;
             string text = form?["text"].ToString() ?? "";
             int Number(string name, int min, int max, int fallback) =>
-                form == null || form[name] == "" ? fallback : int.TryParse(form[name], out int v) && v >= min && v <= max ? v : -1;
+                form == null || string.IsNullOrEmpty(form[name]) ? fallback : int.TryParse(form[name], out int v) && v >= min && v <= max ? v : -1;
             int pitch = Number("pitch", 50, 200, 100), speed = Number("speed", 50, 400, 100), volume = Number("volume", 50, 200, 100);
             if (text == "" || text.Length > 200) return Error(400, "text must be 1 to 200 characters");
             if (!Speakers.Contains(form!["speaker"].ToString())) return Error(400, "unknown speaker");

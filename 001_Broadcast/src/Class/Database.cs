@@ -157,6 +157,21 @@ namespace Broadcast.Class
             Execute(dataSource, "CREATE TABLE IF NOT EXISTS " + Q(table) + " " + structure);
         }
 
+        /// <summary>
+        /// Fills an empty KeyAllocation table with one unassigned row per key, in the order the main
+        /// window reads the list by index.
+        /// </summary>
+        public static void MakeKeyAllocation(params string[] keys)
+        {
+            if (Row(UserData, "SELECT count(*) FROM KeyAllocation")[0] == "0")
+            {
+                foreach (string key in keys)
+                {
+                    Execute(UserData, "INSERT INTO KeyAllocation VALUES (@p0, @p1)", key, "割り当てなし");
+                }
+            }
+        }
+
         /// <summary>Drops the table and creates it empty with the given column list.</summary>
         public static void RemakeTable(string dataSource, string table, string structure)
         {

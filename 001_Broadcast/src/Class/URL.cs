@@ -5,7 +5,8 @@ namespace Broadcast.Class
     /// <summary>
     /// The addresses the program reaches. Each server's base address comes from a setting
     /// (NicoLiveServer, NicoServer, NicoApiServer, AccountServer, UpdateServer, LogServer, DorakokoServer,
-    /// PlaylistServer, GeocodingServer, NewsServer, GoogleServer, YahooMapServer), so a run can
+    /// PlaylistServer, GeocodingServer, NewsServer, GoogleServer, YahooMapServer, WeatherServer,
+    /// WikipediaServer, HoroscopeServer, OpenAIServer), so a run can
     /// point it at a stand-in on this machine. Members with {0}, {1}… are String.Format patterns;
     /// the others are prefixes that callers append an ID or a path to.
     /// </summary>
@@ -90,6 +91,18 @@ namespace Broadcast.Class
         public string GoogleNewsSPORTS => News("SPORTS");
         public string GoogleNewsSCIENCE => News("SCIENCE");
         public string GoogleNewsHEALTH => News("HEALTH");
+
+        // The services the comment replies ask. GeoCoder: appid, place; LocalSearchWord: appid, lat, lon,
+        // word; Station and Altitude: appid, lat, lon; Weather: lat, lon; Wikipedia: title; Horoscope:
+        // the date (yyyy/MM/dd); OpenAI: the chat client's ApiUrlFormat (API version, endpoint path).
+        public string GeoCoder => S.YahooMapServer + "geocode/V1/geoCoder?appid={0}&query={1}&results=1";
+        public string LocalSearchWord => S.YahooMapServer + "search/local/V1/localSearch?appid={0}&lat={1}&lon={2}&query={3}&dist=20&sort=dist";
+        public string Station => S.YahooMapServer + "search/local/V1/localSearch?appid={0}&lat={1}&lon={2}&gc=0306006&dist=5&sort=dist";
+        public string Altitude => S.YahooMapServer + "alt/V1/getAltitude?appid={0}&coordinates={2},{1}";
+        public string Weather => S.WeatherServer + "v1/forecast?latitude={0}&longitude={1}&current=temperature_2m,relative_humidity_2m,precipitation,weather_code,wind_speed_10m&daily=weather_code,temperature_2m_max,temperature_2m_min,precipitation_probability_max&wind_speed_unit=ms&timezone=Asia%2FTokyo&forecast_days=2";
+        public string Wikipedia => S.WikipediaServer + "w/api.php?format=json&action=query&prop=extracts&exintro=1&explaintext=1&redirects=1&titles={0}";
+        public string Horoscope => S.HoroscopeServer + "api/horoscope/free/{0}";
+        public string OpenAI => S.OpenAIServer + "{0}/{1}";
 
         private static string News(string topic) => S.NewsServer + "rss/headlines/section/topic/" + topic + "?hl=ja&gl=JP&ceid=JP:ja";
     }

@@ -10658,5 +10658,50 @@ namespace Broadcast.Properties
             get { return (string)this["AccountServer"]; }
             set { this["AccountServer"] = value; }
         }
+
+        [UserScopedSetting]
+        [DebuggerNonUserCode]
+        [DefaultSettingValue("https://api.open-meteo.com/")]
+        public string WeatherServer
+        {
+            get { return (string)this["WeatherServer"]; }
+            set { this["WeatherServer"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DebuggerNonUserCode]
+        [DefaultSettingValue("https://ja.wikipedia.org/")]
+        public string WikipediaServer
+        {
+            get { return (string)this["WikipediaServer"]; }
+            set { this["WikipediaServer"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DebuggerNonUserCode]
+        [DefaultSettingValue("http://api.jugemkey.jp/")]
+        public string HoroscopeServer
+        {
+            get { return (string)this["HoroscopeServer"]; }
+            set { this["HoroscopeServer"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DebuggerNonUserCode]
+        [DefaultSettingValue("https://api.openai.com/")]
+        public string OpenAIServer
+        {
+            get { return (string)this["OpenAIServer"]; }
+            set { this["OpenAIServer"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DebuggerNonUserCode]
+        [DefaultSettingValue("https://api.voicetext.jp/v1/")]
+        public string VoiceTextServer
+        {
+            get { return (string)this["VoiceTextServer"]; }
+            set { this["VoiceTextServer"] = value; }
+        }
     }
 }
