@@ -56,6 +56,7 @@ namespace Tests
                 foreach (string name in new[] { "Broadcast", "CameraProperty", "RemoteKey" })
                 {
                     Directory.CreateDirectory(Path.Combine(local, name));
+                    File.WriteAllText(Path.Combine(local, name, "user.config"), "");
                 }
                 File.WriteAllText(dir + "Install.InstallState", "");
                 File.WriteAllText(dir + "x.tmp", "");
@@ -64,17 +65,18 @@ namespace Tests
 
                 // First run answers No: the user data stays.
                 Assert.Equal("確認", Answer(DialogResult.No));
-                Assert.True(Directory.Exists(Path.Combine(local, "Broadcast")));
+                Assert.True(File.Exists(Path.Combine(local, "Broadcast", "user.config")));
                 Assert.False(File.Exists(dir + "Install.InstallState"));
                 Assert.False(File.Exists(dir + "x.tmp"));
                 Assert.True(File.Exists(dir + "keep.txt"));
                 Assert.False(Directory.Exists(dir + "Broadcast.exe.WebView2"));
 
-                // Second run answers Yes: the three programs' folders go.
+                // Second run answers Yes: the three programs' folders go, with what they held (a
+                // program window left by another test may make its folder again at once).
                 Answer(DialogResult.Yes);
-                Assert.False(Directory.Exists(Path.Combine(local, "Broadcast")));
-                Assert.False(Directory.Exists(Path.Combine(local, "CameraProperty")));
-                Assert.False(Directory.Exists(Path.Combine(local, "RemoteKey")));
+                Assert.False(File.Exists(Path.Combine(local, "Broadcast", "user.config")));
+                Assert.False(File.Exists(Path.Combine(local, "CameraProperty", "user.config")));
+                Assert.False(File.Exists(Path.Combine(local, "RemoteKey", "user.config")));
             }
             finally
             {

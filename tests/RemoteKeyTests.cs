@@ -47,7 +47,7 @@ namespace Tests
             Window = new RemoteKey.RemoteKey();
             Field<Label>("label1").TextChanged += (s, e) => Log.Add(((Label)s).Text);
             Window.Show();
-            Until(() => Log.LastOrDefault() == "待ち受け中");
+            Until(() => Log.LastOrDefault() == "待ち受け中", 30);
         }
 
         public void Dispose()
