@@ -501,6 +501,8 @@ namespace Broadcast
                     this.GetScreenMessage();
                 }
                 this.InitializeComponent();
+                // The grids bind once the data sets are built: under Mono the bindings that the designer adds before them bound the grids to none.
+                this.dataGridView1.BindingContext = this.dataGridView2.BindingContext = new BindingContext();
             }
         }
 

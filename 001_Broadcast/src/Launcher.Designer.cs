@@ -296,7 +296,6 @@ namespace Broadcast
             Controls.Add(DOWN);
             Controls.Add(UP);
             Controls.Add(dataGridView1);
-            DataBindings.Add(new Binding("Location", Properties.Settings.Default, "LauncherLocation", true, DataSourceUpdateMode.OnPropertyChanged));
             ForeColor = Color.WhiteSmoke;
             Icon = (Icon)resources.GetObject("$this.Icon");
             Location = Properties.Settings.Default.LauncherLocation;
@@ -311,6 +310,7 @@ namespace Broadcast
             ((System.ComponentModel.ISupportInitialize)dataGridView1).EndInit();
             ((System.ComponentModel.ISupportInitialize)dataSet1).EndInit();
             ((System.ComponentModel.ISupportInitialize)dataTable1).EndInit();
+            DataBindings.Add(new Binding("Location", Properties.Settings.Default, "LauncherLocation", true, DataSourceUpdateMode.OnPropertyChanged));
             ResumeLayout(false);
         }
 

@@ -62,6 +62,8 @@ namespace Broadcast
             _PropertyInfo.SetValue(dataGridView5, true, null);
             _PropertyInfo.SetValue(dataGridView6, true, null);
             _PropertyInfo.SetValue(dataGridView7, true, null);
+            // The row numbers drawn after each row take the row style's font, which Mono leaves unset.
+            foreach (DataGridView grid in new[] { dataGridView3, dataGridView5, dataGridView6, dataGridView7 }) grid.RowTemplate.DefaultCellStyle.Font = grid.RowsDefaultCellStyle.Font = grid.Font;
 
             Bounds = Settings.Default.SettingBounds;
             Taskmenu();

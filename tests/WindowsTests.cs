@@ -1,0 +1,461 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    // The windows that the main window opens from its menus, each through the menu's own handler.
+    // One start of the program serves all the tests: it runs in an application domain of its own,
+    // on a thread of its own that pumps the messages, and each test's steps run on that thread.
+    public class WindowsTests : IClassFixture<WindowsTests.Program>
+    {
+        private readonly Session session;
+
+        public WindowsTests(Program program)
+        {
+            session = program.Session;
+        }
+
+        [Fact]
+        public void SettingsWindowShowsAllItsTabsAndItsChangesReachTheMainWindow()
+        {
+            Passes(session.Settings());
+        }
+
+        [Fact]
+        public void CommentViewerShowsTheMainWindowsComments()
+        {
+            Passes(session.CommentViewer());
+        }
+
+        [Fact]
+        public void UserWindowListsTheUsersCommentsAndRenamesThem()
+        {
+            Passes(session.User());
+        }
+
+        [Fact]
+        public void StudyEditSavesTheReadingDictionaryThatTheMainWindowReloads()
+        {
+            Passes(session.StudyEdit());
+        }
+
+        [Fact]
+        public void MemoWindowSavesAndDeletesMemos()
+        {
+            Passes(session.Memo());
+        }
+
+        [Fact]
+        public void LauncherSavesItsApplications()
+        {
+            Passes(session.Launcher());
+        }
+
+        [Fact]
+        public void EachToolWindowOpensFromItsMenuAndClosesOnTheSecondClick()
+        {
+            Passes(session.ToolWindows());
+        }
+
+        private static void Passes(string failure)
+        {
+            Assert.True(failure == "", failure);
+        }
+
+        public class Program : IDisposable
+        {
+            private readonly AppDomain domain;
+            public readonly Session Session;
+
+            public Program()
+            {
+                domain = AppDomain.CreateDomain("Broadcast", null, AppDomain.CurrentDomain.SetupInformation);
+                Session = (Session)domain.CreateInstanceAndUnwrap(typeof(Session).Assembly.FullName, typeof(Session).FullName);
+                Session.Start();
+            }
+
+            public void Dispose()
+            {
+                Session.Stop();
+                AppDomain.Unload(domain);
+            }
+        }
+
+        public class Session : MarshalByRefObject
+        {
+            private Broadcast.Broadcast window;
+            private readonly List<string> errors = new List<string>();
+            private string startError;
+            private string liveServer;
+
+            public override object InitializeLifetimeService()
+            {
+                return null;
+            }
+
+            public void Start()
+            {
+                var ready = new ManualResetEvent(false);
+                var ui = new Thread(() =>
+                {
+                    try
+                    {
+                        var settings = (ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+                        settings["LoginID"] = "";
+                        settings["Password"] = "";
+                        settings["CommentViewerWindow"] = false;
+                        // The player window loads the saved programme's page from the live server: here
+                        // an address of this machine where nothing answers.
+                        liveServer = (string)settings["NicoLiveServer"];
+                        settings["NicoLiveServer"] = "http://127.0.0.1:9/live/";
+                        Application.ThreadException += (s, e) => errors.Add(e.Exception.ToString());
+                        // A modal box is answered.
+                        var answer = new System.Windows.Forms.Timer { Interval = 500 };
+                        answer.Tick += (s, e) =>
+                        {
+                            foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                            {
+                                modal.Close();
+                            }
+                        };
+                        answer.Start();
+                        window = new Broadcast.Broadcast();
+                        window.Show();
+                        Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is Broadcast.Login));
+                    }
+                    catch (Exception e)
+                    {
+                        startError = e.ToString();
+                    }
+                    ready.Set();
+                    if (startError == null) Application.Run();
+                });
+                ui.SetApartmentState(ApartmentState.STA);
+                ui.IsBackground = true;
+                ui.Start();
+                Assert.True(ready.WaitOne(TimeSpan.FromSeconds(120)), "start timed out");
+                Assert.Null(startError);
+            }
+
+            public void Stop()
+            {
+                OnUi(() =>
+                {
+                    var settings = (ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+                    settings["NicoLiveServer"] = liveServer;
+                    settings.Save();
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        form.Close();
+                    }
+                    Application.ExitThread();
+                });
+            }
+
+            // Runs a test's steps on the window's thread; gives back what failed, or "".
+            private string OnUi(Action steps)
+            {
+                string result = null;
+                var done = new ManualResetEvent(false);
+                window.BeginInvoke(new Action(() =>
+                {
+                    errors.Clear();
+                    try
+                    {
+                        steps();
+                        result = string.Join("\n", errors);
+                    }
+                    catch (Exception e)
+                    {
+                        result = e + string.Join("\n", errors);
+                    }
+                    done.Set();
+                }));
+                return done.WaitOne(TimeSpan.FromSeconds(180)) ? result : "timed out";
+            }
+
+            // Settings window: its 23 tabs, with those of the jukebox's rest, the privileged
+            // users, the text output and the key assignments; a key assignment and a jukebox
+            // setting changed there are saved on closing and read back by the main window.
+            public string Settings() => OnUi(() =>
+            {
+                Field<ToolStripMenuItem>(window, "Setting").PerformClick();
+                var setting = Until(() => Application.OpenForms.OfType<Broadcast.Setting>().FirstOrDefault(f => f.Visible));
+                Wait(1000);
+                var tabs = Field<TabControl>(setting, "tabControl1").TabPages.Cast<TabPage>().Select(t => t.Name).ToList();
+                Assert.Equal(23, tabs.Count);
+                Assert.Equal(new[] { "ジュークボックス", "運営コメ特権", "テキスト出力", "キー割り当て" }, tabs.Skip(19));
+                Assert.Contains(Field<GroupBox>(setting, "groupBox51"), Field<TabPage>(setting, "キー割り当て").Controls.Cast<Control>());
+
+                DataTable keys = Field<DataSet>(setting, "dataSet4").Tables["Table1"];
+                string assigned = keys.Rows[0]["割り当て"].ToString();
+                keys.Rows[0]["割り当て"] = "窓のテスト";
+                // Each tab with a grid of numbered rows is drawn.
+                foreach (string tab in new[] { "自動応答", "通知1", "運営コメ特権", "テキスト出力", "キー割り当て", "ジュークボックス" })
+                {
+                    Field<TabControl>(setting, "tabControl1").SelectedTab = Field<TabPage>(setting, tab);
+                    Wait(300);
+                }
+                Assert.True(errors.Count == 0, string.Join("\n", errors));
+                CheckBox random = Field<CheckBox>(setting, "JukeboxRandom");
+                bool wasRandom = random.Checked;
+                random.Checked = !wasRandom;
+                Assert.Equal(!wasRandom, ((ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null))["JukeboxRandom"]);
+                setting.Close();
+                Until(() => Field<object>(window, "_Setting") == null ? "" : null);
+                try
+                {
+                    Assert.Equal("窓のテスト", Field<List<string>>(window, "KeyAllocation")[0]);
+                    Assert.Equal(37, Field<List<string>>(window, "KeyAllocation").Count);
+                    Assert.Equal(!wasRandom, Field<ToolStripMenuItem>(window, "MusicRandomToolStripMenuItem").Checked);
+                }
+                finally
+                {
+                    Field<ToolStripMenuItem>(window, "Setting").PerformClick();
+                    setting = Until(() => Application.OpenForms.OfType<Broadcast.Setting>().FirstOrDefault(f => f.Visible));
+                    Wait(1000);
+                    Field<DataSet>(setting, "dataSet4").Tables["Table1"].Rows[0]["割り当て"] = assigned;
+                    Field<CheckBox>(setting, "JukeboxRandom").Checked = wasRandom;
+                    setting.Close();
+                    Until(() => Field<object>(window, "_Setting") == null ? "" : null);
+                }
+            });
+
+            // The external comment viewer copies the main window's comments into its own grid.
+            public string CommentViewer() => OnUi(() =>
+            {
+                DataTable comments = Field<DataSet>(window, "dataSet1").Tables["Table1"];
+                DataRow comment = comments.NewRow();
+                comment["Message"] = "外部ビューアのテスト";
+                comments.Rows.Add(comment);
+                try
+                {
+                    var menu = Field<ToolStripMenuItem>(window, "ToolStripOpenCommentViewer");
+                    menu.PerformClick();
+                    var viewer = Until(() => Application.OpenForms.OfType<Broadcast.CommentViewer>().FirstOrDefault(f => f.Visible));
+                    Until(() => viewer.dataGridView2.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Cells.Cast<DataGridViewCell>().Any(c => "外部ビューアのテスト".Equals(c.Value))));
+                    Assert.True(menu.Checked, "checked");
+                    // Its menu runs the main window's own action: メモ編集 opens and is shown checked.
+                    viewer.Memo.PerformClick();
+                    var memo = Until(() => Application.OpenForms.OfType<Broadcast.Memo>().FirstOrDefault(f => f.Visible));
+                    Assert.True(viewer.Memo.Checked, "memo checked");
+                    viewer.Memo.PerformClick();
+                    Until(() => memo.IsDisposed ? "" : null);
+                    Assert.False(viewer.Memo.Checked, "memo unchecked");
+                    menu.PerformClick();
+                    Until(() => Field<object>(window, "_CommentViewer") == null ? "" : null);
+                    Assert.True(viewer.IsDisposed, "closed");
+                }
+                finally
+                {
+                    comments.Rows.Remove(comment);
+                }
+            });
+
+            // The user window, opened from a comment's menu, lists that user's comments; a name
+            // stored there renames the user's comments in the main window.
+            public string User() => OnUi(() =>
+            {
+                DataTable comments = Field<DataSet>(window, "dataSet1").Tables["Table1"];
+                DataRow comment = comments.NewRow();
+                comment["Num"] = "1";
+                comment["ID"] = "9000001";
+                comment["Name"] = "元の名前";
+                comment["Message"] = "ユーザー窓のテスト";
+                comments.Rows.Add(comment);
+                try
+                {
+                    window.GetType().GetField("SelectUserID", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(window, "9000001");
+                    window.GetType().GetField("SelectUserName", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(window, "元の名前");
+                    Field<ToolStripMenuItem>(window, "ToolStripOpenUserInfo").PerformClick();
+                    var user = Until(() => Application.OpenForms.OfType<Broadcast.User>().FirstOrDefault(f => f.Visible));
+                    Assert.Equal("9000001", user.UserID.Text);
+                    Assert.Equal("ユーザー窓のテスト", Field<DataTable>(user, "CommentTable").Rows.Cast<DataRow>().Single()["Message"].ToString());
+                    user.UserName.Text = "新しい名前";
+                    Field<Button>(user, "Rename").PerformClick();
+                    Wait(500);
+                    Assert.Equal("新しい名前", comment["Name"].ToString());
+                    user.Close();
+                }
+                finally
+                {
+                    comments.Rows.Remove(comment);
+                }
+            });
+
+            // StudyEdit edits the main window's reading dictionary; closing saves it, and the
+            // main window reloads it from the database.
+            public string StudyEdit() => OnUi(() =>
+            {
+                var menu = Field<ToolStripMenuItem>(window, "StudyEdit");
+                menu.PerformClick();
+                var editor = Until(() => Application.OpenForms.OfType<Broadcast.StudyEdit>().FirstOrDefault(f => f.Visible));
+                DataTable study = Field<DataSet>(window, "dataSet3").Tables["Table1"];
+                Assert.Same(study, Field<DataGridView>(editor, "dataGridView1").DataSource);
+                string word = "窓テスト" + DateTime.Now.Ticks;
+                DataRow added = study.NewRow();
+                added["探索文字列"] = word;
+                added["置換後"] = "まどてすと";
+                study.Rows.Add(added);
+                menu.PerformClick();
+                Until(() => Field<object>(window, "_StudyEdit") == null ? "" : null);
+                DataRow saved = Field<DataSet>(window, "dataSet3").Tables["Table1"].Select("探索文字列 = '" + word + "'").SingleOrDefault();
+                Assert.NotNull(saved);
+                Assert.Equal("まどてすと", saved["置換後"].ToString());
+
+                menu.PerformClick();
+                Until(() => Application.OpenForms.OfType<Broadcast.StudyEdit>().FirstOrDefault(f => f.Visible));
+                foreach (DataRow row in Field<DataSet>(window, "dataSet3").Tables["Table1"].Select("探索文字列 LIKE '窓テスト%'"))
+                {
+                    row.Delete();
+                }
+                menu.PerformClick();
+                Until(() => Field<object>(window, "_StudyEdit") == null ? "" : null);
+                Assert.Empty(Field<DataSet>(window, "dataSet3").Tables["Table1"].Select("探索文字列 LIKE '窓テスト%'"));
+            });
+
+            // メモ編集: 保存 writes the memo table and shows what the database holds; a deleted
+            // row is gone after the next 保存.
+            public string Memo() => OnUi(() =>
+            {
+                var menu = Field<ToolStripMenuItem>(window, "Memo");
+                menu.PerformClick();
+                var memo = Until(() => Application.OpenForms.OfType<Broadcast.Memo>().FirstOrDefault(f => f.Visible));
+                Wait(500);
+                DataTable memos = Field<DataTable>(memo, "MemoTable");
+                DataRow row = memos.NewRow();
+                row["Num"] = "7";
+                row["Message"] = "メモ窓のテスト";
+                memos.Rows.Add(row);
+                Button save = Field<Button>(memo, "Save");
+                save.PerformClick();
+                DataRow saved = memos.Select("Message = 'メモ窓のテスト'").SingleOrDefault();
+                Assert.NotNull(saved);
+                Assert.NotSame(row, saved);
+                Assert.Equal("7", saved["Num"].ToString());
+                saved.Delete();
+                save.PerformClick();
+                Assert.Empty(memos.Select("Message = 'メモ窓のテスト'"));
+                menu.PerformClick();
+                Until(() => Field<object>(window, "_Memo") == null ? "" : null);
+            });
+
+            // ランチャー: 保存 writes the applications; the next window loads them again.
+            public string Launcher() => OnUi(() =>
+            {
+                var menu = Field<ToolStripMenuItem>(window, "OpenLauncher");
+                menu.PerformClick();
+                var launcher = Until(() => Application.OpenForms.OfType<Broadcast.Launcher>().FirstOrDefault(f => f.Visible));
+                Wait(500);
+                DataTable apps = Field<DataSet>(launcher, "dataSet1").Tables["Launcher"];
+                DataRow row = apps.NewRow();
+                row["ファイルパス"] = "/bin/true";
+                row["引数"] = "窓のテスト";
+                row["実行するタイミング"] = "配信開始時";
+                row["待機"] = "待機しない";
+                row["遅延"] = "0秒後";
+                apps.Rows.Add(row);
+                Field<Button>(launcher, "SAVE").PerformClick();
+                menu.PerformClick();
+                Until(() => Field<object>(window, "_Launcher") == null ? "" : null);
+
+                menu.PerformClick();
+                launcher = Until(() => Application.OpenForms.OfType<Broadcast.Launcher>().FirstOrDefault(f => f.Visible));
+                Wait(500);
+                apps = Field<DataSet>(launcher, "dataSet1").Tables["Launcher"];
+                DataRow saved = apps.Select("引数 = '窓のテスト'").SingleOrDefault();
+                Assert.NotNull(saved);
+                Assert.Equal("配信開始時", saved["実行するタイミング"].ToString());
+                saved.Delete();
+                menu.PerformClick();
+                Until(() => Field<object>(window, "_Launcher") == null ? "" : null);
+            });
+
+            // Each menu item or button opens its window once, and a second click closes it.
+            public string ToolWindows() => OnUi(() =>
+            {
+                var windows = new (string item, Type form)[]
+                {
+                    ("Analyser", typeof(Broadcast.Analyser)),
+                    ("MoviePlayMenuItem", typeof(Broadcast.MoviePlay)),
+                    ("LoggerAnalysis", typeof(Broadcast.LoggerAnalysis)),
+                    ("MessageFormat", typeof(Broadcast.MessageFormat)),
+                    ("RequestList", typeof(Broadcast.Request)),
+                    ("DestinationRegist", typeof(Broadcast.Destination)),
+                    ("UserLocationToolStripMenuItem", typeof(Broadcast.UserLocation)),
+                    ("Player", typeof(Broadcast.NicoPlayer)),
+                    ("Map", typeof(Broadcast.Dorakoko)),
+                    ("ReservationsTimer", typeof(Broadcast.Reservations)),
+                    ("Enquete", typeof(Broadcast.Enquete)),
+                    ("MovieQuote", typeof(Broadcast.MovieQuote)),
+                };
+                foreach (var (item, form) in windows)
+                {
+                    try
+                    {
+                        Click(item);
+                        Form opened = Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == form && f.Visible));
+                        Wait(300);
+                        Assert.True(errors.Count == 0, string.Join("\n", errors));
+                        Click(item);
+                        Until(() => opened.IsDisposed ? "" : null);
+                    }
+                    catch (Exception e)
+                    {
+                        throw new Exception(item, e);
+                    }
+                }
+            });
+
+            private void Click(string name)
+            {
+                object item = Field<object>(window, name);
+                if (item is ToolStripItem menu)
+                {
+                    menu.PerformClick();
+                }
+                else
+                {
+                    // A button of a panel that the view mode hides: its Click as a user would make it.
+                    typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { EventArgs.Empty });
+                }
+            }
+        }
+
+        private static void Wait(int milliseconds)
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < milliseconds)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        private static T Until<T>(Func<T> value) where T : class
+        {
+            var watch = Stopwatch.StartNew();
+            T result;
+            while ((result = value()) == null)
+            {
+                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60), "timed out");
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return result;
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
+        }
+    }
+}
