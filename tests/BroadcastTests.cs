@@ -30,8 +30,19 @@ namespace Tests
             }
             finally
             {
-                AppDomain.Unload(domain);
+                Unload(domain);
             }
+        }
+
+        /// <summary>
+        /// Unloads a started program's application domain, waiting a minute at most: Mono waits
+        /// for each of the domain's threads to stop, and one still inside native code may not.
+        /// </summary>
+        internal static void Unload(AppDomain domain)
+        {
+            var unload = new System.Threading.Thread(() => AppDomain.Unload(domain)) { IsBackground = true };
+            unload.Start();
+            unload.Join(TimeSpan.FromMinutes(1));
         }
 
         private class Start : MarshalByRefObject

@@ -55,7 +55,7 @@ namespace Tests
             {
                 if (!run.IsAlive)
                 {
-                    AppDomain.Unload(domain);
+                    BroadcastTests.Unload(domain);
                 }
                 site.Kill();
                 site.WaitForExit(10000);

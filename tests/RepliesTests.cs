@@ -228,7 +228,7 @@ namespace Tests
                     {
                         Program.Close();
                     }
-                    AppDomain.Unload(domain);
+                    BroadcastTests.Unload(domain);
                 }
                 finally
                 {
@@ -356,13 +356,24 @@ namespace Tests
                 {
                     Execute("DataSourceUserData", "INSERT INTO AutoResponse (コマンド, 検索文字列, 応答文) VALUES (@p0, @p1, @p2)", command, search, answer);
                 }
-                window.Invoke(new Action(window.DataLoad));
+                OnUi(window.DataLoad);
             }
 
             /// <summary>Clicks a menu item of the main window (its handler, on the window's thread).</summary>
             public void Click(string handler)
             {
-                window.Invoke(new Action(() => window.GetType().GetMethod(handler).Invoke(window, new object[] { window, EventArgs.Empty })));
+                OnUi(() => window.GetType().GetMethod(handler).Invoke(window, new object[] { window, EventArgs.Empty }));
+            }
+
+            /// <summary>Runs the steps on the window's thread, failing after a minute rather than waiting on.</summary>
+            private void OnUi(Action steps)
+            {
+                IAsyncResult done = window.BeginInvoke(steps);
+                if (!done.AsyncWaitHandle.WaitOne(TimeSpan.FromMinutes(1)))
+                {
+                    throw new TimeoutException("the window's thread did not run the steps");
+                }
+                window.EndInvoke(done);
             }
 
             public string Position()

@@ -85,7 +85,7 @@ namespace Tests
             public void Dispose()
             {
                 Session.Stop();
-                AppDomain.Unload(domain);
+                BroadcastTests.Unload(domain);
             }
         }
 
