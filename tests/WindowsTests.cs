@@ -36,6 +36,12 @@ namespace Tests
         }
 
         [Fact]
+        public void CommentViewerMenuActsOnTheClickedCommentAndItsViewItemsHideColumns()
+        {
+            Passes(session.CommentViewerMenu());
+        }
+
+        [Fact]
         public void UserWindowListsTheUsersCommentsAndRenamesThem()
         {
             Passes(session.User());
@@ -256,6 +262,49 @@ namespace Tests
                 }
                 finally
                 {
+                    comments.Rows.Remove(comment);
+                }
+            });
+
+            // A comment clicked in the viewer is the one its menu acts on: copied, and its user made
+            // NG through the main window's own action; a view item hides its column.
+            public string CommentViewerMenu() => OnUi(() =>
+            {
+                DataTable comments = Field<DataSet>(window, "dataSet1").Tables["Table1"];
+                DataRow comment = comments.NewRow();
+                comment["Num"] = "2";
+                comment["ID"] = "9000002";
+                comment["Name"] = "ビューアの人";
+                comment["Message"] = "ビューアのメニュー";
+                comment["Command"] = "";
+                comments.Rows.Add(comment);
+                var menu = Field<ToolStripMenuItem>(window, "ToolStripOpenCommentViewer");
+                try
+                {
+                    menu.PerformClick();
+                    var viewer = Until(() => Application.OpenForms.OfType<Broadcast.CommentViewer>().FirstOrDefault(f => f.Visible));
+                    var row = Until(() => viewer.dataGridView2.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => "ビューアのメニュー".Equals(r.Cells[4].Value)));
+                    viewer.GetType().GetMethod("DataGridView2_CellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(viewer, new object[] { viewer.dataGridView2, new DataGridViewCellEventArgs(4, row.Index) });
+                    Field<ToolStripMenuItem>(viewer, "ToolStripCommentCopy").PerformClick();
+                    Assert.Equal("ビューアのメニュー", Clipboard.GetText());
+                    Field<ToolStripMenuItem>(viewer, "ToolStripNGUser").PerformClick();
+                    string name = "", last = "", icon = "";
+                    bool ng = false;
+                    Broadcast.Class.Database.User_Search("9000002", Field<string>(window, "default_community"), ref name, ref last, ref icon, ref ng);
+                    Assert.True(ng, "NG");
+                    var item = Field<ToolStripMenuItem>(viewer, "ToolStripViewName2");
+                    bool shown = item.Checked;
+                    item.Checked = !shown;
+                    Assert.Equal(!shown, viewer.dataGridView2.Columns[3].Visible);
+                    item.Checked = shown;
+                    Broadcast.Class.Database.User_NG("9000002", false, Field<string>(window, "default_community"));
+                }
+                finally
+                {
+                    if (menu.Checked)
+                    {
+                        menu.PerformClick();
+                    }
                     comments.Rows.Remove(comment);
                 }
             });
