@@ -1,0 +1,43 @@
+using System.IO;
+using Xunit;
+
+namespace Tests
+{
+    // The commands that the caster lets viewers give (特権コマンド), on one started program that is
+    // live on the stand-in site: a viewer's comment runs the command through the site API.
+    public class CommandTests : IClassFixture<RepliesTests.Live>
+    {
+        private readonly RepliesTests.Live live;
+
+        public CommandTests(RepliesTests.Live live)
+        {
+            this.live = live;
+            live.Program.Set("PrivilegeCheck", true);
+            live.Program.Set("Command11", true);
+        }
+
+        [Fact]
+        public void QuoteCommandQuotesTheVideoThroughTheSiteAndStopCommandEndsIt()
+        {
+            live.Program.Set("Command1", true);
+            live.Program.Set("MovieQuotePostMessage", false);
+            live.Program.Comment("/引用 sm9");
+            live.Posted("sm9 をサブ画面で引用しました。");
+            live.Program.Comment("/引用停止");
+            live.Posted("引用を終了しました。");
+            // The site refuses to stop a quotation that is not running.
+            live.Program.Comment("/引用終了");
+            live.Posted("引用を終了できませんでした。");
+        }
+
+        [Fact]
+        public void NgCommandMakesTheAnsweredCommenterNg()
+        {
+            live.Program.Set("Command7", true);
+            live.Program.Set("NGUserRegist", "$ChatNoをNGにしました");
+            int no = live.Program.Comment("荒らしのコメント");
+            live.Program.Comment("/NG >>" + no);
+            live.Posted(no + "番をNGにしました");
+        }
+    }
+}
