@@ -365,6 +365,12 @@ namespace Tests
                 window.Invoke(new Action(() => window.GetType().GetMethod(handler).Invoke(window, new object[] { window, EventArgs.Empty })));
             }
 
+            /// <summary>Runs a function on the main window's thread; one that captures nothing can be handed into this domain.</summary>
+            public object Run(Func<Broadcast.Broadcast, object> function)
+            {
+                return window.Invoke(function, window);
+            }
+
             public string Position()
             {
                 return Broadcast.Class.LiveParameter.Lat;

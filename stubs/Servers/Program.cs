@@ -28,6 +28,7 @@ Bluesky.Map(app);
 Weather.Map(app);
 Wikipedia.Map(app);
 Horoscope.Map(app);
+Slope.Map(app);
 BouyomiChan.Start(int.Parse(app.Configuration["bouyomi-port"] ?? "50001"), app.Lifetime.ApplicationStopping);
 
 app.Run();

@@ -1,0 +1,238 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net.Http;
+using System.Net.WebSockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    // The location replies, the local sound effects, the maps, video requests, the launcher and the
+    // overlay's websocket, on one started program live on the stand-in site (RepliesTests.Live):
+    // the location sensor's stand-in reports Tokyo Station, the reverse-geocoding stand-in names it.
+    public class LocationTests : IClassFixture<RepliesTests.Live>
+    {
+        private readonly RepliesTests.Live live;
+
+        public LocationTests(RepliesTests.Live live)
+        {
+            this.live = live;
+        }
+
+        [Fact]
+        public void CurrentPlaceIsAnsweredWithTheAddress()
+        {
+            live.Program.Set("LocationNowCheck", true);
+            live.Program.Set("LocationNowRe1", "現在地");
+            live.Program.Set("LocationNow", "現在地は$address$routeです");
+            string address = Here();
+            live.Program.Comment("今の現在地は？");
+            Assert.Equal("現在地は" + address + live.Program.Run(w => Field(w, "Route")) + "です", live.Posted("現在地は"));
+        }
+
+        [Fact]
+        public void DestinationIsAnsweredWithTheChosenOneAndItsDistance()
+        {
+            live.Program.Set("DestinationCheck", true);
+            live.Program.Set("DestinationRe1", "目的地は");
+            live.Program.Set("DestinationA", "目的地は$destination、あと$distanceです");
+            Here();
+            live.Program.Execute("DataSourceDestination", "INSERT INTO Destination (目的地名称, 緯度, 経度, 半径, 備考) VALUES ('大阪城', '34.6873', '135.5262', '500', '')");
+            live.Program.Run(w => { w.DataLoad(); ((ComboBox)Field(w, "DestinationListBox")).SelectedIndex = 0; return null; });
+            Wait(() => !((string)live.Program.Run(w => Field(w, "Distance.Text"))).StartsWith("-"), "no distance");
+            live.Program.Comment("目的地は？");
+            Assert.Matches("^目的地は大阪城、あと（西 40[0-9]\\.[0-9]km）です$", live.Posted("目的地は大阪城"));
+        }
+
+        [Fact]
+        public void WhereGivesTheAddressAndDistanceOfASharingUser()
+        {
+            live.Program.Set("DorakokoServer", live.Server + "/dorakoko/");
+            live.Program.Set("WhereCheck", true);
+            live.Program.Set("WhereSearch1", "はどこ");
+            live.Program.Set("WhereSearch2", "はどこ");
+            live.Program.Set("WhereRe", "$nameさんは$address$routeにいます");
+            live.Program.Set("WhereDistanceCheck", true);
+            live.Program.Set("WhereDistanceRe", "（$distance、標高$high）");
+            Here();
+            using (var client = new HttpClient())
+            {
+                // Another user's phone uploads its position, which the sharing service then lists.
+                Assert.Equal("OK!", client.GetStringAsync(live.Server + "/log/Receiver.cgi?AppID=other&ObrarioID=" + Uri.EscapeDataString("たろう") + "&Lat=34.6863&Lon=135.52&High=12.5").Result);
+            }
+            Wait(() => (int?)live.Program.Run(w => (Field(w, "userLocation.points") as Array)?.Length) > 0, "no shared points");
+            live.Program.Comment("たろうはどこ？");
+            Assert.Matches("^たろうさんは大阪府大阪市中心部にいます（西 40[0-9]\\.[0-9]km、標高12\\.5m）$", live.Posted("たろうさんは"));
+        }
+
+        [Fact]
+        public void SlopeIsAnsweredFromItsPage()
+        {
+            // Slopes are answered from November to May only.
+            if (DateTime.Now.Month >= 6 && DateTime.Now.Month <= 10)
+            {
+                return;
+            }
+            live.Program.Set("Slope", true);
+            Directory.CreateDirectory(Path.Combine(live.Data, "slope"));
+            File.WriteAllText(Path.Combine(live.Data, "slope", "試験高原.txt"), "85\t営業中");
+            live.Program.Execute("DataSourceReadOnly", "INSERT INTO Slope (Name, URL) VALUES ('試験高原', @p0)", live.Server + "/slope/試験高原");
+            live.Program.Comment("試験高原のゲレンデは？");
+            Assert.Equal("試験高原のゲレンデ情報：積雪85cm（営業中）", live.Posted("試験高原のゲレンデ情報"));
+        }
+
+        [Fact]
+        public void EnteringAnAreaWithASoundEffectPlaysItAndTellsIt()
+        {
+            string folder = Path.Combine(live.Data, "se");
+            Directory.CreateDirectory(folder);
+            File.WriteAllBytes(Path.Combine(folder, "新宿区.wav"), new byte[0]);
+            live.Program.Set("GotouchiPath", folder);
+            live.Program.Set("GotouchiSECheck", true);
+            live.Program.Set("GotouchiSETalk", false);
+            live.Program.Set("GotouchiSESend", true);
+            live.Program.Set("GotouchiSERe1", "$cityの効果音です");
+            live.Program.Run(w => { w.DataLoad(); return null; });
+            Here();
+            Assert.Equal("/perm " + live.Program.Run(w => Field(w, "SeAddress")) + "の効果音です", live.Posted("の効果音です"));
+            Assert.Contains("新宿区", (System.Collections.Generic.List<string>)live.Program.Run(w => Field(w, "SEList")));
+        }
+
+        [Fact]
+        public void MapModesMakeTheirMaps()
+        {
+            live.Program.SetField("StartConnect", true);
+            Assert.Equal("True True False", live.Program.Run(w =>
+            {
+                ((ToolStripItem)Field(w, "ToolStripImakokoMode")).PerformClick();
+                return Field(w, "DorakokoMapPanel.Visible") + " " + (Field(w, "webView5.Parent") == Field(w, "DorakokoMapPanel")) + " " + Field(w, "CustomMapPanel.Visible");
+            }));
+            // The custom map beside the comments shows only in a window wider than the map mode's.
+            Assert.Equal("{X=777,Y=43} True False True", live.Program.Run(w =>
+            {
+                ((ToolStripItem)Field(w, "ToolStripCommendMode")).PerformClick();
+                return Field(w, "CustomMapPanel.Location") + " " + (Field(w, "webView4.Parent") == Field(w, "CustomMapPanel")) + " " + Field(w, "DorakokoMapPanel.Visible") + " " + Field(w, "webView5.IsDisposed");
+            }));
+        }
+
+        [Fact]
+        public void RequestedVideoIsQuoted()
+        {
+            live.Program.Set("QuoteRequest", true);
+            live.Program.Set("ThumbInfoServer", live.Server + "/thumbinfo/");
+            live.Program.Comment("sm9 をお願いします");
+            live.Posted("sm9 をサブ画面で引用しました。");
+            Assert.Contains("/quote sm9", live.Posts());
+        }
+
+        [Fact]
+        public void ClosingTheLauncherRunsTheStartRows()
+        {
+            string script = Path.Combine(live.Data, "launch.sh"), ran = Path.Combine(live.Data, "launched.txt");
+            File.WriteAllText(script, "#!/bin/sh\necho \"$@\" > \"" + ran + "\"\n");
+            Process.Start("chmod", "+x \"" + script + "\"").WaitForExit();
+            live.Program.Execute("DataSourceUserData", "INSERT INTO Launcher (ファイルパス, 引数, 実行するタイミング, 待機, 遅延) VALUES (@p0, '起動した', '起動時', '', '')", script);
+            // The launcher window opens and closes from its menu item.
+            live.Program.Run(w => { ((ToolStripItem)Field(w, "OpenLauncher")).PerformClick(); return null; });
+            live.Program.Run(w => { ((ToolStripItem)Field(w, "OpenLauncher")).PerformClick(); return null; });
+            Wait(() => File.Exists(ran) && File.ReadAllText(ran) == "起動した\n", "the row did not run");
+        }
+
+        [Fact]
+        public void OverlayPageGetsTheLocationOverTheWebsocket()
+        {
+            string address = Here();
+            using (var socket = new ClientWebSocket())
+            {
+                Assert.True(socket.ConnectAsync(new Uri("ws://127.0.0.1:50002/"), CancellationToken.None).Wait(TimeSpan.FromSeconds(30)), "no overlay server");
+                var buffer = new byte[1 << 16];
+                var xml = new StringBuilder();
+                Task<WebSocketReceiveResult> received;
+                do
+                {
+                    received = socket.ReceiveAsync(new ArraySegment<byte>(buffer), CancellationToken.None);
+                    Assert.True(received.Wait(TimeSpan.FromSeconds(30)), "nothing sent");
+                    xml.Append(Encoding.UTF8.GetString(buffer, 0, received.Result.Count));
+                }
+                while (!received.Result.EndOfMessage);
+                Assert.StartsWith("<?xml version=\"1.0\" standalone=\"yes\"?><LocationDisplay>", xml.ToString());
+                Assert.Contains("<Address>" + address + "</Address>", xml.ToString());
+            }
+        }
+
+        /// <summary>Turns the GPS on and waits for the address the reverse geocoding gives.</summary>
+        private string Here()
+        {
+            live.Program.Set("GeocodingHostName", live.Server + "/geocoding");
+            live.Program.Set("ImakokoInterval", 1m);
+            live.Program.Set("GPSsensor", true);
+            live.Program.Set("BackupGPSsensor", true);
+            live.Program.SetField("GPSsensor", true);
+            live.Program.Click("GPSon_Click");
+            Wait(() => !string.IsNullOrEmpty((string)live.Program.Run(w => Field(w, "Address"))), "no address");
+            return (string)live.Program.Run(w => Field(w, "Address"));
+        }
+
+        /// <summary>A field or property, private ones too; "A.B" follows the dots, and gives null past a null.</summary>
+        public static object Field(object o, string path)
+        {
+            const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+            foreach (string name in path.Split('.'))
+            {
+                FieldInfo field = o?.GetType().GetField(name, all);
+                o = o == null ? null : field != null ? field.GetValue(o) : o.GetType().GetProperty(name, all).GetValue(o);
+            }
+            return o;
+        }
+
+        public static void Wait(Func<bool> done, string what)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done())
+            {
+                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30), what);
+                Thread.Sleep(200);
+            }
+        }
+
+        // A live ID copied to the clipboard or dropped on the window becomes the programme to
+        // connect to; on a program of its own, since it leaves the caster's programme.
+        public class Connecting : IClassFixture<RepliesTests.Live>
+        {
+            private readonly RepliesTests.Live live;
+
+            public Connecting(RepliesTests.Live live)
+            {
+                this.live = live;
+            }
+
+            [Fact]
+            public void CopiedLiveIdIsConnected()
+            {
+                live.Program.Set("Clipboard", true);
+                // What the clipboard holds when watching starts is not taken.
+                Thread.Sleep(2500);
+                live.Program.Run(w => { Clipboard.SetText("https://live.example/watch/lv900000001"); return null; });
+                Wait(() => (string)live.Program.Run(w => Broadcast.Class.Database.LoadSettings("LiveID")) == "lv900000001", "not connected");
+            }
+
+            [Fact]
+            public void DroppedLiveIdIsConnected()
+            {
+                live.Program.Run(w =>
+                {
+                    var drop = new DragEventArgs(new DataObject(DataFormats.Text, "lv900000002 を見て"), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+                    typeof(Control).GetMethod("OnDragDrop", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(w, new object[] { drop });
+                    return null;
+                });
+                Wait(() => (string)live.Program.Run(w => Broadcast.Class.Database.LoadSettings("LiveID")) == "lv900000002", "not connected");
+                Assert.Equal("lv900000002", live.Program.Run(w => Field(w, "LVnum.Text")));
+            }
+        }
+    }
+}
