@@ -1,13 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Net.WebSockets;
 using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Tests
@@ -222,16 +225,42 @@ namespace Tests
             }
 
             [Fact]
-            public void DroppedLiveIdIsConnected()
+            public void DroppedProgrammeIsConnectedAndItsStartRowsRun()
             {
-                live.Program.Run(w =>
+                string script = Path.Combine(live.Data, "launch.sh"), ran = Path.Combine(live.Data, "launched.txt");
+                File.WriteAllText(script, "#!/bin/sh\necho \"$@\" > \"" + ran + "\"\n");
+                Process.Start("chmod", "+x \"" + script + "\"").WaitForExit();
+                live.Program.Execute("DataSourceUserData", "INSERT INTO Launcher (ファイルパス, 引数, 実行するタイミング, 待機, 遅延) VALUES (@p0, '配信開始', '配信開始時', '', '')", script);
+                // The caster ends the programme on air and takes a new one on the site.
+                string programme;
+                using (var client = new HttpClient())
                 {
-                    var drop = new DragEventArgs(new DataObject(DataFormats.Text, "lv900000002 を見て"), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
-                    typeof(Control).GetMethod("OnDragDrop", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(w, new object[] { drop });
+                    var form = new FormUrlEncodedContent(new Dictionary<string, string> { { "mail_tel", "replies@example.com" }, { "password", "password" } });
+                    JToken login = JObject.Parse(client.PostAsync(live.Server + "/account/login", form).Result.Content.ReadAsStringAsync().Result)["data"];
+                    client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", login["accessToken"].ToString());
+                    string query = "?userId=" + login["userId"] + "&nicoliveProgramId=" + live.Program.Run(w => Broadcast.Class.Database.LoadSettings("LiveID"));
+                    Assert.True(client.PutAsync(live.Server + "/api/v1/programs/segment" + query, new StringContent("{\"state\":\"end\"}", Encoding.UTF8, "application/json")).Result.IsSuccessStatusCode);
+                    programme = JObject.Parse(client.PostAsync(live.Server + "/api/v1/programs?userId=" + login["userId"], new StringContent("{}", Encoding.UTF8, "application/json")).Result
+                        .Content.ReadAsStringAsync().Result)["data"]["programId"].ToString();
+                }
+                live.Program.Run(new Drop { Text = "https://live.example/watch/" + programme }.On);
+                Wait(() => (string)live.Program.Run(w => Broadcast.Class.Database.LoadSettings("LiveID")) == programme, "not connected");
+                Assert.Equal(programme, live.Program.Run(w => Field(w, "LVnum.Text")));
+                Wait(() => File.Exists(ran) && File.ReadAllText(ran) == "配信開始\n", "the broadcast start rows did not run");
+            }
+
+            /// <summary>Text dropped on the main window, as the window gets it from a drag and drop.</summary>
+            [Serializable]
+            private class Drop
+            {
+                public string Text;
+
+                public object On(Broadcast.Broadcast window)
+                {
+                    var drop = new DragEventArgs(new DataObject(DataFormats.Text, Text), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+                    typeof(Control).GetMethod("OnDragDrop", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, new object[] { drop });
                     return null;
-                });
-                Wait(() => (string)live.Program.Run(w => Broadcast.Class.Database.LoadSettings("LiveID")) == "lv900000002", "not connected");
-                Assert.Equal("lv900000002", live.Program.Run(w => Field(w, "LVnum.Text")));
+                }
             }
         }
     }
