@@ -136,10 +136,7 @@ namespace Tests
         [Fact]
         public void ClosingTheLauncherRunsTheStartRows()
         {
-            string script = Path.Combine(live.Data, "launch.sh"), ran = Path.Combine(live.Data, "launched.txt");
-            File.WriteAllText(script, "#!/bin/sh\necho \"$@\" > \"" + ran + "\"\n");
-            Process.Start("chmod", "+x \"" + script + "\"").WaitForExit();
-            live.Program.Execute("DataSourceUserData", "INSERT INTO Launcher (ファイルパス, 引数, 実行するタイミング, 待機, 遅延) VALUES (@p0, '起動した', '起動時', '', '')", script);
+            string ran = Launchable(live, "起動した", "起動時");
             // The launcher window opens and closes from its menu item.
             live.Program.Run(w => { ((ToolStripItem)Field(w, "OpenLauncher")).PerformClick(); return null; });
             live.Program.Run(w => { ((ToolStripItem)Field(w, "OpenLauncher")).PerformClick(); return null; });
@@ -181,8 +178,18 @@ namespace Tests
             return (string)live.Program.Run(w => Field(w, "Address"));
         }
 
+        /// <summary>A launcher row for the timing, whose program writes its argument to the file it gives back.</summary>
+        private static string Launchable(RepliesTests.Live live, string argument, string timing)
+        {
+            string script = Path.Combine(live.Data, "launch.sh"), ran = Path.Combine(live.Data, "launched.txt");
+            File.WriteAllText(script, "#!/bin/sh\necho \"$@\" > \"" + ran + "\"\n");
+            Process.Start("chmod", "+x \"" + script + "\"").WaitForExit();
+            live.Program.Execute("DataSourceUserData", "INSERT INTO Launcher (ファイルパス, 引数, 実行するタイミング, 待機, 遅延) VALUES (@p0, @p1, @p2, '', '')", script, argument, timing);
+            return ran;
+        }
+
         /// <summary>A field or property, private ones too; "A.B" follows the dots, and gives null past a null.</summary>
-        public static object Field(object o, string path)
+        private static object Field(object o, string path)
         {
             const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
             foreach (string name in path.Split('.'))
@@ -193,7 +200,7 @@ namespace Tests
             return o;
         }
 
-        public static void Wait(Func<bool> done, string what)
+        private static void Wait(Func<bool> done, string what)
         {
             var watch = Stopwatch.StartNew();
             while (!done())
@@ -227,10 +234,7 @@ namespace Tests
             [Fact]
             public void DroppedProgrammeIsConnectedAndItsStartRowsRun()
             {
-                string script = Path.Combine(live.Data, "launch.sh"), ran = Path.Combine(live.Data, "launched.txt");
-                File.WriteAllText(script, "#!/bin/sh\necho \"$@\" > \"" + ran + "\"\n");
-                Process.Start("chmod", "+x \"" + script + "\"").WaitForExit();
-                live.Program.Execute("DataSourceUserData", "INSERT INTO Launcher (ファイルパス, 引数, 実行するタイミング, 待機, 遅延) VALUES (@p0, '配信開始', '配信開始時', '', '')", script);
+                string ran = Launchable(live, "配信開始", "配信開始時");
                 // The caster ends the programme on air and takes a new one on the site.
                 string programme;
                 using (var client = new HttpClient())
