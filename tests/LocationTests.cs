@@ -100,10 +100,15 @@ namespace Tests
             live.Program.Set("GotouchiSETalk", false);
             live.Program.Set("GotouchiSESend", true);
             live.Program.Set("GotouchiSERe1", "$cityの効果音です");
+            // Reading aloud pauses while the sound plays.
+            live.Program.Set("GotouchiSETalkStop", true);
+            live.Program.Set("BouyomiTalk", true);
             live.Program.Run(w => { w.DataLoad(); return null; });
             Here();
             Assert.Equal("/perm " + live.Program.Run(w => Field(w, "SeAddress")) + "の効果音です", live.Posted("の効果音です"));
-            Assert.Contains("新宿区", (System.Collections.Generic.List<string>)live.Program.Run(w => Field(w, "SEList")));
+            Assert.Contains("新宿区", (List<string>)live.Program.Run(w => Field(w, "SEList")));
+            Wait(() => File.Exists(Path.Combine(live.Data, "bouyomi.log")) && File.ReadAllText(Path.Combine(live.Data, "bouyomi.log")).Contains("\tpause\n") &&
+                File.ReadAllText(Path.Combine(live.Data, "bouyomi.log")).Contains("\tresume\n"), "reading did not pause for the sound");
         }
 
         [Fact]
@@ -162,6 +167,7 @@ namespace Tests
                 while (!received.Result.EndOfMessage);
                 Assert.StartsWith("<?xml version=\"1.0\" standalone=\"yes\"?><LocationDisplay>", xml.ToString());
                 Assert.Contains("<Address>" + address + "</Address>", xml.ToString());
+                socket.CloseAsync(WebSocketCloseStatus.NormalClosure, "", CancellationToken.None).Wait(TimeSpan.FromSeconds(5));
             }
         }
 
