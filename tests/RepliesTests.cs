@@ -376,6 +376,12 @@ namespace Tests
                 window.EndInvoke(done);
             }
 
+            /// <summary>Runs a function on the main window's thread; one that captures nothing can be handed into this domain.</summary>
+            public object Run(Func<Broadcast.Broadcast, object> function)
+            {
+                return window.Invoke(function, window);
+            }
+
             public string Position()
             {
                 return Broadcast.Class.LiveParameter.Lat;
