@@ -21,7 +21,7 @@ namespace Tests
     // The replies that viewers' comments ask for, on one started program that is live on the
     // stand-in site: each comment goes to OnComment as the comment thread hands it on, and the
     // reply is looked for in the site's record of the caster's posts.
-    public class RepliesTests : IClassFixture<RepliesTests.Live>
+    public partial class RepliesTests : IClassFixture<RepliesTests.Live>
     {
         private readonly Live live;
 
@@ -250,7 +250,7 @@ namespace Tests
         }
 
         /// <summary>The program, in its own application domain.</summary>
-        public class Start : MarshalByRefObject
+        public partial class Start : MarshalByRefObject
         {
             private readonly List<string> names = new List<string>();
             private readonly List<object> saved = new List<object>();

@@ -32,12 +32,9 @@ namespace Broadcast
         {
             InitializeComponent();
             _Broadcast1 = _Broadcast;
-        }
-
-#region イベント
-        private void Voicetext_Load(object sender, EventArgs e)
-        {
-            // With VoicetextControl off, the window starts minimized and out of the taskbar.
+            // With VoicetextControl off, the window starts minimized and out of the taskbar. This is
+            // set before the window is created: Mono recreates it for ShowInTaskbar, which never
+            // ends while Load runs.
             if (Properties.Settings.Default.VoicetextControl)
             {
                 this.WindowState = FormWindowState.Normal;
@@ -48,6 +45,11 @@ namespace Broadcast
                 this.WindowState = FormWindowState.Minimized;
                 this.ShowInTaskbar = false;
             }
+        }
+
+#region イベント
+        private void Voicetext_Load(object sender, EventArgs e)
+        {
             try
             {
                 // TrackBar.Value throws outside its range. IndexChange throws when comboBox1 has

@@ -1,7 +1,8 @@
 // Stand-in for Un4seen.Bass (Bass.Net) and its BASS audio output: the output is a device, so this
 // plain stand-in opens the file, keeps each channel's state (playing, paused, position, length,
 // volume and other attributes) with the position running on the clock while a channel plays, and
-// lists one output device. The file is read through TagLibSharp; no sound is produced.
+// lists one output device after device 0, which is BASS's "no sound" device. The file is read
+// through TagLibSharp; no sound is produced.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -82,7 +83,7 @@ namespace Un4seen.Bass
             }
         }
 
-        private static readonly BASS_DEVICEINFO[] Devices = { new BASS_DEVICEINFO { name = "Default", id = "default" } };
+        private static readonly BASS_DEVICEINFO[] Devices = { new BASS_DEVICEINFO { name = "No sound", id = "" }, new BASS_DEVICEINFO { name = "Default", id = "default" } };
         private static readonly HashSet<int> Initialized = new HashSet<int>();
         private static readonly Dictionary<int, Channel> Channels = new Dictionary<int, Channel>();
         private static readonly object Sync = new object();
@@ -94,14 +95,14 @@ namespace Un4seen.Bass
             return (BASS_DEVICEINFO[])Devices.Clone();
         }
 
-        /// <summary>Device -1 is the default device. Fails for an unknown device or one already initialised.</summary>
+        /// <summary>Device -1 is the default output device, 1. Fails for an unknown device or one already initialised.</summary>
         public static bool BASS_Init(int device, int freq, BASSInit flags, IntPtr win)
         {
             lock (Sync)
             {
                 if (device == -1)
                 {
-                    device = 0;
+                    device = 1;
                 }
                 if (device < 0 || device >= Devices.Length || !Initialized.Add(device))
                 {

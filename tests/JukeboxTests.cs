@@ -1,0 +1,179 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    // The jukebox (a music folder listed with its tags and lengths, played, and asked for by viewers'
+    // request comments) and reading aloud (through BouyomiChan and through the VoiceText web API),
+    // on one started program that is live on the stand-in site.
+    public class JukeboxTests : IClassFixture<RepliesTests.Live>
+    {
+        private readonly RepliesTests.Live live;
+
+        public JukeboxTests(RepliesTests.Live live)
+        {
+            this.live = live;
+        }
+
+        [Fact]
+        public void FolderIsListedWithTagsAndLengthAndPlays()
+        {
+            // Folder slot 1 holds one song, apart from the requests' folder.
+            Folder("JukeboxPath1", "PlayList1ToolStripMenuItem_Click", "1.wav", "海の歌");
+            Wait("MusicList", list => list.Contains("［00:00:30］ : 試験盤 / 海の歌 / 試験楽団"));
+            live.Program.RunMethod("JukeboxPlay_Click");
+            Wait("JukeboxTitle", title => title == "海の歌");
+            Assert.Equal("試験楽団", live.Program.ControlText("JukeboxArtist"));
+            // The remaining time counts down from the song's length as it plays.
+            Wait("JukeboxTime", time => time.StartsWith("[00:00:2"));
+        }
+
+        [Fact]
+        public void RequestCommentPlaysTheFoundSongAndAnswers()
+        {
+            live.Program.Set("JukeboxRequest", "リクエスト");
+            live.Program.Set("JukeboxRequestPre", "前の曲");
+            live.Program.Set("JukeboxRequestNext", "次の曲");
+            live.Program.Set("JukeboxRequestStop", "曲を止めて");
+            live.Program.Set("JukeboxRequestVolume", "音量");
+            live.Program.Set("cue", true);
+            live.Program.Set("JukeboxSearchFoundCheck", true);
+            live.Program.Set("JukeboxSearchFoundRe", "$searchで$titleが見つかりました");
+            Folder("JukeboxPath2", "PlayList2ToolStripMenuItem_Click", "1.wav", "川の歌", "2.wav", "山の歌");
+            Wait("MusicList", list => list.Contains("山の歌"));
+            live.Program.Comment("リクエスト 山");
+            live.Posted(" 山で山の歌が見つかりました");
+            Wait("JukeboxTitle", title => title == "山の歌");
+        }
+
+        [Fact]
+        public void CommentIsReadAloudByBouyomiChan()
+        {
+            live.Program.Set("BouyomiTalk", true);
+            live.Program.Set("VoicetextTalk", false);
+            // As when the settings window closes: reading is switched on for the chosen reader.
+            live.Program.RunMethod("SettingLoad");
+            live.Program.Comment("棒読みで読んでね");
+            Recorded("bouyomi.log", "\ttalk\t棒読みで読んでね\t");
+        }
+
+        [Fact]
+        public void CommentIsSpokenThroughTheVoiceTextApi()
+        {
+            live.Program.Set("BouyomiTalk", false);
+            live.Program.Set("VoicetextTalk", true);
+            live.Program.Set("VoiceTextServer", live.Server + "/voicetext/v1/");
+            live.Program.RunMethod("SettingLoad");
+            live.Program.Comment("ボイステキストで読んでね");
+            Recorded("voicetext.log", "\thikari\tボイステキストで読んでね");
+        }
+
+        /// <summary>
+        /// Writes the songs (file name and title pairs, album 試験盤, artist 試験楽団, 30 seconds of
+        /// silence) in a folder of their own, points the slot at it with the last listed output device
+        /// chosen, as the settings window leaves them, and picks the slot from the playlist menu.
+        /// </summary>
+        private void Folder(string slot, string menu, params string[] songs)
+        {
+            string folder = Path.Combine(live.Data, slot);
+            Directory.CreateDirectory(folder);
+            for (int i = 0; i < songs.Length; i += 2)
+            {
+                string file = Path.Combine(folder, songs[i]);
+                using (var wave = new BinaryWriter(File.Create(file)))
+                {
+                    int bytes = 8000 * 2 * 30;
+                    wave.Write(Encoding.ASCII.GetBytes("RIFF"));
+                    wave.Write(36 + bytes);
+                    wave.Write(Encoding.ASCII.GetBytes("WAVEfmt "));
+                    wave.Write(16);
+                    wave.Write((short)1);
+                    wave.Write((short)1);
+                    wave.Write(8000);
+                    wave.Write(8000 * 2);
+                    wave.Write((short)2);
+                    wave.Write((short)16);
+                    wave.Write(Encoding.ASCII.GetBytes("data"));
+                    wave.Write(bytes);
+                    wave.Write(new byte[bytes]);
+                }
+                using (TagLib.File media = TagLib.File.Create(file))
+                {
+                    TagLib.Tag tag = media.GetTag(TagLib.TagTypes.Id3v2, true);
+                    tag.Title = songs[i + 1];
+                    tag.Performers = new[] { "試験楽団" };
+                    tag.Album = "試験盤";
+                    media.Save();
+                }
+            }
+            Un4seen.Bass.BASS_DEVICEINFO device = Un4seen.Bass.Bass.BASS_GetDeviceInfos().Last();
+            live.Program.Set("JukeboxCheck", true);
+            live.Program.Set("JukeboxDevice", device.name + " " + device.id);
+            live.Program.Set("FileListSort", 1);
+            live.Program.Set(slot, folder);
+            live.Program.RunMethod(menu);
+        }
+
+        /// <summary>Waits (at most 30 seconds) until the text of the main window's control passes the check.</summary>
+        private void Wait(string control, Func<string, bool> check)
+        {
+            var watch = Stopwatch.StartNew();
+            string text;
+            while (!check(text = live.Program.ControlText(control)))
+            {
+                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30), control + " shows:\n" + text);
+                Thread.Sleep(100);
+            }
+        }
+
+        /// <summary>Waits (at most 30 seconds) for a line holding the text in a stand-in server's record.</summary>
+        private void Recorded(string record, string text)
+        {
+            string file = Path.Combine(live.Data, record);
+            var watch = Stopwatch.StartNew();
+            while (!File.Exists(file) || !File.ReadAllText(file).Contains(text))
+            {
+                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30), "no " + text + " in " + record);
+                Thread.Sleep(100);
+            }
+        }
+    }
+
+    public partial class RepliesTests
+    {
+        public partial class Start
+        {
+            /// <summary>Runs a method of the main window, public or not, on the window's thread; a handler is given the window and empty event data.</summary>
+            public void RunMethod(string method)
+            {
+                MethodInfo run = window.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                OnWindowThread(() => run.Invoke(window, run.GetParameters().Length == 0 ? null : new object[] { window, EventArgs.Empty }));
+            }
+
+            /// <summary>The text of a control of the main window; a list's items one a line.</summary>
+            public string ControlText(string control)
+            {
+                object shown = window.GetType().GetField(control, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(window);
+                return (string)OnWindowThread(() => shown is ListBox list ? string.Join("\n", list.Items.Cast<object>()) : ((Control)shown).Text);
+            }
+
+            /// <summary>Runs the steps on the window's thread, failing after 30 seconds rather than waiting on.</summary>
+            private object OnWindowThread(Func<object> steps)
+            {
+                IAsyncResult done = window.BeginInvoke(steps);
+                if (!done.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(30)))
+                {
+                    throw new TimeoutException("the window's thread did not run the steps");
+                }
+                return window.EndInvoke(done);
+            }
+        }
+    }
+}
