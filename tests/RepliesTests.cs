@@ -157,6 +157,7 @@ namespace Tests
             public readonly Start Program;
             private readonly Process site;
             private readonly AppDomain domain;
+            public AppDomain Domain => domain;
             private readonly string home = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
 
             public Live()

@@ -592,9 +592,10 @@ namespace Broadcast
             Database.SetCount(ref count);
             title = title.Replace("$Count", count.ToString());
 
-            string res = await SiteApi(HttpMethod.Post,
+            // クリックからUIスレッドで呼ばれる：送信はスレッドプールで（UIスレッドから始めると送信が止まることがある）
+            string res = await Task.Run(() => SiteApi(HttpMethod.Post,
                 _URL.OAuthAPI + _URL.Programs + "?userId=" + Properties.Settings.Default.UserID,
-                new JObject { ["reuseProgramId"] = LiveParameter.NextLiveID, ["title"] = title }).ConfigureAwait(false);
+                new JObject { ["reuseProgramId"] = LiveParameter.NextLiveID, ["title"] = title })).ConfigureAwait(false);
             DebugLog("↓ " + res);
             string liveId = "";
             try

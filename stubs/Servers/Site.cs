@@ -3,7 +3,7 @@
 // icons (NicoServer, /site/) and the video info (ThumbInfoServer, /thumbinfo/). Any mail and
 // password sign in; the first sign-in of a mail sets its password. A programme is made by the
 // next-slot call (POST /api/v1/programs?userId=, Bearer token), optionally with "beginAt" (unix
-// seconds, later than now: reserved). The system websocket answers startWatching with seat, room,
+// seconds, later than now: reserved, which a programme on air doesn't stop). The system websocket answers startWatching with seat, room,
 // statistics and schedule; postComment and the broadcaster's comments are relayed as chats to
 // the comment websocket.
 using System.Net.WebSockets;
@@ -157,9 +157,10 @@ static class Site
             {
                 Account? account = Caller(request);
                 if (account == null || account.Id != request.Query["userId"]) return Error(401, "UNAUTHORIZED");
-                if (programmes.Values.Any(x => x.Owner == account.Id && x.Status == "ON_AIR")) return Error(409, "ALREADY_ON_AIR");
+                bool reserved = long.TryParse(body?["beginAt"]?.ToString(), out long b) && b > Now;
+                long begin = reserved ? b : Now;
+                if (!reserved && programmes.Values.Any(x => x.Owner == account.Id && x.Status == "ON_AIR")) return Error(409, "ALREADY_ON_AIR");
                 programmes.TryGetValue(body?["reuseProgramId"]?.ToString() ?? "", out Programme? reuse);
-                long begin = long.TryParse(body?["beginAt"]?.ToString(), out long b) && b > Now ? b : Now;
                 var p = new Programme
                 {
                     Id = "lv" + (++nextProgramme), Thread = nextProgramme, Owner = account.Id,

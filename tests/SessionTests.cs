@@ -1,0 +1,277 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Net.WebSockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Tests
+{
+    // The programme session's jobs on one started program, signed in as the caster on the stand-in
+    // site: each goes on air by the next-slot menu (OnAir) and is then driven as the user or the
+    // program's timers do, and is looked for on the site or in the stand-ins' records.
+    public class SessionTests : IClassFixture<RepliesTests.Live>
+    {
+        private readonly RepliesTests.Live live;
+        private readonly Inside inside;
+
+        public SessionTests(RepliesTests.Live live)
+        {
+            this.live = live;
+            inside = (Inside)live.Domain.CreateInstanceAndUnwrap(typeof(Inside).Assembly.FullName, typeof(Inside).FullName);
+            live.Program.Set("LoginID", "replies@example.com");
+            live.Program.Set("Password", "password");
+            live.Program.Set("LogServer", live.Server + "/log/");
+            live.Program.Set("NicoLiveServer", live.Server + "/live/");
+        }
+
+        [Fact]
+        public void NextSlotIsTakenWithTheTitleAndGoesOnAir()
+        {
+            string before = inside.Saved("LiveID");
+            string id = OnAir();
+            Assert.NotEqual(before, id);
+            Assert.Equal("ON_AIR", (string)Programme(id)["status"]);
+            Assert.Equal("配信中", inside.Get("Status.Text"));
+        }
+
+        [Fact]
+        public void EndCommandEndsTheProgrammeOnTheSite()
+        {
+            string id = OnAir();
+            live.Program.Set("PrivilegeCheck", true);
+            live.Program.Set("Command11", true);
+            live.Program.Set("Command10", true);
+            Post(id, "/配信終了");
+            Until(() => (string)Programme(id)["status"] == "ENDED" && inside.Get("ToolStripStart.Text") == "配信開始", "the end", () => inside.Get("Status.Text") + " " + Programme(id)["status"]);
+            Assert.Equal("配信終了", inside.Get("Status.Text"));
+        }
+
+        [Fact]
+        public void ProgrammeIdEnteredIsWatchedAndItsCommentsShown()
+        {
+            JToken owner = SignIn("other@example.com");
+            string id = (string)Api(HttpMethod.Post, "/api/v1/programs?userId=" + owner["userId"], "{\"title\":\"よその放送\"}", (string)owner["accessToken"])["programId"];
+            inside.Enter("LVnum", live.Server + "/live/watch/" + id);
+            Until(() => inside.Saved("LiveID") == id && inside.Get("Status.Text") == "視聴中", "watching " + id);
+            Api(HttpMethod.Put, "/api/v1/programs/broadcaster_comment?userId=" + owner["userId"] + "&nicoliveProgramId=" + id, "{\"text\":\"ようこそ\"}", (string)owner["accessToken"]);
+            Until(() => inside.Shown("ようこそ"), "the owner's comment");
+            Assert.Equal("other", inside.Get("label18.Text"));
+        }
+
+        [Fact]
+        public void ReservedProgrammeIsMovedToShortlyBeforeTheEnd()
+        {
+            OnAir();
+            long begin = DateTimeOffset.UtcNow.ToUnixTimeSeconds() + 3600;
+            string reserved = (string)Api(HttpMethod.Post, "/api/v1/programs?userId=" + inside.Setting("UserID"), "{\"beginAt\":" + begin + "}", inside.Parameter("AccessToken"))["programId"];
+            inside.Set("EndTime", DateTime.Now.AddSeconds(35));
+            try
+            {
+                Until(() => inside.Saved("LiveID") == reserved && inside.Get("_Reservations") != null, "the reserved programme");
+            }
+            finally
+            {
+                inside.Close("_Reservations");
+            }
+        }
+
+        [Fact]
+        public void FirstStartIsPostedToBluesky()
+        {
+            live.Program.Set("BlueskyServer", live.Server + "/bluesky");
+            live.Program.Set("BlueskyIdentifier", "caster.example.com");
+            live.Program.Set("BlueskyAppPass", "app-pass");
+            live.Program.Set("BlueskyFirstPost", true);
+            live.Program.Set("BlueskySendMessage", "");
+            string id = OnAir();
+            Until(() => Record("bluesky.log").Contains("を開始しました。\\n" + live.Server + "/live/watch/" + id), "the post");
+        }
+
+        [Fact]
+        public void StartAndHalfHourAreLogged()
+        {
+            string id = OnAir();
+            Until(() => Record("log/receiver.log").Contains("\t" + id + "\t"), "the start log");
+            inside.Set("StartTime", DateTime.Now.AddMinutes(-30).AddSeconds(2));
+            inside.Set("EndTime", DateTime.Now.AddMinutes(10));
+            Until(() => Record("log/Extension.log").Contains("\t" + id + "\t"), "the half-hour log");
+        }
+
+        [Fact]
+        public void VersionWindowTellsOfANewerVersionInTheUpdateFeed()
+        {
+            live.Program.Set("UpdateServer", live.Server + "/update/");
+            Directory.CreateDirectory(Path.Combine(live.Data, "update"));
+            File.WriteAllText(Path.Combine(live.Data, "update", "Update.xml"), "<Update><Infomation><Version>9.9.9.9</Version></Infomation></Update>");
+            live.Program.Click("OpenVersion_Click");
+            try
+            {
+                Until(() => inside.Get("_Version.label2.Text") == "▶　新しいバージョンがあります。", "the update notice");
+            }
+            finally
+            {
+                inside.Close("_Version");
+            }
+        }
+
+        /// <summary>
+        /// Ends the caster's programme on air on the site and takes the next slot by the menu, and waits
+        /// until the program is on air on it; gives its ID.
+        /// </summary>
+        private string OnAir()
+        {
+            string user = inside.Setting("UserID"), token = inside.Parameter("AccessToken"), old = inside.Saved("LiveID");
+            string onAir = (string)Api(HttpMethod.Get, "/api/v1/users/" + user + "/onair", null, token)?["programId"];
+            Api(HttpMethod.Put, "/api/v1/programs/segment?userId=" + user + "&nicoliveProgramId=" + onAir, "{\"state\":\"end\"}", token);
+            live.Program.Click("NextLive_Click");
+            string id = null;
+            Until(() => (id = inside.Saved("LiveID")) != old && inside.Get("ToolStripStart.Text") == "配信一時停止", "on air", () => inside.Get("Status.Text") + " " + id);
+            return id;
+        }
+
+        // A viewer's comment on the programme, posted on its system websocket.
+        private void Post(string id, string text)
+        {
+            JToken viewer = SignIn("viewer@example.com");
+            string url = (string)Api(HttpMethod.Get, "/api/v1/users/" + viewer["userId"] + "/programs/" + id + "/wsendpoint", null, (string)viewer["accessToken"])["url"];
+            using (var socket = new ClientWebSocket())
+            {
+                Assert.True(socket.ConnectAsync(new Uri(url), CancellationToken.None).Wait(10000), "viewer");
+                foreach (string message in new[] { "{\"type\":\"startWatching\",\"data\":{}}", "{\"type\":\"postComment\",\"data\":{\"text\":" + new JValue(text).ToString(Newtonsoft.Json.Formatting.None) + ",\"vpos\":0}}" })
+                {
+                    socket.SendAsync(new ArraySegment<byte>(Encoding.UTF8.GetBytes(message)), WebSocketMessageType.Text, true, CancellationToken.None).Wait(10000);
+                }
+                Until(() => inside.Shown(text), "comment " + text);
+            }
+        }
+
+        private JToken Programme(string id)
+        {
+            return Api(HttpMethod.Get, "/api/v1/programinfo?nicoliveProgramId=" + id + "&fields=program", null, null)["program"];
+        }
+
+        private JToken SignIn(string mail)
+        {
+            using (var client = new HttpClient())
+            {
+                var form = new FormUrlEncodedContent(new[] { new System.Collections.Generic.KeyValuePair<string, string>("mail_tel", mail), new System.Collections.Generic.KeyValuePair<string, string>("password", "password") });
+                return JObject.Parse(client.PostAsync(live.Server + "/account/login", form).Result.Content.ReadAsStringAsync().Result)["data"];
+            }
+        }
+
+        // The site's API with a Bearer token; gives the answer's data.
+        private JToken Api(HttpMethod method, string path, string body, string token)
+        {
+            using (var client = new HttpClient())
+            using (var request = new HttpRequestMessage(method, live.Server + path))
+            {
+                if (token != null)
+                {
+                    request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", token);
+                }
+                if (body != null)
+                {
+                    request.Content = new StringContent(body, Encoding.UTF8, "application/json");
+                }
+                return JObject.Parse(client.SendAsync(request).Result.Content.ReadAsStringAsync().Result)["data"];
+            }
+        }
+
+        private string Record(string file)
+        {
+            string path = Path.Combine(live.Data, file);
+            return File.Exists(path) ? File.ReadAllText(path) : "";
+        }
+
+        private static void Until(Func<bool> done, string what, Func<string> state = null)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done())
+            {
+                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30), "no " + what + " " + state?.Invoke());
+                Thread.Sleep(200);
+            }
+        }
+
+        /// <summary>Reads and works the main window from inside the program's application domain.</summary>
+        public class Inside : MarshalByRefObject
+        {
+            private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+            private static Broadcast.Broadcast Window => Application.OpenForms.OfType<Broadcast.Broadcast>().First();
+
+            /// <summary>A member of the main window, "a.b" for a member of a member, as text (null when unset).</summary>
+            public string Get(string path)
+            {
+                object value = null;
+                Window.Invoke(new Action(() =>
+                {
+                    value = Window;
+                    foreach (string name in path.Split('.'))
+                    {
+                        value = value == null ? null : value.GetType().GetField(name, Any)?.GetValue(value) ?? value.GetType().GetProperty(name, Any | BindingFlags.DeclaredOnly)?.GetValue(value)
+                            ?? value.GetType().GetProperties(Any).First(p => p.Name == name).GetValue(value);
+                    }
+                }));
+                return value?.ToString();
+            }
+
+            /// <summary>Sets a field of the main window, as the program's own parts do.</summary>
+            public void Set(string field, object value)
+            {
+                typeof(Broadcast.Broadcast).GetField(field, Any).SetValue(Window, value);
+            }
+
+            public string Setting(string name)
+            {
+                var settings = (System.Configuration.ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+                return settings[name]?.ToString();
+            }
+
+            public string Parameter(string name)
+            {
+                return typeof(Broadcast.Class.LiveParameter).GetProperty(name).GetValue(null)?.ToString();
+            }
+
+            public string Saved(string key)
+            {
+                return Broadcast.Class.Database.LoadSettings(key);
+            }
+
+            /// <summary>Types the text in a text box of the main window and presses Enter.</summary>
+            public void Enter(string textBox, string text)
+            {
+                object box = typeof(Broadcast.Broadcast).GetField(textBox, Any).GetValue(Window);
+                Window.Invoke(new Action(() =>
+                {
+                    box.GetType().GetProperty("Text").SetValue(box, text);
+                    box.GetType().GetMethod("OnKeyPress", Any).Invoke(box, new object[] { new KeyPressEventArgs('\r') });
+                }));
+            }
+
+            /// <summary>Whether the comment grid shows a comment with the text.</summary>
+            public bool Shown(string text)
+            {
+                var table = ((DataSet)typeof(Broadcast.Broadcast).GetField("dataSet1", Any).GetValue(Window)).Tables["Table1"];
+                bool shown = false;
+                Window.Invoke(new Action(() => shown = table.Rows.Cast<DataRow>().Any(r => r["Message"] as string == text)));
+                return shown;
+            }
+
+            /// <summary>Closes the window held in a field of the main window, if open.</summary>
+            public void Close(string field)
+            {
+                Window.Invoke(new Action(() => ((Form)typeof(Broadcast.Broadcast).GetField(field, Any).GetValue(Window))?.Close()));
+            }
+        }
+    }
+}
