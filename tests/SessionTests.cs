@@ -274,4 +274,134 @@ namespace Tests
             }
         }
     }
+    // Two-step sign-in from the program's start: the login window's 2段階認証 button signs in with
+    // the mail and password, the program asks for the code, and the site's token comes back.
+    public class TwoStepSignInTests
+    {
+        [Fact]
+        public void CodeAskedForIsSentAndSignsIn()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "TwoStepSignInTests" + Guid.NewGuid().ToString("N"));
+            int port = FreePort(), bouyomi = FreePort();
+            string server = "http://127.0.0.1:" + port, home = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+            Directory.CreateDirectory(Path.Combine(data, "account", "mfa"));
+            File.WriteAllText(Path.Combine(data, "account", "mfa", "twostep@example.com"), "123456");
+            string dll = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/Servers/bin/Debug/net10.0/Servers.dll"));
+            Process site = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --urls " + server + " --data \"" + data + "\" --bouyomi-port " + bouyomi) { UseShellExecute = false });
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(data, "home"));
+            AppDomain domain = AppDomain.CreateDomain("TwoStep", null, AppDomain.CurrentDomain.SetupInformation);
+            string[] signedIn = null;
+            var ui = new Thread(() => signedIn = ((Program)domain.CreateInstanceAndUnwrap(typeof(Program).Assembly.FullName, typeof(Program).FullName)).SignIn(server, bouyomi, "twostep@example.com", "123456")) { IsBackground = true };
+            try
+            {
+                ui.SetApartmentState(ApartmentState.STA);
+                ui.Start();
+                Assert.True(ui.Join(TimeSpan.FromMinutes(3)), "the program did not end");
+                Assert.True(signedIn.Length == 2, signedIn[0]);
+                Assert.Contains("twostep@example.com with its code", File.ReadAllText(Path.Combine(data, "site.log")));
+                // The token is the site's: the caster's programme is made with it.
+                using (var client = new HttpClient())
+                {
+                    client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", signedIn[0]);
+                    string res = client.PostAsync(server + "/api/v1/programs?userId=" + signedIn[1], new StringContent("{}", Encoding.UTF8, "application/json")).Result.Content.ReadAsStringAsync().Result;
+                    Assert.StartsWith("lv", (string)JObject.Parse(res)["data"]["programId"]);
+                }
+            }
+            finally
+            {
+                if (!ui.IsAlive)
+                {
+                    AppDomain.Unload(domain);
+                }
+                Environment.SetEnvironmentVariable("XDG_DATA_HOME", home);
+                site.Kill();
+                site.WaitForExit(10000);
+                Directory.Delete(data, true);
+            }
+        }
+
+        private static int FreePort()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        public class Program : MarshalByRefObject
+        {
+            // Gives the token and user ID, or what failed.
+            public string[] SignIn(string server, int bouyomi, string mail, string code)
+            {
+                var settings = (System.Configuration.ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+                settings["NicoLiveServer"] = server + "/live/";
+                settings["NicoServer"] = server + "/site/";
+                settings["NicoApiServer"] = server + "/api/";
+                settings["AccountServer"] = server + "/account/";
+                settings["BouyomiPort"] = bouyomi.ToString();
+                settings["LoginID"] = "";
+                settings["Password"] = "";
+                settings["Authentication"] = false;
+                // The code box gets the code; other modal boxes are answered.
+                var answer = new System.Windows.Forms.Timer { Interval = 200 };
+                answer.Tick += (s, e) =>
+                {
+                    foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        if (modal.Text == "2段階認証ログイン")
+                        {
+                            modal.Controls.OfType<TextBox>().First().Text = code;
+                            modal.Controls.OfType<Button>().First(b => b.DialogResult == DialogResult.OK).PerformClick();
+                        }
+                        else
+                        {
+                            modal.Close();
+                        }
+                    }
+                };
+                answer.Start();
+                try
+                {
+                    var window = new Broadcast.Broadcast();
+                    window.Show();
+                    Form login = null;
+                    Wait(() => (login = Application.OpenForms.OfType<Broadcast.Login>().FirstOrDefault()) != null, 90);
+                    foreach (string box in new[] { "textBox1", "textBox2" })
+                    {
+                        ((TextBox)typeof(Broadcast.Login).GetField(box, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(login)).Text = box == "textBox1" ? mail : "password";
+                    }
+                    ((Button)typeof(Broadcast.Login).GetField("button2", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(login)).PerformClick();
+                    Wait(() => (bool)typeof(Broadcast.Broadcast).GetField("LoginFlag", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window), 30);
+                    return new[] { Broadcast.Class.LiveParameter.AccessToken, (string)settings["UserID"] };
+                }
+                catch (Exception e)
+                {
+                    return new[] { e.ToString() };
+                }
+                finally
+                {
+                    answer.Dispose();
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        form.Close();
+                    }
+                }
+            }
+
+            private static void Wait(Func<bool> done, int seconds)
+            {
+                var watch = Stopwatch.StartNew();
+                while (!done())
+                {
+                    if (watch.Elapsed > TimeSpan.FromSeconds(seconds))
+                    {
+                        throw new TimeoutException();
+                    }
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+            }
+        }
+    }
 }

@@ -1,7 +1,9 @@
 // Stand-in for the live streaming site: its sign-in service (AccountServer, /account/), its API
 // (NicoApiServer, /api/), the live pages' API and websockets (NicoLiveServer, /live/), the user
 // icons (NicoServer, /site/) and the video info (ThumbInfoServer, /thumbinfo/). Any mail and
-// password sign in; the first sign-in of a mail sets its password. A programme is made by the
+// password sign in; the first sign-in of a mail sets its password. A mail with the file
+// <data>/account/mfa/<mail> (the code its authenticator shows, written by the user or a test)
+// signs in in two steps: the password gives a cookie, and that code sent to /account/mfa the token. A programme is made by the
 // next-slot call (POST /api/v1/programs?userId=, Bearer token), optionally with "beginAt" (unix
 // seconds, later than now: reserved, which a programme on air doesn't stop). The system websocket answers startWatching with seat, room,
 // statistics and schedule; postComment and the broadcaster's comments are relayed as chats to
@@ -63,7 +65,7 @@ static class Site
     static readonly object gate = new();
     static readonly Dictionary<string, Account> accounts = new();
     static readonly Dictionary<string, (Account Account, DateTime Expire)> tokens = new();
-    static readonly Dictionary<string, Account> refreshTokens = new();
+    static readonly Dictionary<string, Account> refreshTokens = new(), pending = new();
     static readonly Dictionary<string, Programme> programmes = new();
     static int nextUser = 1000000, nextProgramme = 100000;
 
@@ -95,8 +97,30 @@ static class Site
                 {
                     return Error(401, "INVALID_CREDENTIALS");
                 }
+                string code = Data.PathOf("account", "mfa", Path.GetFileName(mail));
+                if (File.Exists(code))
+                {
+                    string key = NewKey();
+                    pending[key] = account;
+                    request.HttpContext.Response.Cookies.Append("mfa_session", key);
+                    Data.Record("site.log", "login " + account.Id + " " + mail + " waits for its code");
+                    return Ok(new JsonObject { ["mfaRequired"] = true });
+                }
                 account.Session = "user_session_" + account.Id + "_" + NewKey();
                 Data.Record("site.log", "login " + account.Id + " " + mail);
+                return Ok(Tokens(account));
+            }
+        });
+        app.MapPost("/account/mfa", (HttpRequest request) =>
+        {
+            lock (gate)
+            {
+                if (!pending.TryGetValue(request.Cookies["mfa_session"] ?? "", out Account? account) ||
+                    request.Form["otp"].ToString() != File.ReadAllText(Data.PathOf("account", "mfa", Path.GetFileName(account.Mail))).Trim())
+                    return Error(401, "INVALID_OTP");
+                pending.Remove(request.Cookies["mfa_session"]!);
+                account.Session = "user_session_" + account.Id + "_" + NewKey();
+                Data.Record("site.log", "login " + account.Id + " " + account.Mail + " with its code");
                 return Ok(Tokens(account));
             }
         });
