@@ -123,6 +123,32 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void MusicFolderListIsUploadedAndARequestFromItsPageIsQueued()
+        {
+            string folder = Path.Combine(live.Data, "music"), user = inside.Setting("UserID"), app = inside.Setting("AppID");
+            Directory.CreateDirectory(folder);
+            File.WriteAllBytes(Path.Combine(folder, "song.wav"), new byte[] { 82, 73, 70, 70, 40, 0, 0, 0, 87, 65, 86, 69, 102, 109, 116, 32, 16, 0, 0, 0, 1, 0, 1, 0, 68, 172, 0, 0, 136, 88, 1, 0, 2, 0, 16, 0, 100, 97, 116, 97, 4, 0, 0, 0, 0, 0, 0, 0 });
+            live.Program.Set("PlaylistServer", live.Server + "/playlist/");
+            live.Program.Set("JukeboxCheck", true);
+            live.Program.Set("JukeboxDevice", "Default default");
+            live.Program.Set("OpenTagList", true);
+            live.Program.Set("JukeboxStartPlay", false);
+            live.Program.Set("JukeboxPath1", folder);
+            inside.Check("MusicFolderPath1", false);
+            inside.Check("MusicFolderPath1", true);
+            Until(() => Record("playlist/data/" + user + ".xml").Contains("<No>1</No>") && Record("playlist/data/" + user + ".txt").StartsWith(app), "the uploaded list");
+            // A viewer asks for the song on the list's public page.
+            inside.Check("Request", true);
+            using (var client = new HttpClient())
+            {
+                string page = client.GetStringAsync(live.Server + "/playlist/?" + user).Result;
+                string link = System.Text.RegularExpressions.Regex.Match(page, "href=\"(PlaylistControl.cgi[^\"]*)\"").Groups[1].Value.Replace("&amp;", "&");
+                client.GetStringAsync(live.Server + "/playlist/" + link + "viewer-1").Wait();
+            }
+            Until(() => inside.Get("QueList.Items.Count") == "1" && Record("playlist/Remote/" + app + ".txt") == "null", "the request queued");
+        }
+
         /// <summary>
         /// Ends the caster's programme on air on the site and takes the next slot by the menu, and waits
         /// until the program is on air on it; gives its ID.
@@ -223,6 +249,13 @@ namespace Tests
                     }
                 }));
                 return value?.ToString();
+            }
+
+            /// <summary>Checks or unchecks a box or menu item of the main window, as a click does.</summary>
+            public void Check(string control, bool value)
+            {
+                object item = typeof(Broadcast.Broadcast).GetField(control, Any).GetValue(Window);
+                Window.Invoke(new Action(() => item.GetType().GetProperty("Checked").SetValue(item, value)));
             }
 
             /// <summary>Sets a field of the main window, as the program's own parts do.</summary>

@@ -1,7 +1,7 @@
 // Stand-in for Un4seen.Bass (Bass.Net) and its BASS audio output: the output is a device, so this
 // plain stand-in opens the file, keeps each channel's state (playing, paused, position, length,
 // volume and other attributes) with the position running on the clock while a channel plays, and
-// lists one output device. The file is read through TagLibSharp; no sound is produced.
+// lists BASS's "No sound" device 0 and one output device. The file is read through TagLibSharp; no sound is produced.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -82,7 +82,8 @@ namespace Un4seen.Bass
             }
         }
 
-        private static readonly BASS_DEVICEINFO[] Devices = { new BASS_DEVICEINFO { name = "Default", id = "default" } };
+        // Device 0 is BASS's "No sound"; the output device is 1.
+        private static readonly BASS_DEVICEINFO[] Devices = { new BASS_DEVICEINFO { name = "No sound", id = "" }, new BASS_DEVICEINFO { name = "Default", id = "default" } };
         private static readonly HashSet<int> Initialized = new HashSet<int>();
         private static readonly Dictionary<int, Channel> Channels = new Dictionary<int, Channel>();
         private static readonly object Sync = new object();
@@ -101,7 +102,7 @@ namespace Un4seen.Bass
             {
                 if (device == -1)
                 {
-                    device = 0;
+                    device = 1;
                 }
                 if (device < 0 || device >= Devices.Length || !Initialized.Add(device))
                 {
