@@ -244,8 +244,8 @@ namespace Tests
                     value = Window;
                     foreach (string name in path.Split('.'))
                     {
-                        value = value == null ? null : value.GetType().GetField(name, Any)?.GetValue(value) ?? value.GetType().GetProperty(name, Any | BindingFlags.DeclaredOnly)?.GetValue(value)
-                            ?? value.GetType().GetProperties(Any).First(p => p.Name == name).GetValue(value);
+                        FieldInfo field = value?.GetType().GetField(name, Any);
+                        value = value == null ? null : field != null ? field.GetValue(value) : value.GetType().GetProperties(Any).First(p => p.Name == name).GetValue(value);
                     }
                 }));
                 return value?.ToString();
@@ -414,11 +414,11 @@ namespace Tests
                 }
                 finally
                 {
-                    answer.Dispose();
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                     {
                         form.Close();
                     }
+                    answer.Dispose();
                 }
             }
 
