@@ -140,7 +140,7 @@ namespace Tests
             Until(() => Record("playlist/data/" + user + ".xml").Contains("<No>1</No>") && Record("playlist/data/" + user + ".txt").StartsWith(app), "the uploaded list");
             // A viewer asks for the song on the list's public page.
             inside.Check("Request", true);
-            using (var client = new HttpClient())
+            using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) })
             {
                 string page = client.GetStringAsync(live.Server + "/playlist/?" + user).Result;
                 string link = System.Text.RegularExpressions.Regex.Match(page, "href=\"(PlaylistControl.cgi[^\"]*)\"").Groups[1].Value.Replace("&amp;", "&");
@@ -187,7 +187,7 @@ namespace Tests
 
         private JToken SignIn(string mail)
         {
-            using (var client = new HttpClient())
+            using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) })
             {
                 var form = new FormUrlEncodedContent(new[] { new System.Collections.Generic.KeyValuePair<string, string>("mail_tel", mail), new System.Collections.Generic.KeyValuePair<string, string>("password", "password") });
                 return JObject.Parse(client.PostAsync(live.Server + "/account/login", form).Result.Content.ReadAsStringAsync().Result)["data"];
@@ -197,7 +197,7 @@ namespace Tests
         // The site's API with a Bearer token; gives the answer's data.
         private JToken Api(HttpMethod method, string path, string body, string token)
         {
-            using (var client = new HttpClient())
+            using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) })
             using (var request = new HttpRequestMessage(method, live.Server + path))
             {
                 if (token != null)
@@ -333,7 +333,7 @@ namespace Tests
                 Assert.True(signedIn.Length == 2, signedIn[0]);
                 Assert.Contains("twostep@example.com with its code", File.ReadAllText(Path.Combine(data, "site.log")));
                 // The token is the site's: the caster's programme is made with it.
-                using (var client = new HttpClient())
+                using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) })
                 {
                     client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", signedIn[0]);
                     string res = client.PostAsync(server + "/api/v1/programs?userId=" + signedIn[1], new StringContent("{}", Encoding.UTF8, "application/json")).Result.Content.ReadAsStringAsync().Result;
