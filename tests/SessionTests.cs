@@ -34,7 +34,7 @@ namespace Tests
         }
 
         [Fact]
-        public void NextSlotIsTakenWithTheTitleAndGoesOnAir()
+        public void NextSlotIsTakenAndGoesOnAir()
         {
             string before = inside.Saved("LiveID");
             string id = OnAir();
