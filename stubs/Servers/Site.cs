@@ -3,11 +3,12 @@
 // icons (NicoServer, /site/) and the video info (ThumbInfoServer, /thumbinfo/). Any mail and
 // password sign in; the first sign-in of a mail sets its password. A mail with the file
 // <data>/account/mfa/<mail> (the code its authenticator shows, written by the user or a test)
-// signs in in two steps: the password gives a cookie, and that code sent to /account/mfa the token. A programme is made by the
-// next-slot call (POST /api/v1/programs?userId=, Bearer token), optionally with "beginAt" (unix
-// seconds, later than now: reserved, which a programme on air doesn't stop). The system websocket answers startWatching with seat, room,
-// statistics and schedule; postComment and the broadcaster's comments are relayed as chats to
-// the comment websocket.
+// signs in in two steps: the password gives a cookie, and that code sent to /account/mfa the
+// token. A programme is made by the next-slot call (POST /api/v1/programs?userId=, Bearer token),
+// optionally with "beginAt" (unix seconds, later than now: reserved, which a programme on air
+// doesn't stop). The system websocket answers startWatching with seat, room, statistics and
+// schedule; postComment and the broadcaster's comments are relayed as chats to the comment
+// websocket.
 using System.Net.WebSockets;
 using System.Text;
 using System.Text.Json.Nodes;
