@@ -1,0 +1,440 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Net.WebSockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Tests
+{
+    // The programme session's jobs on one started program, signed in as the caster on the stand-in
+    // site: each goes on air by the next-slot menu (OnAir) and is then driven as the user or the
+    // program's timers do, and is looked for on the site or in the stand-ins' records.
+    public class SessionTests : IClassFixture<RepliesTests.Live>
+    {
+        private readonly RepliesTests.Live live;
+        private readonly Inside inside;
+
+        public SessionTests(RepliesTests.Live live)
+        {
+            this.live = live;
+            inside = (Inside)live.Domain.CreateInstanceAndUnwrap(typeof(Inside).Assembly.FullName, typeof(Inside).FullName);
+            live.Program.Set("LoginID", "replies@example.com");
+            live.Program.Set("Password", "password");
+            live.Program.Set("LogServer", live.Server + "/log/");
+            live.Program.Set("NicoLiveServer", live.Server + "/live/");
+        }
+
+        [Fact]
+        public void NextSlotIsTakenAndGoesOnAir()
+        {
+            string before = inside.Saved("LiveID");
+            string id = OnAir();
+            Assert.NotEqual(before, id);
+            Assert.Equal("ON_AIR", (string)Programme(id)["status"]);
+            Assert.Equal("配信中", inside.Get("Status.Text"));
+        }
+
+        [Fact]
+        public void EndCommandEndsTheProgrammeOnTheSite()
+        {
+            string id = OnAir();
+            live.Program.Set("PrivilegeCheck", true);
+            live.Program.Set("Command11", true);
+            live.Program.Set("Command10", true);
+            Post(id, "/配信終了");
+            Until(() => (string)Programme(id)["status"] == "ENDED" && inside.Get("ToolStripStart.Text") == "配信開始", "the end", () => inside.Get("Status.Text") + " " + Programme(id)["status"]);
+            Assert.Equal("配信終了", inside.Get("Status.Text"));
+        }
+
+        [Fact]
+        public void ProgrammeIdEnteredIsWatchedAndItsCommentsShown()
+        {
+            JToken owner = SignIn("other@example.com");
+            string id = (string)Api(HttpMethod.Post, "/api/v1/programs?userId=" + owner["userId"], "{\"title\":\"よその放送\"}", (string)owner["accessToken"])["programId"];
+            inside.Enter("LVnum", live.Server + "/live/watch/" + id);
+            Until(() => inside.Saved("LiveID") == id && inside.Get("Status.Text") == "視聴中", "watching " + id);
+            Api(HttpMethod.Put, "/api/v1/programs/broadcaster_comment?userId=" + owner["userId"] + "&nicoliveProgramId=" + id, "{\"text\":\"ようこそ\"}", (string)owner["accessToken"]);
+            Until(() => inside.Shown("ようこそ"), "the owner's comment");
+            Assert.Equal("other", inside.Get("label18.Text"));
+        }
+
+        [Fact]
+        public void ReservedProgrammeIsMovedToShortlyBeforeTheEnd()
+        {
+            OnAir();
+            long begin = DateTimeOffset.UtcNow.ToUnixTimeSeconds() + 3600;
+            string reserved = (string)Api(HttpMethod.Post, "/api/v1/programs?userId=" + inside.Setting("UserID"), "{\"beginAt\":" + begin + "}", inside.Parameter("AccessToken"))["programId"];
+            inside.Set("EndTime", DateTime.Now.AddSeconds(35));
+            try
+            {
+                Until(() => inside.Saved("LiveID") == reserved && inside.Get("_Reservations") != null, "the reserved programme");
+            }
+            finally
+            {
+                inside.Close("_Reservations");
+            }
+        }
+
+        [Fact]
+        public void FirstStartIsPostedToBluesky()
+        {
+            live.Program.Set("BlueskyServer", live.Server + "/bluesky");
+            live.Program.Set("BlueskyIdentifier", "caster.example.com");
+            live.Program.Set("BlueskyAppPass", "app-pass");
+            live.Program.Set("BlueskyFirstPost", true);
+            live.Program.Set("BlueskySendMessage", "");
+            string id = OnAir();
+            Until(() => Record("bluesky.log").Contains("を開始しました。\\n" + live.Server + "/live/watch/" + id), "the post");
+        }
+
+        [Fact]
+        public void StartAndHalfHourAreLogged()
+        {
+            string id = OnAir();
+            Until(() => Record("log/receiver.log").Contains("\t" + id + "\t"), "the start log");
+            inside.Set("StartTime", DateTime.Now.AddMinutes(-30).AddSeconds(2));
+            inside.Set("EndTime", DateTime.Now.AddMinutes(10));
+            Until(() => Record("log/Extension.log").Contains("\t" + id + "\t"), "the half-hour log");
+        }
+
+        [Fact]
+        public void VersionWindowTellsOfANewerVersionInTheUpdateFeed()
+        {
+            live.Program.Set("UpdateServer", live.Server + "/update/");
+            Directory.CreateDirectory(Path.Combine(live.Data, "update"));
+            File.WriteAllText(Path.Combine(live.Data, "update", "Update.xml"), "<Update><Infomation><Version>9.9.9.9</Version></Infomation></Update>");
+            live.Program.Click("OpenVersion_Click");
+            try
+            {
+                Until(() => inside.Get("_Version.label2.Text") == "▶　新しいバージョンがあります。", "the update notice");
+            }
+            finally
+            {
+                inside.Close("_Version");
+            }
+        }
+
+        [Fact]
+        public void MusicFolderListIsUploadedAndARequestFromItsPageIsQueued()
+        {
+            string folder = Path.Combine(live.Data, "music"), user = inside.Setting("UserID"), app = inside.Setting("AppID");
+            Directory.CreateDirectory(folder);
+            File.WriteAllBytes(Path.Combine(folder, "song.wav"), new byte[] { 82, 73, 70, 70, 40, 0, 0, 0, 87, 65, 86, 69, 102, 109, 116, 32, 16, 0, 0, 0, 1, 0, 1, 0, 68, 172, 0, 0, 136, 88, 1, 0, 2, 0, 16, 0, 100, 97, 116, 97, 4, 0, 0, 0, 0, 0, 0, 0 });
+            live.Program.Set("PlaylistServer", live.Server + "/playlist/");
+            live.Program.Set("JukeboxCheck", true);
+            live.Program.Set("JukeboxDevice", "Default default");
+            live.Program.Set("OpenTagList", true);
+            live.Program.Set("JukeboxStartPlay", false);
+            live.Program.Set("JukeboxPath1", folder);
+            inside.Check("MusicFolderPath1", false);
+            inside.Check("MusicFolderPath1", true);
+            Until(() => Record("playlist/data/" + user + ".xml").Contains("<No>1</No>") && Record("playlist/data/" + user + ".txt").StartsWith(app), "the uploaded list");
+            // A viewer asks for the song on the list's public page.
+            inside.Check("Request", true);
+            using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) })
+            {
+                string page = client.GetStringAsync(live.Server + "/playlist/?" + user).Result;
+                string link = System.Text.RegularExpressions.Regex.Match(page, "href=\"(PlaylistControl.cgi[^\"]*)\"").Groups[1].Value.Replace("&amp;", "&");
+                client.GetStringAsync(live.Server + "/playlist/" + link + "viewer-1").Wait();
+            }
+            Until(() => inside.Get("QueList.Items.Count") == "1" && Record("playlist/Remote/" + app + ".txt") == "null", "the request queued");
+        }
+
+        /// <summary>
+        /// Ends the caster's programme on air on the site and takes the next slot by the menu, and waits
+        /// until the program is on air on it; gives its ID.
+        /// </summary>
+        private string OnAir()
+        {
+            string user = inside.Setting("UserID"), token = inside.Parameter("AccessToken"), old = inside.Saved("LiveID");
+            string onAir = (string)Api(HttpMethod.Get, "/api/v1/users/" + user + "/onair", null, token)?["programId"];
+            Api(HttpMethod.Put, "/api/v1/programs/segment?userId=" + user + "&nicoliveProgramId=" + onAir, "{\"state\":\"end\"}", token);
+            live.Program.Click("NextLive_Click");
+            string id = null;
+            Until(() => (id = inside.Saved("LiveID")) != old && inside.Get("ToolStripStart.Text") == "配信一時停止", "on air", () => inside.Get("Status.Text") + " " + id);
+            return id;
+        }
+
+        // A viewer's comment on the programme, posted on its system websocket.
+        private void Post(string id, string text)
+        {
+            JToken viewer = SignIn("viewer@example.com");
+            string url = (string)Api(HttpMethod.Get, "/api/v1/users/" + viewer["userId"] + "/programs/" + id + "/wsendpoint", null, (string)viewer["accessToken"])["url"];
+            using (var socket = new ClientWebSocket())
+            {
+                Assert.True(socket.ConnectAsync(new Uri(url), CancellationToken.None).Wait(10000), "viewer");
+                foreach (string message in new[] { "{\"type\":\"startWatching\",\"data\":{}}", "{\"type\":\"postComment\",\"data\":{\"text\":" + new JValue(text).ToString(Newtonsoft.Json.Formatting.None) + ",\"vpos\":0}}" })
+                {
+                    socket.SendAsync(new ArraySegment<byte>(Encoding.UTF8.GetBytes(message)), WebSocketMessageType.Text, true, CancellationToken.None).Wait(10000);
+                }
+                Until(() => inside.Shown(text), "comment " + text);
+            }
+        }
+
+        private JToken Programme(string id)
+        {
+            return Api(HttpMethod.Get, "/api/v1/programinfo?nicoliveProgramId=" + id + "&fields=program", null, null)["program"];
+        }
+
+        private JToken SignIn(string mail)
+        {
+            using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) })
+            {
+                var form = new FormUrlEncodedContent(new[] { new System.Collections.Generic.KeyValuePair<string, string>("mail_tel", mail), new System.Collections.Generic.KeyValuePair<string, string>("password", "password") });
+                return JObject.Parse(client.PostAsync(live.Server + "/account/login", form).Result.Content.ReadAsStringAsync().Result)["data"];
+            }
+        }
+
+        // The site's API with a Bearer token; gives the answer's data.
+        private JToken Api(HttpMethod method, string path, string body, string token)
+        {
+            using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) })
+            using (var request = new HttpRequestMessage(method, live.Server + path))
+            {
+                if (token != null)
+                {
+                    request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", token);
+                }
+                if (body != null)
+                {
+                    request.Content = new StringContent(body, Encoding.UTF8, "application/json");
+                }
+                return JObject.Parse(client.SendAsync(request).Result.Content.ReadAsStringAsync().Result)["data"];
+            }
+        }
+
+        private string Record(string file)
+        {
+            string path = Path.Combine(live.Data, file);
+            return File.Exists(path) ? File.ReadAllText(path) : "";
+        }
+
+        private static void Until(Func<bool> done, string what, Func<string> state = null)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done())
+            {
+                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30), "no " + what + " " + state?.Invoke());
+                Thread.Sleep(200);
+            }
+        }
+
+        /// <summary>Reads and works the main window from inside the program's application domain.</summary>
+        public class Inside : MarshalByRefObject
+        {
+            private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+            private static Broadcast.Broadcast Window => Application.OpenForms.OfType<Broadcast.Broadcast>().First();
+
+            /// <summary>A member of the main window, "a.b" for a member of a member, as text (null when unset).</summary>
+            public string Get(string path)
+            {
+                object value = null;
+                Window.Invoke(new Action(() =>
+                {
+                    value = Window;
+                    foreach (string name in path.Split('.'))
+                    {
+                        FieldInfo field = value?.GetType().GetField(name, Any);
+                        value = value == null ? null : field != null ? field.GetValue(value) : value.GetType().GetProperties(Any).First(p => p.Name == name).GetValue(value);
+                    }
+                }));
+                return value?.ToString();
+            }
+
+            /// <summary>Checks or unchecks a box or menu item of the main window, as a click does.</summary>
+            public void Check(string control, bool value)
+            {
+                object item = typeof(Broadcast.Broadcast).GetField(control, Any).GetValue(Window);
+                Window.Invoke(new Action(() => item.GetType().GetProperty("Checked").SetValue(item, value)));
+            }
+
+            /// <summary>Sets a field of the main window, as the program's own parts do.</summary>
+            public void Set(string field, object value)
+            {
+                typeof(Broadcast.Broadcast).GetField(field, Any).SetValue(Window, value);
+            }
+
+            public string Setting(string name)
+            {
+                var settings = (System.Configuration.ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+                return settings[name]?.ToString();
+            }
+
+            public string Parameter(string name)
+            {
+                return typeof(Broadcast.Class.LiveParameter).GetProperty(name).GetValue(null)?.ToString();
+            }
+
+            public string Saved(string key)
+            {
+                return Broadcast.Class.Database.LoadSettings(key);
+            }
+
+            /// <summary>Types the text in a text box of the main window and presses Enter.</summary>
+            public void Enter(string textBox, string text)
+            {
+                object box = typeof(Broadcast.Broadcast).GetField(textBox, Any).GetValue(Window);
+                Window.Invoke(new Action(() =>
+                {
+                    box.GetType().GetProperty("Text").SetValue(box, text);
+                    box.GetType().GetMethod("OnKeyPress", Any).Invoke(box, new object[] { new KeyPressEventArgs('\r') });
+                }));
+            }
+
+            /// <summary>Whether the comment grid shows a comment with the text.</summary>
+            public bool Shown(string text)
+            {
+                var table = ((DataSet)typeof(Broadcast.Broadcast).GetField("dataSet1", Any).GetValue(Window)).Tables["Table1"];
+                bool shown = false;
+                Window.Invoke(new Action(() => shown = table.Rows.Cast<DataRow>().Any(r => r["Message"] as string == text)));
+                return shown;
+            }
+
+            /// <summary>Closes the window held in a field of the main window, if open.</summary>
+            public void Close(string field)
+            {
+                Window.Invoke(new Action(() => ((Form)typeof(Broadcast.Broadcast).GetField(field, Any).GetValue(Window))?.Close()));
+            }
+        }
+    }
+    // Two-step sign-in from the program's start: the login window's 2段階認証 button signs in with
+    // the mail and password, the program asks for the code, and the site's token comes back.
+    public class TwoStepSignInTests
+    {
+        [Fact]
+        public void CodeAskedForIsSentAndSignsIn()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "TwoStepSignInTests" + Guid.NewGuid().ToString("N"));
+            int port = FreePort(), bouyomi = FreePort();
+            string server = "http://127.0.0.1:" + port, home = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+            Directory.CreateDirectory(Path.Combine(data, "account", "mfa"));
+            File.WriteAllText(Path.Combine(data, "account", "mfa", "twostep@example.com"), "123456");
+            string dll = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/Servers/bin/Debug/net10.0/Servers.dll"));
+            Process site = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --urls " + server + " --data \"" + data + "\" --bouyomi-port " + bouyomi) { UseShellExecute = false });
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(data, "home"));
+            AppDomain domain = AppDomain.CreateDomain("TwoStep", null, AppDomain.CurrentDomain.SetupInformation);
+            string[] signedIn = null;
+            var ui = new Thread(() => signedIn = ((Program)domain.CreateInstanceAndUnwrap(typeof(Program).Assembly.FullName, typeof(Program).FullName)).SignIn(server, bouyomi, "twostep@example.com", "123456")) { IsBackground = true };
+            try
+            {
+                ui.SetApartmentState(ApartmentState.STA);
+                ui.Start();
+                Assert.True(ui.Join(TimeSpan.FromMinutes(3)), "the program did not end");
+                Assert.True(signedIn.Length == 2, signedIn[0]);
+                Assert.Contains("twostep@example.com with its code", File.ReadAllText(Path.Combine(data, "site.log")));
+                // The token is the site's: the caster's programme is made with it.
+                using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) })
+                {
+                    client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", signedIn[0]);
+                    string res = client.PostAsync(server + "/api/v1/programs?userId=" + signedIn[1], new StringContent("{}", Encoding.UTF8, "application/json")).Result.Content.ReadAsStringAsync().Result;
+                    Assert.StartsWith("lv", (string)JObject.Parse(res)["data"]["programId"]);
+                }
+            }
+            finally
+            {
+                if (!ui.IsAlive)
+                {
+                    AppDomain.Unload(domain);
+                }
+                Environment.SetEnvironmentVariable("XDG_DATA_HOME", home);
+                site.Kill();
+                site.WaitForExit(10000);
+                Directory.Delete(data, true);
+            }
+        }
+
+        private static int FreePort()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        public class Program : MarshalByRefObject
+        {
+            // Gives the token and user ID, or what failed.
+            public string[] SignIn(string server, int bouyomi, string mail, string code)
+            {
+                var settings = (System.Configuration.ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+                settings["NicoLiveServer"] = server + "/live/";
+                settings["NicoServer"] = server + "/site/";
+                settings["NicoApiServer"] = server + "/api/";
+                settings["AccountServer"] = server + "/account/";
+                settings["BouyomiPort"] = bouyomi.ToString();
+                settings["LoginID"] = "";
+                settings["Password"] = "";
+                settings["Authentication"] = false;
+                // The code box gets the code; other modal boxes are answered.
+                var answer = new System.Windows.Forms.Timer { Interval = 200 };
+                answer.Tick += (s, e) =>
+                {
+                    foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        if (modal.Text == "2段階認証ログイン")
+                        {
+                            modal.Controls.OfType<TextBox>().First().Text = code;
+                            modal.Controls.OfType<Button>().First(b => b.DialogResult == DialogResult.OK).PerformClick();
+                        }
+                        else
+                        {
+                            modal.Close();
+                        }
+                    }
+                };
+                answer.Start();
+                try
+                {
+                    var window = new Broadcast.Broadcast();
+                    window.Show();
+                    Form login = null;
+                    Wait(() => (login = Application.OpenForms.OfType<Broadcast.Login>().FirstOrDefault()) != null, 90);
+                    foreach (string box in new[] { "textBox1", "textBox2" })
+                    {
+                        ((TextBox)typeof(Broadcast.Login).GetField(box, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(login)).Text = box == "textBox1" ? mail : "password";
+                    }
+                    ((Button)typeof(Broadcast.Login).GetField("button2", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(login)).PerformClick();
+                    Wait(() => (bool)typeof(Broadcast.Broadcast).GetField("LoginFlag", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window), 30);
+                    return new[] { Broadcast.Class.LiveParameter.AccessToken, (string)settings["UserID"] };
+                }
+                catch (Exception e)
+                {
+                    return new[] { e.ToString() };
+                }
+                finally
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        form.Close();
+                    }
+                    answer.Dispose();
+                }
+            }
+
+            private static void Wait(Func<bool> done, int seconds)
+            {
+                var watch = Stopwatch.StartNew();
+                while (!done())
+                {
+                    if (watch.Elapsed > TimeSpan.FromSeconds(seconds))
+                    {
+                        throw new TimeoutException();
+                    }
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+            }
+        }
+    }
+}
