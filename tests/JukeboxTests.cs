@@ -51,6 +51,10 @@ namespace Tests
             live.Program.Comment("リクエスト 山");
             live.Posted(" 山で山の歌が見つかりました");
             Wait("JukeboxTitle", title => title == "山の歌");
+            live.Program.Set("JukeboxStopCheck", true);
+            live.Program.Set("JukeboxStopRe", "曲を止めました");
+            live.Program.Comment("曲を止めて");
+            live.Posted("曲を止めました");
         }
 
         [Fact]

@@ -344,7 +344,7 @@ namespace Tests
             {
                 if (!ui.IsAlive)
                 {
-                    AppDomain.Unload(domain);
+                    BroadcastTests.Unload(domain);
                 }
                 Environment.SetEnvironmentVariable("XDG_DATA_HOME", home);
                 site.Kill();
