@@ -1,5 +1,7 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -33,6 +35,19 @@ namespace Tests
             Assert.Equal("試験楽団", live.Program.ControlText("JukeboxArtist"));
             // The remaining time counts down from the song's length as it plays.
             Wait("JukeboxTime", time => time.StartsWith("[00:00:2"));
+        }
+
+        [Fact]
+        public void FlacIsListedWithItsVorbisCommentAndLengthAndShowsItsPicture()
+        {
+            Folder("JukeboxPath3", "PlayList3ToolStripMenuItem_Click", "1.flac", "森の歌");
+            Wait("MusicList", list => list.Contains("［00:00:30］ : 試験盤 / 森の歌 / 試験楽団"));
+            // The next-song button plays it whatever was played before.
+            live.Program.RunMethod("JukeboxNext_Click");
+            Wait("JukeboxTitle", title => title == "森の歌");
+            Assert.Equal("試験楽団", live.Program.ControlText("JukeboxArtist"));
+            // The cover shows the file's red picture.
+            Wait("pictureBox1", colour => colour == "ffff0000");
         }
 
         [Fact]
@@ -77,7 +92,7 @@ namespace Tests
 
         /// <summary>
         /// Writes the songs (file name and title pairs, album 試験盤, artist 試験楽団, 30 seconds of
-        /// silence) in a folder of their own, points the slot at it with the last listed output device
+        /// silence; a FLAC file holds a red picture too) in a folder of their own, points the slot at it with the last listed output device
         /// chosen, as the settings window leaves them, and picks the slot from the playlist menu.
         /// </summary>
         private void Folder(string slot, string menu, params string[] songs)
@@ -87,6 +102,30 @@ namespace Tests
             for (int i = 0; i < songs.Length; i += 2)
             {
                 string file = Path.Combine(folder, songs[i]);
+                if (file.EndsWith(".flac"))
+                {
+                    // "fLaC", a last STREAMINFO block (block sizes 4096, 8000 Hz, one channel, 16 bits,
+                    // 240000 samples, no MD5) and 64 bytes in place of the audio frames, which nothing
+                    // here decodes (TagLibSharp gives no length to a file without them).
+                    ulong info = (8000UL << 44) | (15UL << 36) | 240000;
+                    var flac = Encoding.ASCII.GetBytes("fLaC").Concat(new byte[] { 0x80, 0, 0, 34, 0x10, 0, 0x10, 0, 0, 0, 0, 0, 0, 0 })
+                        .Concat(Enumerable.Range(0, 8).Select(b => (byte)(info >> (56 - 8 * b)))).Concat(new byte[16 + 64]);
+                    File.WriteAllBytes(file, flac.ToArray());
+                    using (TagLib.File media = TagLib.File.Create(file))
+                    using (var red = new Bitmap(8, 8))
+                    using (var png = new MemoryStream())
+                    {
+                        Graphics.FromImage(red).Clear(Color.Red);
+                        red.Save(png, ImageFormat.Png);
+                        media.GetTag(TagLib.TagTypes.FlacMetadata, true).Pictures = new TagLib.IPicture[] { new TagLib.Picture(new TagLib.ByteVector(png.ToArray())) };
+                        TagLib.Tag tag = media.GetTag(TagLib.TagTypes.Xiph, true);
+                        tag.Title = songs[i + 1];
+                        tag.Performers = new[] { "試験楽団" };
+                        tag.Album = "試験盤";
+                        media.Save();
+                    }
+                    continue;
+                }
                 using (var wave = new BinaryWriter(File.Create(file)))
                 {
                     int bytes = 8000 * 2 * 30;
@@ -157,11 +196,12 @@ namespace Tests
                 OnWindowThread(() => run.Invoke(window, run.GetParameters().Length == 0 ? null : new object[] { window, EventArgs.Empty }));
             }
 
-            /// <summary>The text of a control of the main window; a list's items one a line.</summary>
+            /// <summary>The text of a control of the main window; a list's items one a line; a picture's colour at its middle.</summary>
             public string ControlText(string control)
             {
                 object shown = window.GetType().GetField(control, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(window);
-                return (string)OnWindowThread(() => shown is ListBox list ? string.Join("\n", list.Items.Cast<object>()) : ((Control)shown).Text);
+                return (string)OnWindowThread(() => shown is ListBox list ? string.Join("\n", list.Items.Cast<object>())
+                    : shown is PictureBox box ? ((Bitmap)box.Image).GetPixel(box.Image.Width / 2, box.Image.Height / 2).Name : ((Control)shown).Text);
             }
 
             /// <summary>Runs the steps on the window's thread, failing after 30 seconds rather than waiting on.</summary>
