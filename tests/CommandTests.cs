@@ -1,10 +1,13 @@
+using System;
 using System.IO;
+using System.Reflection;
 using Xunit;
 
 namespace Tests
 {
-    // The commands that the caster lets viewers give (特権コマンド), on one started program that is
-    // live on the stand-in site: a viewer's comment runs the command through the site API.
+    // The commands that the caster lets viewers give (特権コマンド), and the caster's own from the
+    // comment menu, on one started program that is live on the stand-in site: each runs through the
+    // site API.
     public class CommandTests : IClassFixture<RepliesTests.Live>
     {
         private readonly RepliesTests.Live live;
@@ -28,6 +31,14 @@ namespace Tests
             // The site refuses to stop a quotation that is not running.
             live.Program.Comment("/引用終了");
             live.Posted("引用を終了できませんでした。");
+        }
+
+        [Fact]
+        public void CommentMenuRegistersTheCommenterAsNgOnTheSite()
+        {
+            live.Program.SetField("SelectUserID", "7000001");
+            live.Program.Run(window => typeof(Broadcast.Broadcast).GetMethod("ToolStripAddNG_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, new object[] { window, EventArgs.Empty }));
+            Assert.Matches("\tlv[0-9]+\t7000001\n", File.ReadAllText(Path.Combine(live.Data, "ng.log")));
         }
 
         [Fact]

@@ -42,6 +42,12 @@ namespace Tests
         }
 
         [Fact]
+        public void NightSetsTheNightBrightnessOfTheChosenPowerPlan()
+        {
+            Passes(session.Brightness());
+        }
+
+        [Fact]
         public void UserWindowListsTheUsersCommentsAndRenamesThem()
         {
             Passes(session.User());
@@ -306,6 +312,35 @@ namespace Tests
                         menu.PerformClick();
                     }
                     comments.Rows.Remove(comment);
+                }
+            });
+
+            // At night (照度 on) the screen takes the night brightness through powercfg, here the
+            // stand-in under stubs/powercfg, which records its arguments.
+            public string Brightness() => OnUi(() =>
+            {
+                string stubs = System.IO.Path.GetFullPath(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/powercfg"));
+                string path = Environment.GetEnvironmentVariable("PATH");
+                string log = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "powercfg.log");
+                var settings = (ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+                object[] saved = { settings["Brightness"], settings["BrightnessNight"], settings["PowerManagementPolicy"] };
+                try
+                {
+                    Environment.SetEnvironmentVariable("PATH", stubs + ":" + path);
+                    System.IO.File.Delete(log);
+                    settings["Brightness"] = true;
+                    settings["BrightnessNight"] = 30m;
+                    settings["PowerManagementPolicy"] = "省電力";
+                    window.AutoNightModeStart(true);
+                    Assert.Equal(new[] { "/setacvalueindex SCHEME_MAX SUB_VIDEO VIDEONORMALLEVEL 30", "/setdcvalueindex SCHEME_MAX SUB_VIDEO VIDEONORMALLEVEL 30", "/setactive SCHEME_MAX" },
+                        System.IO.File.ReadAllLines(log));
+                }
+                finally
+                {
+                    Environment.SetEnvironmentVariable("PATH", path);
+                    settings["Brightness"] = saved[0];
+                    settings["BrightnessNight"] = saved[1];
+                    settings["PowerManagementPolicy"] = saved[2];
                 }
             });
 

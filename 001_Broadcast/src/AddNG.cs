@@ -16,13 +16,15 @@ namespace Broadcast
         private readonly URL _URL = new URL();
 
         /// <summary>
-        /// Blocks until the request is done; every failure is ignored.
+        /// Blocks until the request is done; every failure is ignored. The request runs on the
+        /// pool: Mono's HTTP client resumes on the caller's context, which a blocked UI thread
+        /// never runs.
         /// </summary>
         public void SetNG(string liveId, string userId)
         {
             try
             {
-                Post(liveId, userId).Wait();
+                Task.Run(() => Post(liveId, userId)).Wait();
             }
             catch
             {

@@ -266,6 +266,7 @@ static class Site
             string user = body?["userId"]?.ToString() ?? "";
             if (user == "") return Error(400, "INVALID_PARAMETER");
             lock (gate) p.Ng.Add(user);
+            Data.Record("ng.log", p.Id + "\t" + user);
             return Ok();
         });
         app.MapPost("/api/v1/programs/quotation", async (HttpRequest request) =>
