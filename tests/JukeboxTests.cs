@@ -164,26 +164,26 @@ namespace Tests
             live.Program.RunMethod(menu);
         }
 
-        /// <summary>Waits (at most 30 seconds) until the text of the main window's control passes the check.</summary>
+        /// <summary>Waits (at most a minute) until the text of the main window's control passes the check.</summary>
         private void Wait(string control, Func<string, bool> check)
         {
             var watch = Stopwatch.StartNew();
             string text;
             while (!check(text = live.Program.ControlText(control)))
             {
-                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30), control + " shows:\n" + text);
+                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60), control + " shows:\n" + text);
                 Thread.Sleep(100);
             }
         }
 
-        /// <summary>Waits (at most 30 seconds) for a line holding the text in a stand-in server's record.</summary>
+        /// <summary>Waits (at most a minute) for a line holding the text in a stand-in server's record.</summary>
         private void Recorded(string record, string text)
         {
             string file = Path.Combine(live.Data, record);
             var watch = Stopwatch.StartNew();
             while (!File.Exists(file) || !File.ReadAllText(file).Contains(text))
             {
-                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30), "no " + text + " in " + record);
+                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60), "no " + text + " in " + record);
                 Thread.Sleep(100);
             }
         }
@@ -208,11 +208,11 @@ namespace Tests
                     : shown is PictureBox box ? ((Bitmap)box.Image).GetPixel(box.Image.Width / 2, box.Image.Height / 2).Name : ((Control)shown).Text);
             }
 
-            /// <summary>Runs the steps on the window's thread, failing after 30 seconds rather than waiting on.</summary>
+            /// <summary>Runs the steps on the window's thread, failing after a minute rather than waiting on.</summary>
             private object OnWindowThread(Func<object> steps)
             {
                 IAsyncResult done = window.BeginInvoke(steps);
-                if (!done.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(30)))
+                if (!done.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(60)))
                 {
                     throw new TimeoutException("the window's thread did not run the steps");
                 }

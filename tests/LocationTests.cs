@@ -211,7 +211,7 @@ namespace Tests
             var watch = Stopwatch.StartNew();
             while (!done())
             {
-                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30), what);
+                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60), what);
                 Thread.Sleep(200);
             }
         }

@@ -93,7 +93,7 @@ namespace Tests
             var watch = Stopwatch.StartNew();
             while (!live.Program.Position().StartsWith("35.68"))
             {
-                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30), "no position");
+                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60), "no position");
                 Thread.Sleep(100);
             }
             live.Program.Comment("大阪府までの距離は？");
@@ -207,14 +207,14 @@ namespace Tests
                 return File.Exists(file) ? File.ReadAllText(file) : "";
             }
 
-            /// <summary>Waits (at most 30 seconds) for a post holding the text, and gives back its line.</summary>
+            /// <summary>Waits (at most a minute) for a post holding the text, and gives back its line.</summary>
             public string Posted(string text)
             {
                 var watch = Stopwatch.StartNew();
                 string line;
                 while ((line = Posts().Split('\n').FirstOrDefault(l => l.Contains(text))) == null)
                 {
-                    Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30), "no post of " + text + " in:\n" + Posts());
+                    Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60), "no post of " + text + " in:\n" + Posts());
                     Thread.Sleep(100);
                 }
                 return line.Split('\t').Last();

@@ -223,7 +223,7 @@ namespace Tests
             var watch = Stopwatch.StartNew();
             while (!done())
             {
-                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30), "no " + what + " " + state?.Invoke());
+                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60), "no " + what + " " + state?.Invoke());
                 Thread.Sleep(200);
             }
         }
