@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
+using static Tests.Started;
 
 namespace Tests
 {
@@ -34,17 +35,6 @@ namespace Tests
             }
         }
 
-        /// <summary>
-        /// Unloads a started program's application domain, waiting a minute at most: Mono waits
-        /// for each of the domain's threads to stop, and one still inside native code may not.
-        /// </summary>
-        internal static void Unload(AppDomain domain)
-        {
-            var unload = new System.Threading.Thread(() => AppDomain.Unload(domain)) { IsBackground = true };
-            unload.Start();
-            unload.Join(TimeSpan.FromMinutes(1));
-        }
-
         private class Start : MarshalByRefObject
         {
             // Gives back what failed, or "".
@@ -55,22 +45,14 @@ namespace Tests
                 settings["Password"] = "";
                 settings["TitleVersion"] = true;
                 // A modal box is answered.
-                var answer = new Timer { Interval = 500 };
-                answer.Tick += (s, e) =>
-                {
-                    foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        modal.Close();
-                    }
-                };
-                answer.Start();
+                var answer = AnswerModals();
                 Broadcast.Broadcast window = null;
                 try
                 {
                     window = new Broadcast.Broadcast();
                     Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is Broadcast.SplashScreen && f.Visible);
                     window.Show();
-                    Form login = Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is Broadcast.Login));
+                    Form login = Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is Broadcast.Login), 90);
                     Assert.True(login.Visible, "login");
 
                     Assert.True(window.Visible, "window");
@@ -105,24 +87,6 @@ namespace Tests
                     answer.Dispose();
                 }
             }
-        }
-
-        private static T Until<T>(Func<T> value) where T : class
-        {
-            var watch = Stopwatch.StartNew();
-            T result;
-            while ((result = value()) == null)
-            {
-                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(90), "timed out");
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(50);
-            }
-            return result;
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
         }
     }
 }

@@ -16,6 +16,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static Tests.Started;
 
 namespace Tests
 {
@@ -55,7 +56,7 @@ namespace Tests
             {
                 if (!run.IsAlive)
                 {
-                    BroadcastTests.Unload(domain);
+                    Unload(domain);
                 }
                 site.Kill();
                 site.WaitForExit(10000);
@@ -77,15 +78,7 @@ namespace Tests
                 settings["LoginID"] = "caster@example.com";
                 settings["Password"] = "password";
                 // A modal box is answered.
-                var answer = new System.Windows.Forms.Timer { Interval = 500 };
-                answer.Tick += (s, e) =>
-                {
-                    foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        modal.Close();
-                    }
-                };
-                answer.Start();
+                var answer = AnswerModals();
                 try
                 {
                     var window = new Broadcast.Broadcast();
@@ -141,33 +134,6 @@ namespace Tests
                     answer.Dispose();
                 }
             }
-        }
-
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
-        private static T Until<T>(Func<T> value) where T : class
-        {
-            var watch = Stopwatch.StartNew();
-            T result;
-            while ((result = value()) == null)
-            {
-                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60), "timed out");
-                Application.DoEvents();
-                Thread.Sleep(50);
-            }
-            return result;
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
         }
     }
 }

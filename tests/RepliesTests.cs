@@ -15,6 +15,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static Tests.Started;
 
 namespace Tests
 {
@@ -229,7 +230,7 @@ namespace Tests
                     {
                         Program.Close();
                     }
-                    BroadcastTests.Unload(domain);
+                    Unload(domain);
                 }
                 finally
                 {
@@ -238,15 +239,6 @@ namespace Tests
                     site.WaitForExit(10000);
                     Directory.Delete(Data, true);
                 }
-            }
-
-            private static int FreePort()
-            {
-                var listener = new TcpListener(IPAddress.Loopback, 0);
-                listener.Start();
-                int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-                listener.Stop();
-                return port;
             }
         }
 
@@ -283,15 +275,7 @@ namespace Tests
                 ui = new Thread(() =>
                 {
                     // A modal box is answered.
-                    var answer = new System.Windows.Forms.Timer { Interval = 500 };
-                    answer.Tick += (s, e) =>
-                    {
-                        foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                        {
-                            modal.Close();
-                        }
-                    };
-                    answer.Start();
+                    var answer = AnswerModals();
                     try
                     {
                         window = new Broadcast.Broadcast();

@@ -12,6 +12,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static Tests.Started;
 
 namespace Tests
 {
@@ -344,22 +345,13 @@ namespace Tests
             {
                 if (!ui.IsAlive)
                 {
-                    BroadcastTests.Unload(domain);
+                    Unload(domain);
                 }
                 Environment.SetEnvironmentVariable("XDG_DATA_HOME", home);
                 site.Kill();
                 site.WaitForExit(10000);
                 Directory.Delete(data, true);
             }
-        }
-
-        private static int FreePort()
-        {
-            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
 
         public class Program : MarshalByRefObject

@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static Tests.Started;
 
 namespace Tests
 {
@@ -97,7 +98,7 @@ namespace Tests
             public void Dispose()
             {
                 Session.Stop();
-                BroadcastTests.Unload(domain);
+                Unload(domain);
             }
         }
 
@@ -130,15 +131,7 @@ namespace Tests
                         settings["NicoLiveServer"] = "http://127.0.0.1:9/live/";
                         Application.ThreadException += (s, e) => errors.Add(e.Exception.ToString());
                         // A modal box is answered.
-                        var answer = new System.Windows.Forms.Timer { Interval = 500 };
-                        answer.Tick += (s, e) =>
-                        {
-                            foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                            {
-                                modal.Close();
-                            }
-                        };
-                        answer.Start();
+                        var answer = AnswerModals();
                         window = new Broadcast.Broadcast();
                         window.Show();
                         Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is Broadcast.Login));
@@ -522,24 +515,6 @@ namespace Tests
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
-        }
-
-        private static T Until<T>(Func<T> value) where T : class
-        {
-            var watch = Stopwatch.StartNew();
-            T result;
-            while ((result = value()) == null)
-            {
-                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60), "timed out");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return result;
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
         }
     }
 }

@@ -1,0 +1,70 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>What the tests that start 001 (or its servers' stand-ins) share.</summary>
+    internal static class Started
+    {
+        /// <summary>
+        /// Unloads a started program's application domain, waiting a minute at most: Mono waits
+        /// for each of the domain's threads to stop, and one still inside native code may not.
+        /// </summary>
+        internal static void Unload(AppDomain domain)
+        {
+            var unload = new Thread(() => AppDomain.Unload(domain)) { IsBackground = true };
+            unload.Start();
+            unload.Join(TimeSpan.FromMinutes(1));
+        }
+
+        /// <summary>Answers every modal box by closing it, twice a second, on the calling thread; dispose it to stop.</summary>
+        internal static System.Windows.Forms.Timer AnswerModals()
+        {
+            var answer = new System.Windows.Forms.Timer { Interval = 500 };
+            answer.Tick += (s, e) =>
+            {
+                foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    modal.Close();
+                }
+            };
+            answer.Start();
+            return answer;
+        }
+
+        internal static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        /// <summary>Pumps the thread's messages until the value is there (at most so many seconds).</summary>
+        internal static T Until<T>(Func<T> value, int seconds = 60) where T : class
+        {
+            var watch = Stopwatch.StartNew();
+            T result;
+            while ((result = value()) == null)
+            {
+                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(seconds), "timed out");
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return result;
+        }
+
+        internal static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
+        }
+    }
+}
