@@ -197,26 +197,15 @@ namespace Tests
             public void RunMethod(string method)
             {
                 MethodInfo run = window.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                OnWindowThread(() => run.Invoke(window, run.GetParameters().Length == 0 ? null : new object[] { window, EventArgs.Empty }));
+                OnUi(() => run.Invoke(window, run.GetParameters().Length == 0 ? null : new object[] { window, EventArgs.Empty }));
             }
 
             /// <summary>The text of a control of the main window; a list's items one a line; a picture's colour at its middle.</summary>
             public string ControlText(string control)
             {
                 object shown = window.GetType().GetField(control, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(window);
-                return (string)OnWindowThread(() => shown is ListBox list ? string.Join("\n", list.Items.Cast<object>())
+                return (string)OnUi(() => shown is ListBox list ? string.Join("\n", list.Items.Cast<object>())
                     : shown is PictureBox box ? ((Bitmap)box.Image).GetPixel(box.Image.Width / 2, box.Image.Height / 2).Name : ((Control)shown).Text);
-            }
-
-            /// <summary>Runs the steps on the window's thread, failing after a minute rather than waiting on.</summary>
-            private object OnWindowThread(Func<object> steps)
-            {
-                IAsyncResult done = window.BeginInvoke(steps);
-                if (!done.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(60)))
-                {
-                    throw new TimeoutException("the window's thread did not run the steps");
-                }
-                return window.EndInvoke(done);
             }
         }
     }

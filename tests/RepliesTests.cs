@@ -341,7 +341,7 @@ namespace Tests
                 {
                     Execute("DataSourceUserData", "INSERT INTO AutoResponse (コマンド, 検索文字列, 応答文) VALUES (@p0, @p1, @p2)", command, search, answer);
                 }
-                OnUi(window.DataLoad);
+                OnUi(() => { window.DataLoad(); return null; });
             }
 
             /// <summary>Clicks a menu item of the main window (its handler, on the window's thread).</summary>
@@ -351,20 +351,20 @@ namespace Tests
             }
 
             /// <summary>Runs the steps on the window's thread, failing after a minute rather than waiting on.</summary>
-            private void OnUi(Action steps)
+            private object OnUi(Func<object> steps)
             {
                 IAsyncResult done = window.BeginInvoke(steps);
                 if (!done.AsyncWaitHandle.WaitOne(TimeSpan.FromMinutes(1)))
                 {
                     throw new TimeoutException("the window's thread did not run the steps");
                 }
-                window.EndInvoke(done);
+                return window.EndInvoke(done);
             }
 
             /// <summary>Runs a function on the main window's thread; one that captures nothing can be handed into this domain.</summary>
             public object Run(Func<Broadcast.Broadcast, object> function)
             {
-                return window.Invoke(function, window);
+                return OnUi(() => function(window));
             }
 
             public string Position()

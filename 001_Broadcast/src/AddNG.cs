@@ -17,8 +17,8 @@ namespace Broadcast
 
         /// <summary>
         /// Blocks until the request is done; every failure is ignored. The request runs on the
-        /// pool: Mono's HTTP client resumes on the caller's context, which a blocked UI thread
-        /// never runs.
+        /// pool: under Mono, started on the UI thread that then blocks, it stalled until its
+        /// timeout.
         /// </summary>
         public void SetNG(string liveId, string userId)
         {
