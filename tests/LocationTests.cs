@@ -230,8 +230,11 @@ namespace Tests
             [Fact]
             public void CopiedLiveIdIsConnected()
             {
+                // Mono's clipboard waits without end on an owner whose window thread has stopped (an
+                // earlier test's program), so this program owns it first. What the clipboard holds
+                // when watching starts is not taken.
+                live.Program.Run(w => { Clipboard.SetText("-"); return null; });
                 live.Program.Set("Clipboard", true);
-                // What the clipboard holds when watching starts is not taken.
                 Thread.Sleep(2500);
                 live.Program.Run(w => { Clipboard.SetText("https://live.example/watch/lv900000001"); return null; });
                 Wait(() => (string)live.Program.Run(w => Broadcast.Class.Database.LoadSettings("LiveID")) == "lv900000001", "not connected");
