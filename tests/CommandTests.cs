@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using Xunit;
 
 namespace Tests
@@ -37,7 +36,7 @@ namespace Tests
         public void CommentMenuRegistersTheCommenterAsNgOnTheSite()
         {
             live.Program.SetField("SelectUserID", "7000001");
-            live.Program.Run(window => typeof(Broadcast.Broadcast).GetMethod("ToolStripAddNG_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, new object[] { window, EventArgs.Empty }));
+            live.Program.RunMethod("ToolStripAddNG_Click");
             Assert.Matches("\tlv[0-9]+\t7000001\n", File.ReadAllText(Path.Combine(live.Data, "ng.log")));
         }
 

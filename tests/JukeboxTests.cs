@@ -9,6 +9,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static Tests.Started;
 
 namespace Tests
 {
@@ -167,25 +168,14 @@ namespace Tests
         /// <summary>Waits (at most a minute) until the text of the main window's control passes the check.</summary>
         private void Wait(string control, Func<string, bool> check)
         {
-            var watch = Stopwatch.StartNew();
-            string text;
-            while (!check(text = live.Program.ControlText(control)))
-            {
-                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60), control + " shows:\n" + text);
-                Thread.Sleep(100);
-            }
+            Started.Wait(() => check(live.Program.ControlText(control)), control + " shows:\n", () => live.Program.ControlText(control));
         }
 
         /// <summary>Waits (at most a minute) for a line holding the text in a stand-in server's record.</summary>
         private void Recorded(string record, string text)
         {
             string file = Path.Combine(live.Data, record);
-            var watch = Stopwatch.StartNew();
-            while (!File.Exists(file) || !File.ReadAllText(file).Contains(text))
-            {
-                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60), "no " + text + " in " + record);
-                Thread.Sleep(100);
-            }
+            Started.Wait(() => File.Exists(file) && File.ReadAllText(file).Contains(text), "no " + text + " in " + record);
         }
     }
 
@@ -203,7 +193,7 @@ namespace Tests
             /// <summary>The text of a control of the main window; a list's items one a line; a picture's colour at its middle.</summary>
             public string ControlText(string control)
             {
-                object shown = window.GetType().GetField(control, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(window);
+                object shown = Field<object>(window, control);
                 return (string)OnUi(() => shown is ListBox list ? string.Join("\n", list.Items.Cast<object>())
                     : shown is PictureBox box ? ((Bitmap)box.Image).GetPixel(box.Image.Width / 2, box.Image.Height / 2).Name : ((Control)shown).Text);
             }

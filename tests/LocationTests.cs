@@ -12,6 +12,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static Tests.Started;
 
 namespace Tests
 {
@@ -35,7 +36,7 @@ namespace Tests
             live.Program.Set("LocationNow", "現在地は$address$routeです");
             string address = Here();
             live.Program.Comment("今の現在地は？");
-            Assert.Equal("現在地は" + address + live.Program.Run(w => Field(w, "Route")) + "です", live.Posted("現在地は"));
+            Assert.Equal("現在地は" + address + live.Program.Run(w => Field<object>(w, "Route")) + "です", live.Posted("現在地は"));
         }
 
         [Fact]
@@ -46,8 +47,8 @@ namespace Tests
             live.Program.Set("DestinationA", "目的地は$destination、あと$distanceです");
             Here();
             live.Program.Execute("DataSourceDestination", "INSERT INTO Destination (目的地名称, 緯度, 経度, 半径, 備考) VALUES ('大阪城', '34.6873', '135.5262', '500', '')");
-            live.Program.Run(w => { w.DataLoad(); ((ComboBox)Field(w, "DestinationListBox")).SelectedIndex = 0; return null; });
-            Wait(() => !((string)live.Program.Run(w => Field(w, "Distance.Text"))).StartsWith("-"), "no distance");
+            live.Program.Run(w => { w.DataLoad(); ((ComboBox)Field<object>(w, "DestinationListBox")).SelectedIndex = 0; return null; });
+            Wait(() => !((string)live.Program.Run(w => Field<object>(w, "Distance.Text"))).StartsWith("-"), "no distance");
             live.Program.Comment("目的地は？");
             Assert.Matches("^目的地は大阪城、あと（西 40[0-9]\\.[0-9]km）です$", live.Posted("目的地は大阪城"));
         }
@@ -68,7 +69,7 @@ namespace Tests
                 // Another user's phone uploads its position, which the sharing service then lists.
                 Assert.Equal("OK!", client.GetStringAsync(live.Server + "/log/Receiver.cgi?AppID=other&ObrarioID=" + Uri.EscapeDataString("たろう") + "&Lat=34.6863&Lon=135.52&High=12.5").Result);
             }
-            Wait(() => (int?)live.Program.Run(w => (Field(w, "userLocation.points") as Array)?.Length) > 0, "no shared points");
+            Wait(() => (int?)live.Program.Run(w => (Field<object>(w, "userLocation.points") as Array)?.Length) > 0, "no shared points");
             live.Program.Comment("たろうはどこ？");
             Assert.Matches("^たろうさんは大阪府大阪市中心部にいます（西 40[0-9]\\.[0-9]km、標高12\\.5m）$", live.Posted("たろうさんは"));
         }
@@ -105,8 +106,8 @@ namespace Tests
             live.Program.Set("BouyomiTalk", true);
             live.Program.Run(w => { w.DataLoad(); return null; });
             Here();
-            Assert.Equal("/perm " + live.Program.Run(w => Field(w, "SeAddress")) + "の効果音です", live.Posted("の効果音です"));
-            Assert.Contains("新宿区", (List<string>)live.Program.Run(w => Field(w, "SEList")));
+            Assert.Equal("/perm " + live.Program.Run(w => Field<object>(w, "SeAddress")) + "の効果音です", live.Posted("の効果音です"));
+            Assert.Contains("新宿区", (List<string>)live.Program.Run(w => Field<object>(w, "SEList")));
             Wait(() => File.Exists(Path.Combine(live.Data, "bouyomi.log")) && File.ReadAllText(Path.Combine(live.Data, "bouyomi.log")).Contains("\tpause\n") &&
                 File.ReadAllText(Path.Combine(live.Data, "bouyomi.log")).Contains("\tresume\n"), "reading did not pause for the sound");
         }
@@ -117,14 +118,14 @@ namespace Tests
             live.Program.SetField("StartConnect", true);
             Assert.Equal("True True False", live.Program.Run(w =>
             {
-                ((ToolStripItem)Field(w, "ToolStripImakokoMode")).PerformClick();
-                return Field(w, "DorakokoMapPanel.Visible") + " " + (Field(w, "webView5.Parent") == Field(w, "DorakokoMapPanel")) + " " + Field(w, "CustomMapPanel.Visible");
+                ((ToolStripItem)Field<object>(w, "ToolStripImakokoMode")).PerformClick();
+                return Field<object>(w, "DorakokoMapPanel.Visible") + " " + (Field<object>(w, "webView5.Parent") == Field<object>(w, "DorakokoMapPanel")) + " " + Field<object>(w, "CustomMapPanel.Visible");
             }));
             // The custom map beside the comments shows only in a window wider than the map mode's.
             Assert.Equal("{X=777,Y=43} True False True", live.Program.Run(w =>
             {
-                ((ToolStripItem)Field(w, "ToolStripCommendMode")).PerformClick();
-                return Field(w, "CustomMapPanel.Location") + " " + (Field(w, "webView4.Parent") == Field(w, "CustomMapPanel")) + " " + Field(w, "DorakokoMapPanel.Visible") + " " + Field(w, "webView5.IsDisposed");
+                ((ToolStripItem)Field<object>(w, "ToolStripCommendMode")).PerformClick();
+                return Field<object>(w, "CustomMapPanel.Location") + " " + (Field<object>(w, "webView4.Parent") == Field<object>(w, "CustomMapPanel")) + " " + Field<object>(w, "DorakokoMapPanel.Visible") + " " + Field<object>(w, "webView5.IsDisposed");
             }));
         }
 
@@ -143,8 +144,8 @@ namespace Tests
         {
             string ran = Launchable(live, "起動した", "起動時");
             // The launcher window opens and closes from its menu item.
-            live.Program.Run(w => { ((ToolStripItem)Field(w, "OpenLauncher")).PerformClick(); return null; });
-            live.Program.Run(w => { ((ToolStripItem)Field(w, "OpenLauncher")).PerformClick(); return null; });
+            live.Program.Run(w => { ((ToolStripItem)Field<object>(w, "OpenLauncher")).PerformClick(); return null; });
+            live.Program.Run(w => { ((ToolStripItem)Field<object>(w, "OpenLauncher")).PerformClick(); return null; });
             Wait(() => File.Exists(ran) && File.ReadAllText(ran) == "起動した\n", "the row did not run");
         }
 
@@ -179,9 +180,9 @@ namespace Tests
             live.Program.Set("GPSsensor", true);
             live.Program.Set("BackupGPSsensor", true);
             live.Program.SetField("GPSsensor", true);
-            live.Program.Click("GPSon_Click");
-            Wait(() => !string.IsNullOrEmpty((string)live.Program.Run(w => Field(w, "Address"))), "no address");
-            return (string)live.Program.Run(w => Field(w, "Address"));
+            live.Program.RunMethod("GPSon_Click");
+            Wait(() => !string.IsNullOrEmpty((string)live.Program.Run(w => Field<object>(w, "Address"))), "no address");
+            return (string)live.Program.Run(w => Field<object>(w, "Address"));
         }
 
         /// <summary>A launcher row for the timing, whose program writes its argument to the file it gives back.</summary>
@@ -194,27 +195,6 @@ namespace Tests
             return ran;
         }
 
-        /// <summary>A field or property, private ones too; "A.B" follows the dots, and gives null past a null.</summary>
-        private static object Field(object o, string path)
-        {
-            const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-            foreach (string name in path.Split('.'))
-            {
-                FieldInfo field = o?.GetType().GetField(name, all);
-                o = o == null ? null : field != null ? field.GetValue(o) : o.GetType().GetProperty(name, all).GetValue(o);
-            }
-            return o;
-        }
-
-        private static void Wait(Func<bool> done, string what)
-        {
-            var watch = Stopwatch.StartNew();
-            while (!done())
-            {
-                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60), what);
-                Thread.Sleep(200);
-            }
-        }
 
         // A live ID copied to the clipboard or dropped on the window becomes the programme to
         // connect to; on a program of its own, since it leaves the caster's programme.
@@ -258,7 +238,7 @@ namespace Tests
                 }
                 live.Program.Run(new Drop { Text = "https://live.example/watch/" + programme }.On);
                 Wait(() => (string)live.Program.Run(w => Broadcast.Class.Database.LoadSettings("LiveID")) == programme, "not connected");
-                Assert.Equal(programme, live.Program.Run(w => Field(w, "LVnum.Text")));
+                Assert.Equal(programme, live.Program.Run(w => Field<object>(w, "LVnum.Text")));
                 Wait(() => File.Exists(ran) && File.ReadAllText(ran) == "配信開始\n", "the broadcast start rows did not run");
             }
 

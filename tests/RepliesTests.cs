@@ -89,14 +89,9 @@ namespace Tests
             live.Program.Set("GPSsensor", true);
             live.Program.Set("BackupGPSsensor", true);
             live.Program.SetField("GPSsensor", true);
-            live.Program.Click("GPSon_Click");
+            live.Program.RunMethod("GPSon_Click");
             // The location sensor's stand-in reports Tokyo Station.
-            var watch = Stopwatch.StartNew();
-            while (!live.Program.Position().StartsWith("35.68"))
-            {
-                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60), "no position");
-                Thread.Sleep(100);
-            }
+            Wait(() => live.Program.Position().StartsWith("35.68"), "no position");
             live.Program.Comment("大阪府までの距離は？");
             Assert.Matches("^大阪府までの距離は西に約40[0-9]\\.[0-9]kmです。$", live.Posted("大阪府までの距離は"));
             live.Program.Comment("最寄りの官公庁は？");
@@ -211,13 +206,8 @@ namespace Tests
             /// <summary>Waits (at most a minute) for a post holding the text, and gives back its line.</summary>
             public string Posted(string text)
             {
-                var watch = Stopwatch.StartNew();
-                string line;
-                while ((line = Posts().Split('\n').FirstOrDefault(l => l.Contains(text))) == null)
-                {
-                    Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60), "no post of " + text + " in:\n" + Posts());
-                    Thread.Sleep(100);
-                }
+                string line = null;
+                Wait(() => (line = Posts().Split('\n').FirstOrDefault(l => l.Contains(text))) != null, "no post of " + text + " in:\n", Posts);
                 return line.Split('\t').Last();
             }
 
@@ -280,16 +270,7 @@ namespace Tests
                     {
                         window = new Broadcast.Broadcast();
                         window.Show();
-                        var watch = Stopwatch.StartNew();
-                        while (!Application.OpenForms.Cast<Form>().Any(f => f is Broadcast.Login))
-                        {
-                            if (watch.Elapsed > TimeSpan.FromSeconds(90))
-                            {
-                                throw new TimeoutException("no login window");
-                            }
-                            Application.DoEvents();
-                            Thread.Sleep(50);
-                        }
+                        Until(() => Application.OpenForms.OfType<Broadcast.Login>().FirstOrDefault(), 90);
                     }
                     catch (Exception e)
                     {
@@ -342,12 +323,6 @@ namespace Tests
                     Execute("DataSourceUserData", "INSERT INTO AutoResponse (コマンド, 検索文字列, 応答文) VALUES (@p0, @p1, @p2)", command, search, answer);
                 }
                 OnUi(() => { window.DataLoad(); return null; });
-            }
-
-            /// <summary>Clicks a menu item of the main window (its handler, on the window's thread).</summary>
-            public void Click(string handler)
-            {
-                OnUi(() => window.GetType().GetMethod(handler).Invoke(window, new object[] { window, EventArgs.Empty }));
             }
 
             /// <summary>Runs the steps on the window's thread, failing after a minute rather than waiting on.</summary>

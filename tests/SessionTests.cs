@@ -52,7 +52,7 @@ namespace Tests
             live.Program.Set("Command11", true);
             live.Program.Set("Command10", true);
             Post(id, "/配信終了");
-            Until(() => (string)Programme(id)["status"] == "ENDED" && inside.Get("ToolStripStart.Text") == "配信開始", "the end", () => inside.Get("Status.Text") + " " + Programme(id)["status"]);
+            Wait(() => (string)Programme(id)["status"] == "ENDED" && inside.Get("ToolStripStart.Text") == "配信開始", "not ended", () => inside.Get("Status.Text") + " " + Programme(id)["status"]);
             Assert.Equal("配信終了", inside.Get("Status.Text"));
         }
 
@@ -62,9 +62,9 @@ namespace Tests
             JToken owner = SignIn("other@example.com");
             string id = (string)Api(HttpMethod.Post, "/api/v1/programs?userId=" + owner["userId"], "{\"title\":\"よその放送\"}", (string)owner["accessToken"])["programId"];
             inside.Enter("LVnum", live.Server + "/live/watch/" + id);
-            Until(() => inside.Saved("LiveID") == id && inside.Get("Status.Text") == "視聴中", "watching " + id);
+            Wait(() => inside.Saved("LiveID") == id && inside.Get("Status.Text") == "視聴中", "not watching " + id);
             Api(HttpMethod.Put, "/api/v1/programs/broadcaster_comment?userId=" + owner["userId"] + "&nicoliveProgramId=" + id, "{\"text\":\"ようこそ\"}", (string)owner["accessToken"]);
-            Until(() => inside.Shown("ようこそ"), "the owner's comment");
+            Wait(() => inside.Shown("ようこそ"), "no owner's comment");
             Assert.Equal("other", inside.Get("label18.Text"));
         }
 
@@ -77,7 +77,7 @@ namespace Tests
             inside.Set("EndTime", DateTime.Now.AddSeconds(35));
             try
             {
-                Until(() => inside.Saved("LiveID") == reserved && inside.Get("_Reservations") != null, "the reserved programme");
+                Wait(() => inside.Saved("LiveID") == reserved && inside.Get("_Reservations") != null, "no reserved programme");
             }
             finally
             {
@@ -94,17 +94,17 @@ namespace Tests
             live.Program.Set("BlueskyFirstPost", true);
             live.Program.Set("BlueskySendMessage", "");
             string id = OnAir();
-            Until(() => Record("bluesky.log").Contains("を開始しました。\\n" + live.Server + "/live/watch/" + id), "the post");
+            Wait(() => Record("bluesky.log").Contains("を開始しました。\\n" + live.Server + "/live/watch/" + id), "no post");
         }
 
         [Fact]
         public void StartAndHalfHourAreLogged()
         {
             string id = OnAir();
-            Until(() => Record("log/receiver.log").Contains("\t" + id + "\t"), "the start log");
+            Wait(() => Record("log/receiver.log").Contains("\t" + id + "\t"), "no start log");
             inside.Set("StartTime", DateTime.Now.AddMinutes(-30).AddSeconds(2));
             inside.Set("EndTime", DateTime.Now.AddMinutes(10));
-            Until(() => Record("log/Extension.log").Contains("\t" + id + "\t"), "the half-hour log");
+            Wait(() => Record("log/Extension.log").Contains("\t" + id + "\t"), "no half-hour log");
         }
 
         [Fact]
@@ -113,10 +113,10 @@ namespace Tests
             live.Program.Set("UpdateServer", live.Server + "/update/");
             Directory.CreateDirectory(Path.Combine(live.Data, "update"));
             File.WriteAllText(Path.Combine(live.Data, "update", "Update.xml"), "<Update><Infomation><Version>9.9.9.9</Version></Infomation></Update>");
-            live.Program.Click("OpenVersion_Click");
+            live.Program.RunMethod("OpenVersion_Click");
             try
             {
-                Until(() => inside.Get("_Version.label2.Text") == "▶　新しいバージョンがあります。", "the update notice");
+                Wait(() => inside.Get("_Version.label2.Text") == "▶　新しいバージョンがあります。", "no update notice");
             }
             finally
             {
@@ -138,7 +138,7 @@ namespace Tests
             live.Program.Set("JukeboxPath1", folder);
             inside.Check("MusicFolderPath1", false);
             inside.Check("MusicFolderPath1", true);
-            Until(() => Record("playlist/data/" + user + ".xml").Contains("<No>1</No>") && Record("playlist/data/" + user + ".txt").StartsWith(app), "the uploaded list");
+            Wait(() => Record("playlist/data/" + user + ".xml").Contains("<No>1</No>") && Record("playlist/data/" + user + ".txt").StartsWith(app), "no uploaded list");
             // A viewer asks for the song on the list's public page.
             inside.Check("Request", true);
             using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) })
@@ -147,7 +147,7 @@ namespace Tests
                 string link = System.Text.RegularExpressions.Regex.Match(page, "href=\"(PlaylistControl.cgi[^\"]*)\"").Groups[1].Value.Replace("&amp;", "&");
                 client.GetStringAsync(live.Server + "/playlist/" + link + "viewer-1").Wait();
             }
-            Until(() => inside.Get("QueList.Items.Count") == "1" && Record("playlist/Remote/" + app + ".txt") == "null", "the request queued");
+            Wait(() => inside.Get("QueList.Items.Count") == "1" && Record("playlist/Remote/" + app + ".txt") == "null", "no request queued");
         }
 
         /// <summary>
@@ -159,9 +159,9 @@ namespace Tests
             string user = inside.Setting("UserID"), token = inside.Parameter("AccessToken"), old = inside.Saved("LiveID");
             string onAir = (string)Api(HttpMethod.Get, "/api/v1/users/" + user + "/onair", null, token)?["programId"];
             Api(HttpMethod.Put, "/api/v1/programs/segment?userId=" + user + "&nicoliveProgramId=" + onAir, "{\"state\":\"end\"}", token);
-            live.Program.Click("NextLive_Click");
+            live.Program.RunMethod("NextLive_Click");
             string id = null;
-            Until(() => (id = inside.Saved("LiveID")) != old && inside.Get("ToolStripStart.Text") == "配信一時停止", "on air", () => inside.Get("Status.Text") + " " + id);
+            Wait(() => (id = inside.Saved("LiveID")) != old && inside.Get("ToolStripStart.Text") == "配信一時停止", "not on air", () => inside.Get("Status.Text") + " " + id);
             return id;
         }
 
@@ -177,7 +177,7 @@ namespace Tests
                 {
                     socket.SendAsync(new ArraySegment<byte>(Encoding.UTF8.GetBytes(message)), WebSocketMessageType.Text, true, CancellationToken.None).Wait(10000);
                 }
-                Until(() => inside.Shown(text), "comment " + text);
+                Wait(() => inside.Shown(text), "no comment " + text);
             }
         }
 
@@ -219,16 +219,6 @@ namespace Tests
             return File.Exists(path) ? File.ReadAllText(path) : "";
         }
 
-        private static void Until(Func<bool> done, string what, Func<string> state = null)
-        {
-            var watch = Stopwatch.StartNew();
-            while (!done())
-            {
-                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60), "no " + what + " " + state?.Invoke());
-                Thread.Sleep(200);
-            }
-        }
-
         /// <summary>Reads and works the main window from inside the program's application domain.</summary>
         public class Inside : MarshalByRefObject
         {
@@ -240,15 +230,7 @@ namespace Tests
             public string Get(string path)
             {
                 object value = null;
-                Window.Invoke(new Action(() =>
-                {
-                    value = Window;
-                    foreach (string name in path.Split('.'))
-                    {
-                        FieldInfo field = value?.GetType().GetField(name, Any);
-                        value = value == null ? null : field != null ? field.GetValue(value) : value.GetType().GetProperties(Any).First(p => p.Name == name).GetValue(value);
-                    }
-                }));
+                Window.Invoke(new Action(() => value = Field<object>(Window, path)));
                 return value?.ToString();
             }
 
@@ -390,14 +372,13 @@ namespace Tests
                 {
                     var window = new Broadcast.Broadcast();
                     window.Show();
-                    Form login = null;
-                    Wait(() => (login = Application.OpenForms.OfType<Broadcast.Login>().FirstOrDefault()) != null, 90);
+                    Form login = Until(() => Application.OpenForms.OfType<Broadcast.Login>().FirstOrDefault(), 90);
                     foreach (string box in new[] { "textBox1", "textBox2" })
                     {
                         ((TextBox)typeof(Broadcast.Login).GetField(box, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(login)).Text = box == "textBox1" ? mail : "password";
                     }
                     ((Button)typeof(Broadcast.Login).GetField("button2", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(login)).PerformClick();
-                    Wait(() => (bool)typeof(Broadcast.Broadcast).GetField("LoginFlag", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window), 30);
+                    Until(() => Field<bool>(window, "LoginFlag") ? "" : null, 30);
                     return new[] { Broadcast.Class.LiveParameter.AccessToken, (string)settings["UserID"] };
                 }
                 catch (Exception e)
@@ -411,20 +392,6 @@ namespace Tests
                         form.Close();
                     }
                     answer.Dispose();
-                }
-            }
-
-            private static void Wait(Func<bool> done, int seconds)
-            {
-                var watch = Stopwatch.StartNew();
-                while (!done())
-                {
-                    if (watch.Elapsed > TimeSpan.FromSeconds(seconds))
-                    {
-                        throw new TimeoutException();
-                    }
-                    Application.DoEvents();
-                    Thread.Sleep(50);
                 }
             }
         }

@@ -62,9 +62,31 @@ namespace Tests
             return result;
         }
 
-        internal static T Field<T>(object owner, string name)
+        /// <summary>Waits (at most a minute) until done, without pumping this thread's messages; fails with what, then the state.</summary>
+        internal static void Wait(Func<bool> done, string what, Func<string> state = null)
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
+            var watch = Stopwatch.StartNew();
+            while (!done())
+            {
+                if (watch.Elapsed > TimeSpan.FromSeconds(60))
+                {
+                    Assert.Fail(what + " " + state?.Invoke());
+                }
+                Thread.Sleep(100);
+            }
+        }
+
+        /// <summary>A field or property, private ones too; "a.b" follows the dots, and gives null past a null.</summary>
+        internal static T Field<T>(object owner, string path)
+        {
+            const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+            object value = owner;
+            foreach (string name in path.Split('.'))
+            {
+                FieldInfo field = value?.GetType().GetField(name, all);
+                value = value == null ? null : field != null ? field.GetValue(value) : value.GetType().GetProperties(all).First(p => p.Name == name).GetValue(value);
+            }
+            return (T)value;
         }
     }
 }
