@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -32,6 +33,43 @@ namespace Tests
             finally
             {
                 Unload(domain);
+            }
+        }
+
+        // The first start's Upgrade and Save, with a value the user changed: the next start (a reload
+        // from the file) reads each setting still at its default as that default, not as an empty
+        // value. On a data folder of its own, in an application domain of its own.
+        [Fact]
+        public void SettingsSavedAtTheirDefaultsReadBackAsThem()
+        {
+            string home = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+            string data = Path.Combine(Path.GetTempPath(), "BroadcastSettings" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", data);
+            AppDomain domain = AppDomain.CreateDomain("Settings", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                var saved = (Saved)domain.CreateInstanceAndUnwrap(typeof(Saved).Assembly.FullName, typeof(Saved).FullName);
+                Assert.Equal(new[] { "Skin1", "現在地は「$address$route」付近です。", "現在地" }, saved.Reloaded());
+            }
+            finally
+            {
+                Unload(domain);
+                Environment.SetEnvironmentVariable("XDG_DATA_HOME", home);
+                Directory.Delete(data, true);
+            }
+        }
+
+        private class Saved : MarshalByRefObject
+        {
+            public string[] Reloaded()
+            {
+                var settings = (ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+                settings.Upgrade();
+                settings["IsUpgrade"] = true;
+                settings["LocationNowRe1"] = "現在地";
+                settings.Save();
+                settings.Reload();
+                return new[] { (string)settings["LocationDisplayFile"], (string)settings["LocationNow"], (string)settings["LocationNowRe1"] };
             }
         }
 

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Configuration;
 using System.Diagnostics;
 using System.Drawing;
@@ -892,6 +893,19 @@ namespace Broadcast.Properties
         public static Settings Default
         {
             get { return defaultInstance; }
+        }
+
+        /// <summary>
+        /// Mono's provider writes a value that was never assigned (one still at its default) as an
+        /// empty value, so each value is assigned itself before it is written.
+        /// </summary>
+        protected override void OnSettingsSaving(object sender, CancelEventArgs e)
+        {
+            foreach (SettingsPropertyValue value in PropertyValues)
+            {
+                value.PropertyValue = value.PropertyValue;
+            }
+            base.OnSettingsSaving(sender, e);
         }
 
         [UserScopedSetting]
