@@ -52,10 +52,26 @@ namespace Tests
                 }
 
                 form.Dispose();
+                // Mono keeps the window it replaced when Form1_Load left the taskbar and hands its
+                // mouse moves to the form; on a disposed form they throw, and Mono then closes
+                // every open form, the next test's too.
+                form.WindowTarget = new Dropped();
             }
 
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", oldData);
             Directory.Delete(data, true);
+        }
+
+        /// <summary>Drops the messages of a disposed form's windows.</summary>
+        private class Dropped : IWindowTarget
+        {
+            public void OnHandleChange(IntPtr newHandle)
+            {
+            }
+
+            public void OnMessage(ref Message m)
+            {
+            }
         }
 
         /// <summary>As Program.Main: a new Form1 shown, so that Form1_Load runs; then waits for the
