@@ -763,7 +763,6 @@ public void Restart()
 
     Process.Start(fileName, arguments);
     ShutdownTask();
-    Application.DoEvents();
 }
 
 public static void AdjustToken()
