@@ -321,9 +321,6 @@ namespace Broadcast
             // Runs only after BackupTemp and LogPath have been assigned above.
             this.DeleteBackupFolder();
             global::Broadcast.Properties.Settings.Default.UserIdPath = global::Broadcast.Properties.Settings.Default.UserDataPath + "userid.db";
-            // Opened before the restore step so that a restored user.config can be copied over
-            // this configuration's FilePath.
-            System.Configuration.Configuration configuration = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal);
             // The WebView2 loader folder must be set before any CoreWebView2Environment is
             // created. Keep this line ahead of InitializeComponent and of any browser
             // initialization.
@@ -450,7 +447,7 @@ namespace Broadcast
                     // leave the current file untouched, and existing targets are overwritten.
                     if (File.Exists(global::Broadcast.Properties.Settings.Default.BackupTemp + "user.config"))
                     {
-                        File.Copy(global::Broadcast.Properties.Settings.Default.BackupTemp + "user.config", configuration.FilePath, true);
+                        File.Copy(global::Broadcast.Properties.Settings.Default.BackupTemp + "user.config", UserConfigPath, true);
                     }
                     if (File.Exists(global::Broadcast.Properties.Settings.Default.BackupTemp + "Player.db"))
                     {
@@ -472,6 +469,8 @@ namespace Broadcast
                     {
                         File.Copy(global::Broadcast.Properties.Settings.Default.BackupTemp + "userid.db", global::Broadcast.Properties.Settings.Default.UserIdPath, true);
                     }
+                    // The restored settings are read, else Save writes those in memory over them.
+                    global::Broadcast.Properties.Settings.Default.Reload();
                     // The flag is cleared and saved before the restart prompt, so the restore runs
                     // only once even if the user starts the app again.
                     global::Broadcast.Properties.Settings.Default.Restoration = false;

@@ -64,8 +64,7 @@ namespace Broadcast
                     File.Exists(DestinationPath)) File.Copy(DestinationPath, Properties.Settings.Default.BackupTemp + "Destination.db", true);
                 if (File.Exists(Properties.Settings.Default.UserIdPath)) File.Copy(Properties.Settings.Default.UserIdPath, Properties.Settings.Default.BackupTemp + "userid.db", true);
 
-                File.Copy(ConfigurationManager.OpenExeConfiguration
-                         (ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath,
+                File.Copy(UserConfigPath,
                           Properties.Settings.Default.BackupTemp + "user.config",
                           true
                          );
@@ -76,6 +75,13 @@ namespace Broadcast
             }
             catch { }
         }
+        /// <summary>
+        /// The user.config that the settings are read from and saved to. Mono's settings provider keeps it
+        /// in another folder than OpenExeConfiguration names, and tells it only through its own member.
+        /// </summary>
+        public static string UserConfigPath => (string)typeof(LocalFileSettingsProvider).Assembly.GetType("System.Configuration.CustomizableFileSettingsProvider")?
+            .GetProperty("UserLocalFullPath", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(null)
+            ?? ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath;
         public void DeleteBackupFolder()
         {
             if (Directory.Exists(Properties.Settings.Default.BackupTemp)) Directory.Delete(Properties.Settings.Default.BackupTemp, true);
