@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Diagnostics;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -64,6 +66,12 @@ namespace Tests
         public void MemoWindowSavesAndDeletesMemos()
         {
             Passes(session.Memo());
+        }
+
+        [Fact]
+        public void BackupWritesAZipOfTheSettingsFileAndTheDatabases()
+        {
+            Passes(session.Backup());
         }
 
         [Fact]
@@ -423,6 +431,34 @@ namespace Tests
                 Assert.Empty(memos.Select("Message = 'メモ窓のテスト'"));
                 menu.PerformClick();
                 Until(() => Field<object>(window, "_Memo") == null ? "" : null);
+            });
+
+            // 設定 › バックアップ: a new zip in the backup folder holds the user.config that the settings
+            // are saved to, and the databases.
+            public string Backup() => OnUi(() =>
+            {
+                Field<ToolStripMenuItem>(window, "Setting").PerformClick();
+                var setting = Until(() => Application.OpenForms.OfType<Broadcast.Setting>().FirstOrDefault(f => f.Visible));
+                string folder = (string)((ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null))["Backup"];
+                string[] before = Directory.GetFiles(folder, "*.zip");
+                Field<Button>(setting, "ClearButton").PerformClick();
+                Field<Button>(setting, "BackupButton").PerformClick();
+                Assert.Equal("バックアップが完了しました。", Field<Label>(setting, "BackupState").Text);
+                setting.Close();
+                Until(() => Field<object>(window, "_Setting") == null ? "" : null);
+                string zip = Directory.GetFiles(folder, "*.zip").Except(before).Single();
+                try
+                {
+                    using (var archive = new ZipArchive(File.OpenRead(zip)))
+                    {
+                        Assert.Superset(new HashSet<string> { "user.config", "UserData.db", "userid.db" }, new HashSet<string>(archive.Entries.Select(e => e.Name)));
+                        Assert.Contains(folder, new StreamReader(archive.GetEntry("user.config").Open()).ReadToEnd());
+                    }
+                }
+                finally
+                {
+                    File.Delete(zip);
+                }
             });
 
             // ランチャー: 保存 writes the applications; the next window loads them again.
