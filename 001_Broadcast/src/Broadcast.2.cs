@@ -305,19 +305,20 @@ namespace Broadcast
             Thread.GetDomain().UnhandledException += new UnhandledExceptionEventHandler(Application_UnhandledException);
             BassNet.Registration(this.enc.GetString(this._URL.BassNetRegistrationID), this.enc.GetString(this._URL.BassNetRegistrationKey));
             Bass.BASS_PluginLoad("bassflac.dll");
-            // Path.GetDirectoryName drops the trailing separator of "...\Broadcast\data\", and one
-            // backslash is then added back. Every path below is built by plain concatenation onto
-            // UserDataPath, so it must end in exactly one backslash.
-            global::Broadcast.Properties.Settings.Default.UserDataPath = Path.GetDirectoryName(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\Broadcast\\data\\") + "\\";
-            global::Broadcast.Properties.Settings.Default.AppPath = Path.GetDirectoryName(base.GetType().Assembly.Location) + "\\";
-            global::Broadcast.Properties.Settings.Default.DataPath = global::Broadcast.Properties.Settings.Default.AppPath + "data\\";
-            global::Broadcast.Properties.Settings.Default.ImagePath = global::Broadcast.Properties.Settings.Default.UserDataPath + "image\\";
-            global::Broadcast.Properties.Settings.Default.LocationDisplayPath = global::Broadcast.Properties.Settings.Default.UserDataPath + "LocationDisplay\\";
-            global::Broadcast.Properties.Settings.Default.GotouchiPath = global::Broadcast.Properties.Settings.Default.UserDataPath + "PrefectureChangeTalkerPlus\\";
+            // Path.GetDirectoryName drops the trailing separator of "...\Broadcast\data\", and the
+            // platform's one is then added back (GDI+ and started programs take no backslash). Every
+            // path below is built by plain concatenation onto UserDataPath, so it must end in
+            // exactly one separator.
+            global::Broadcast.Properties.Settings.Default.UserDataPath = Path.GetDirectoryName(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\Broadcast\\data\\") + Path.DirectorySeparatorChar;
+            global::Broadcast.Properties.Settings.Default.AppPath = Path.GetDirectoryName(base.GetType().Assembly.Location) + Path.DirectorySeparatorChar;
+            global::Broadcast.Properties.Settings.Default.DataPath = global::Broadcast.Properties.Settings.Default.AppPath + "data" + Path.DirectorySeparatorChar;
+            global::Broadcast.Properties.Settings.Default.ImagePath = global::Broadcast.Properties.Settings.Default.UserDataPath + "image" + Path.DirectorySeparatorChar;
+            global::Broadcast.Properties.Settings.Default.LocationDisplayPath = global::Broadcast.Properties.Settings.Default.UserDataPath + "LocationDisplay" + Path.DirectorySeparatorChar;
+            global::Broadcast.Properties.Settings.Default.GotouchiPath = global::Broadcast.Properties.Settings.Default.UserDataPath + "PrefectureChangeTalkerPlus" + Path.DirectorySeparatorChar;
             global::Broadcast.Properties.Settings.Default.MoviePlayPath = global::Broadcast.Properties.Settings.Default.UserDataPath + "Player.db";
             global::Broadcast.Properties.Settings.Default.UserDatabasePath = global::Broadcast.Properties.Settings.Default.UserDataPath + "UserData.db";
-            global::Broadcast.Properties.Settings.Default.BackupTemp = global::Broadcast.Properties.Settings.Default.UserDataPath + "BackupTemp\\";
-            global::Broadcast.Properties.Settings.Default.LogPath = global::Broadcast.Properties.Settings.Default.UserDataPath + "Log\\";
+            global::Broadcast.Properties.Settings.Default.BackupTemp = global::Broadcast.Properties.Settings.Default.UserDataPath + "BackupTemp" + Path.DirectorySeparatorChar;
+            global::Broadcast.Properties.Settings.Default.LogPath = global::Broadcast.Properties.Settings.Default.UserDataPath + "Log" + Path.DirectorySeparatorChar;
             // Runs only after BackupTemp and LogPath have been assigned above.
             this.DeleteBackupFolder();
             global::Broadcast.Properties.Settings.Default.UserIdPath = global::Broadcast.Properties.Settings.Default.UserDataPath + "userid.db";

@@ -349,7 +349,7 @@ namespace Broadcast
 			try
 			{
 				if (string.IsNullOrEmpty(Settings.Default.ReplayDataPath))
-					Settings.Default.ReplayDataPath = Settings.Default.UserDataPath + @"Replay\";
+					Settings.Default.ReplayDataPath = Settings.Default.UserDataPath + "Replay" + Path.DirectorySeparatorChar;
 
 				if (string.IsNullOrEmpty(Settings.Default.JukeboxPlayPath))
 				{

@@ -265,7 +265,7 @@ namespace Broadcast
                         // The image takes the XML's folder and base name. For example,
                         // C:\skins\night.xml gives C:\skins\night.jpg. Any existing file with that
                         // name is overwritten.
-                        BackgroundImage.Save(Path.GetDirectoryName(ExportFile) + @"\" + Path.GetFileNameWithoutExtension(ExportFile) + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                        BackgroundImage.Save(Path.GetDirectoryName(ExportFile) + Path.DirectorySeparatorChar + Path.GetFileNameWithoutExtension(ExportFile) + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
                     }
                     catch
                     {
