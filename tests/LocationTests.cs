@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Net.WebSockets;
@@ -172,6 +173,17 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void OverlayImagesAreWrittenBesideItsPage()
+        {
+            // The browser source's page shows the images that the start writes beside it.
+            string folder = Path.Combine(live.Data, "home", "Broadcast", "data", "LocationDisplay");
+            foreach (string image in new[] { "LocationDisplay.html", "LocationDisplay.jpg", "weather.jpg", "jacket.jpg" })
+            {
+                Assert.True(File.Exists(Path.Combine(folder, image)), image);
+            }
+        }
+
         /// <summary>Turns the GPS on and waits for the address the reverse geocoding gives.</summary>
         private string Here()
         {
@@ -240,6 +252,38 @@ namespace Tests
                 Wait(() => (string)live.Program.Run(w => Broadcast.Class.Database.LoadSettings("LiveID")) == programme, "not connected");
                 Assert.Equal(programme, live.Program.Run(w => Field<object>(w, "LVnum.Text")));
                 Wait(() => File.Exists(ran) && File.ReadAllText(ran) == "配信開始\n", "the broadcast start rows did not run");
+            }
+
+            [Fact]
+            public void FollowedProgrammesAreListedWithThumbnailsAndAClickConnects()
+            {
+                // Two other casters go on air; the caster, signed in, follows everyone on the site.
+                using (var client = new HttpClient())
+                {
+                    foreach (string mail in new[] { "other@example.com", "viewer@example.com" })
+                    {
+                        var form = new FormUrlEncodedContent(new Dictionary<string, string> { { "mail_tel", mail }, { "password", "password" } });
+                        JToken login = JObject.Parse(client.PostAsync(live.Server + "/account/login", form).Result.Content.ReadAsStringAsync().Result)["data"];
+                        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", login["accessToken"].ToString());
+                        client.PostAsync(live.Server + "/api/v1/programs?userId=" + login["userId"], new StringContent("{}", Encoding.UTF8, "application/json")).Wait();
+                    }
+                }
+                live.Program.Set("AccountServer", live.Server + "/account/");
+                live.Program.Set("NicoServer", live.Server + "/site/");
+                live.Program.Set("NicoLiveServer", live.Server + "/live/");
+                live.Program.Set("LoginID", "replies@example.com");
+                live.Program.Set("Password", "password");
+                // The list is fetched once a minute while the network is up, the first time at sign-in.
+                Wait(() => (bool)live.Program.Run(w => Broadcast.Class.LiveParameter.ConnectNetwork), "no network");
+                live.Program.Run(w => { w.Login(); return null; });
+                // Each row shows its programme's thumbnail (the site's 16×16 user icon).
+                Wait(() => (int)live.Program.Run(w => Field<DataGridView>(w, "dataGridView3").Rows.Cast<DataGridViewRow>().Count(r => (r.Cells[0].Value as System.Drawing.Image)?.Width == 16)) == 2, "no thumbnails");
+                string link = (string)live.Program.Run(w =>
+                {
+                    w.GetType().GetMethod("DataGridView3_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(w, new object[] { Field<DataGridView>(w, "dataGridView3"), new DataGridViewCellEventArgs(1, 0) });
+                    return Field<DataGridView>(w, "dataGridView3").Rows[0].Cells[2].Value;
+                });
+                Wait(() => link.EndsWith("/" + live.Program.Run(w => Broadcast.Class.Database.LoadSettings("LiveID"))), "not connected to " + link);
             }
 
             /// <summary>Text dropped on the main window, as the window gets it from a drag and drop.</summary>

@@ -78,6 +78,12 @@ namespace Tests
             Passes(session.ToolWindows());
         }
 
+        [Fact]
+        public void CameraPropertyMenuStartsCameraPropertyFromTheProgramsFolder()
+        {
+            Passes(session.CameraProperty());
+        }
+
         private static void Passes(string failure)
         {
             Assert.True(failure == "", failure);
@@ -337,8 +343,8 @@ namespace Tests
                 }
             });
 
-            // The user window, opened from a comment's menu, lists that user's comments; a name
-            // stored there renames the user's comments in the main window.
+            // The user window, opened from a comment's menu, shows the user's icon and lists that
+            // user's comments; a name stored there renames the user's comments in the main window.
             public string User() => OnUi(() =>
             {
                 DataTable comments = Field<DataSet>(window, "dataSet1").Tables["Table1"];
@@ -348,6 +354,12 @@ namespace Tests
                 comment["Name"] = "元の名前";
                 comment["Message"] = "ユーザー窓のテスト";
                 comments.Rows.Add(comment);
+                // The user's icon, as the program keeps it by user ID in its image folder.
+                string icon = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Broadcast", "data", "image", "9000001.jpg");
+                using (var picture = new System.Drawing.Bitmap(7, 5))
+                {
+                    picture.Save(icon, System.Drawing.Imaging.ImageFormat.Jpeg);
+                }
                 try
                 {
                     window.GetType().GetField("SelectUserID", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(window, "9000001");
@@ -355,6 +367,7 @@ namespace Tests
                     Field<ToolStripMenuItem>(window, "ToolStripOpenUserInfo").PerformClick();
                     var user = Until(() => Application.OpenForms.OfType<Broadcast.User>().FirstOrDefault(f => f.Visible));
                     Assert.Equal("9000001", user.UserID.Text);
+                    Assert.Equal(new System.Drawing.Size(7, 5), user.pictureBox1.BackgroundImage.Size);
                     Assert.Equal("ユーザー窓のテスト", Field<DataTable>(user, "CommentTable").Rows.Cast<DataRow>().Single()["Message"].ToString());
                     user.UserName.Text = "新しい名前";
                     Field<Button>(user, "Rename").PerformClick();
@@ -365,6 +378,32 @@ namespace Tests
                 finally
                 {
                     comments.Rows.Remove(comment);
+                    System.IO.File.Delete(icon);
+                }
+            });
+
+            // Camera Property starts CameraProperty.exe beside the program, which keeps running
+            // with its window (it ends at once when started from another base folder).
+            public string CameraProperty() => OnUi(() =>
+            {
+                // Mono names every managed process mono-sgen: the started one is known by its command line.
+                var before = Process.GetProcesses().Select(p => p.Id).ToList();
+                var menu = Field<ToolStripMenuItem>(window, "CameraPropertyMenu");
+                Process started = null;
+                menu.PerformClick();
+                try
+                {
+                    started = Until(() => Process.GetProcesses().FirstOrDefault(p => !before.Contains(p.Id) && System.IO.File.Exists("/proc/" + p.Id + "/cmdline") && System.IO.File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains("CameraProperty.exe")));
+                    Wait(10000);
+                    Assert.False(started.HasExited, "CameraProperty.exe ended");
+                }
+                finally
+                {
+                    menu.PerformClick();
+                    if (started?.HasExited == false)
+                    {
+                        started.Kill();
+                    }
                 }
             });
 
