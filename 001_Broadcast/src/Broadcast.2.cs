@@ -752,7 +752,7 @@ namespace Broadcast
             using (Process process = new Process())
             {
                 Module module = Assembly.GetExecutingAssembly().GetModules()[0];
-                process.StartInfo.FileName = Path.GetDirectoryName(module.FullyQualifiedName) + "\\SetTime.exe";
+                process.StartInfo.FileName = Path.GetDirectoryName(module.FullyQualifiedName) + Path.DirectorySeparatorChar + "SetTime.exe";
                 process.StartInfo.Verb = "RunAs";
                 process.Start();
             }
