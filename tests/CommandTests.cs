@@ -33,6 +33,17 @@ namespace Tests
         }
 
         [Fact]
+        public void AutoPollPostsTheStopNoticeShowsTheResultAndClearsItWithTheDefaultTimings()
+        {
+            live.Program.Set("Command4", true);
+            live.Program.Comment("/自動アンケート 好きな色は 赤 青");
+            live.Posted("/vote start");
+            live.Posted("まもなくアンケートを締め切ります");
+            live.Posted("/vote showresult");
+            live.Posted("/vote stop");
+        }
+
+        [Fact]
         public void CommentMenuRegistersTheCommenterAsNgOnTheSite()
         {
             live.Program.SetField("SelectUserID", "7000001");

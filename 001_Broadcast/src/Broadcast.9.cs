@@ -478,8 +478,6 @@ namespace Broadcast
 
             //自動アンケート停止タイマー
             Thread.Sleep((decimal.ToInt32(Settings.Default.EnceteTime) - decimal.ToInt32(Settings.Default.QuestionnaireStopSec)) * 1000);
-            // If QuestionnaireStopSec is greater than EnceteTime, the first sleep gets a negative
-            // value. Thread.Sleep throws for anything below -1.
             PostMessage(Settings.Default.QuestionnaireStop);
 
             Thread.Sleep(decimal.ToInt32(Settings.Default.QuestionnaireStopSec) * 1000);

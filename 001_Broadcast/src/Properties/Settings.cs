@@ -472,10 +472,10 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("1")]
+        [DefaultSettingValue("10")]
         public decimal QuestionnaireStopSec
         {
-            // The default is 1. It is decimal, like the other second-based values.
+            // It is decimal, like the other second-based values.
             get { return (decimal)this["QuestionnaireStopSec"]; }
             set { this["QuestionnaireStopSec"] = value; }
         }
@@ -2822,7 +2822,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("0")]
+        [DefaultSettingValue("60")]
         public decimal EnceteTime
         {
             get { return (decimal)this["EnceteTime"]; }
@@ -7124,7 +7124,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("")]
+        [DefaultSettingValue("まもなくアンケートを締め切ります")]
         public string QuestionnaireStop
         {
             get { return (string)this["QuestionnaireStop"]; }
@@ -7232,7 +7232,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("0")]
+        [DefaultSettingValue("20")]
         public decimal ResultTime
         {
             get { return (decimal)this["ResultTime"]; }
