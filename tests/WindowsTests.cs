@@ -73,6 +73,24 @@ namespace Tests
         }
 
         [Fact]
+        public void RowsTypedIntoTheGridEditorsAreSavedAndShownAgain()
+        {
+            Passes(session.GridEditors());
+        }
+
+        [Fact]
+        public void NcvImportBringsEveryUserOfTheFile()
+        {
+            Passes(session.NcvImport());
+        }
+
+        [Fact]
+        public void MemoOnACommentKeepsTheCommentersNameAndId()
+        {
+            Passes(session.CommentMemo());
+        }
+
+        [Fact]
         public void EachToolWindowOpensFromItsMenuAndClosesOnTheSecondClick()
         {
             Passes(session.ToolWindows());
@@ -108,6 +126,7 @@ namespace Tests
             private readonly List<string> errors = new List<string>();
             private string startError;
             private string liveServer;
+            private System.Windows.Forms.Timer answer;
 
             public override object InitializeLifetimeService()
             {
@@ -131,7 +150,7 @@ namespace Tests
                         settings["NicoLiveServer"] = "http://127.0.0.1:9/live/";
                         Application.ThreadException += (s, e) => errors.Add(e.Exception.ToString());
                         // A modal box is answered.
-                        var answer = AnswerModals();
+                        answer = AnswerModals();
                         window = new Broadcast.Broadcast();
                         window.Show();
                         Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is Broadcast.Login));
@@ -454,6 +473,121 @@ namespace Tests
                 saved.Delete();
                 menu.PerformClick();
                 Until(() => Field<object>(window, "_Launcher") == null ? "" : null);
+            });
+
+            // 目的地・地点登録, 自動アンケート and ランチャー: a row typed into the grid's new row, a first
+            // cell and then a third, is saved on closing and shown when the window opens again.
+            public string GridEditors() => OnUi(() =>
+            {
+                foreach (var (item, form, grid) in new[] { ("DestinationRegist", typeof(Broadcast.Destination), "DestinationGrid"), ("Enquete", typeof(Broadcast.Enquete), "dataGridView1"), ("OpenLauncher", typeof(Broadcast.Launcher), "dataGridView1") })
+                {
+                    string typed = "行のテスト" + DateTime.Now.Ticks;
+                    Click(item);
+                    Form opened = Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == form && f.Visible));
+                    Wait(500);
+                    DataGridView view = Field<DataGridView>(opened, grid);
+                    view.CurrentCell = view.Rows[view.NewRowIndex].Cells[0];
+                    foreach (int column in new[] { 0, 2 })
+                    {
+                        view.CurrentCell = view[column, view.CurrentCell.RowIndex];
+                        view.BeginEdit(true);
+                        view.EditingControl.Text = typed + column;
+                    }
+                    Click(item);
+                    Until(() => opened.IsDisposed ? "" : null);
+
+                    Click(item);
+                    opened = Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == form && f.Visible));
+                    Wait(500);
+                    view = Field<DataGridView>(opened, grid);
+                    DataGridViewRow row = view.Rows.Cast<DataGridViewRow>().SingleOrDefault(r => (typed + 0).Equals(r.Cells[0].Value));
+                    Assert.True(row != null, form.Name + " shows no typed row");
+                    Assert.Equal(typed + 2, row.Cells[2].Value);
+                    ((DataRowView)row.DataBoundItem).Delete();
+                    Click(item);
+                    Until(() => opened.IsDisposed ? "" : null);
+                }
+            });
+
+            // コテハン編集's NCV import: both users of a UserSetting.xml come into the grid.
+            public string NcvImport() => OnUi(() =>
+            {
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "UserSetting" + DateTime.Now.Ticks + ".xml");
+                System.IO.File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<UserSetting>\n  <user community=\"co8000000\" name=\"一人目\" time=\"1700000000\">8000001</user>\n  <user community=\"co8000000\" name=\"二人目\" time=\"1700000001\">8000002</user>\n</UserSetting>\n");
+                Broadcast.Class.Database.User_NG("8000000", false, "co8000000");
+                var menu = Field<ToolStripMenuItem>(window, "NameEdit");
+                menu.PerformClick();
+                var editor = Until(() => Application.OpenForms.OfType<Broadcast.NameEdit>().FirstOrDefault(f => f.Visible));
+                Field<ComboBox>(editor, "SelectDatabase").SelectedItem = "co8000000";
+                // The file dialog is answered with the file.
+                var choose = new System.Windows.Forms.Timer { Interval = 50 };
+                choose.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                    if (dialog != null)
+                    {
+                        choose.Stop();
+                        var files = Field<FileDialog>(dialog, "owner");
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(files)).Text = file;
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(files)).PerformClick();
+                    }
+                };
+                answer.Stop();
+                try
+                {
+                    choose.Start();
+                    Field<Button>(editor, "NCV_Import").PerformClick();
+                    var ids = Field<DataGridView>(editor, "dataGridView2").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value.ToString()).ToList();
+                    Assert.Contains("8000001", ids);
+                    Assert.Contains("8000002", ids);
+                }
+                finally
+                {
+                    choose.Dispose();
+                    answer.Start();
+                    menu.PerformClick();
+                    System.IO.File.Delete(file);
+                }
+            });
+
+            // メモを書く on a comment: the memo keeps the commenter's name and ID, which メモ編集 shows.
+            public string CommentMemo() => OnUi(() =>
+            {
+                DataTable comments = Field<DataSet>(window, "dataSet1").Tables["Table1"];
+                DataRow comment = comments.NewRow();
+                comment["Num"] = "903";
+                comment["ID"] = "9000903";
+                comment["Name"] = "メモの人";
+                comment["Message"] = "メモされるコメント";
+                comments.Rows.Add(comment);
+                string text = "名前とIDのテスト" + DateTime.Now.Ticks;
+                answer.Stop();
+                try
+                {
+                    window.AddMemo("903");
+                    var note = Until(() => Application.OpenForms.OfType<Broadcast.NiconamaMemo>().FirstOrDefault(f => f.Visible));
+                    note.Invoke(new Action(() =>
+                    {
+                        Field<TextBox>(note, "MemoText").Text = text;
+                        Field<Button>(note, "Save").PerformClick();
+                    }));
+                    Until(() => note.IsDisposed ? "" : null);
+                    var menu = Field<ToolStripMenuItem>(window, "Memo");
+                    menu.PerformClick();
+                    var memo = Until(() => Application.OpenForms.OfType<Broadcast.Memo>().FirstOrDefault(f => f.Visible));
+                    Wait(500);
+                    DataGridViewRow row = Field<DataGridView>(memo, "dataGridView1").Rows.Cast<DataGridViewRow>().Single(r => text.Equals(r.Cells["MessageColumn"].Value));
+                    Assert.Equal("メモの人", row.Cells["NameColumn"].Value);
+                    Assert.Equal("9000903", row.Cells["IDColumn"].Value);
+                    ((DataRowView)row.DataBoundItem).Delete();
+                    menu.PerformClick();
+                    Until(() => Field<object>(window, "_Memo") == null ? "" : null);
+                }
+                finally
+                {
+                    answer.Start();
+                    comments.Rows.Remove(comment);
+                }
             });
 
             // Each menu item or button opens its window once, and a second click closes it.

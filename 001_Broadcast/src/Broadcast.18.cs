@@ -1060,6 +1060,7 @@ namespace Broadcast
                 NiconamaMemo NiconamaMemo = new NiconamaMemo();
 
                 NiconamaMemo.Num = Num;
+                NiconamaMemo.Comment = dataSet1.Tables["Table1"].Select("Num = '" + Num + "'").FirstOrDefault();
                 NiconamaMemo.ShowDialog(this);
                 NiconamaMemo.Dispose();
                 StartView();

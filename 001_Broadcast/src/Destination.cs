@@ -57,10 +57,13 @@ namespace Broadcast
 
         private void Destination_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // A cell still being edited is committed first.
-            Validate();
+            // A cell still being edited and a new row not yet left are committed first (Mono's
+            // Validate does nothing).
+            DestinationGrid.EndEdit();
+            ZoneGrid.EndEdit();
             foreach (DataTable table in dataSet1.Tables)
             {
+                BindingContext[table].EndCurrentEdit();
                 SaveTable(table);
             }
         }

@@ -98,8 +98,6 @@ namespace Broadcast
             dataGridView1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
             dataGridView1.ColumnHeadersHeight = 20;
             dataGridView1.Columns.AddRange(new DataGridViewColumn[] { ファイルパスDataGridViewTextBoxColumn, ボタン, 引数DataGridViewTextBoxColumn, 実行するタイミング, 遅延, 待機 });
-            dataGridView1.DataMember = "Launcher";
-            dataGridView1.DataSource = dataSet1;
             dataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = Color.WhiteSmoke;
             dataGridViewCellStyle2.Font = new Font("MS UI Gothic", 9F, FontStyle.Regular, GraphicsUnit.Point, 128);

@@ -29,6 +29,9 @@ namespace Broadcast
 
             // データベースからデータを読み込みます。
             Class.Database.LoadLauncher(ref dataSet1);
+            // The grid is bound once the rows are there: under Mono, a grid bound before them starts
+            // a new row of its own as they come and shows none of them.
+            dataGridView1.DataSource = dataSet1.Tables["Launcher"];
 
             // タスクメニュー
             Taskmenu();
@@ -73,6 +76,15 @@ namespace Broadcast
         /// </summary>
         public void SaveSetting()
         {
+            // A cell or new row still being edited is committed first; a row without a file path
+            // (under Mono the grid commits an empty one when a new row is clicked) is not kept.
+            dataGridView1.EndEdit();
+            BindingContext[dataGridView1.DataSource].EndCurrentEdit();
+            foreach (DataRow row in dataSet1.Tables["Launcher"].Select("ファイルパス IS NULL OR ファイルパス = ''"))
+            {
+                row.Delete();
+            }
+
             // Databaseを新規作成
             Class.Database.RemakeTable(Properties.Settings.Default.DataSourceUserData, "Launcher", "('ファイルパス' TEXT, '引数' TEXT, '実行するタイミング' TEXT, '待機' TEXT, '遅延' TEXT)");
 

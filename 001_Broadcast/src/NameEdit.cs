@@ -237,7 +237,9 @@ namespace Broadcast
                                 string name = "";
                                 string time = "";
 
-                                if (reader.NodeType == XmlNodeType.Element)
+                                // Only the user elements: read on the root, ReadString would stop on
+                                // the first user, which the next Read would then pass over.
+                                if (reader.NodeType == XmlNodeType.Element && reader.Name == "user")
                                 {
                                     // Expected attribute order is an optional community, then
                                     // name, then time; the element's text is the user ID.

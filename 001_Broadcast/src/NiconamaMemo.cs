@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SQLite;
 using System.Windows.Forms;
 
@@ -15,6 +16,12 @@ namespace Broadcast
         /// </summary>
         public string Num { get; set; }
 
+        /// <summary>
+        /// The comment itself (the main window's row of that number), whose name and ID the memo
+        /// keeps; null when the comment is no longer listed.
+        /// </summary>
+        public DataRow Comment { get; set; }
+
         public NiconamaMemo()
         {
             InitializeComponent();
@@ -30,10 +37,12 @@ namespace Broadcast
             if (!string.IsNullOrEmpty(MemoText.Text))
             {
                 using (var connection = new SQLiteConnection(Properties.Settings.Default.DataSourceMemo))
-                using (var command = new SQLiteCommand("INSERT INTO Memo (Date, Num, Message) VALUES (@Date, @Num, @Message)", connection))
+                using (var command = new SQLiteCommand("INSERT INTO Memo (Date, Num, Name, ID, Message) VALUES (@Date, @Num, @Name, @ID, @Message)", connection))
                 {
                     command.Parameters.AddWithValue("@Date", DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
                     command.Parameters.AddWithValue("@Num", Num);
+                    command.Parameters.AddWithValue("@Name", Comment?["Name"].ToString() ?? "");
+                    command.Parameters.AddWithValue("@ID", Comment?["ID"].ToString() ?? "");
                     command.Parameters.AddWithValue("@Message", MemoText.Text);
                     connection.Open();
                     command.ExecuteNonQuery();
