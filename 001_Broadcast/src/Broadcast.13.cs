@@ -343,6 +343,7 @@ namespace Broadcast
                                                 SpeedDownFlag = false;
                                                 SpeedUpCount = 0;
                                                 SpeedDownCount = 0;
+                                                ToolRestart = true;
                                                 ReConnectServer(false);
                                             }
                                         }

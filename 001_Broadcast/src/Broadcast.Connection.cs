@@ -29,6 +29,9 @@ namespace Broadcast
         // ログイン処理中は接続を待たせる
         private bool LoginRunning;
 
+        // 回線速度の低下でOBSを終了した再接続では、ツールを起動し直す
+        private bool ToolRestart;
+
         // アクセストークンの更新用
         private string RefreshToken = "";
         private DateTime TokenExpire = DateTime.MaxValue;
@@ -424,7 +427,8 @@ namespace Broadcast
 
         /// <summary>
         /// The programme has begun for this window: as caster the buttons show the live, and on a
-        /// programme's first start the start message, the launcher and the streaming tool run.
+        /// programme's first start the start message, the launcher and the streaming tool run; the
+        /// tool also on the reconnect after the low-bandwidth alarm ended it (ToolRestart).
         /// </summary>
         private void StartLive()
         {
@@ -456,20 +460,21 @@ namespace Broadcast
                         Bouyomi(Properties.Settings.Default.TalkStart, true, false);
                     }
                     StartLauncher("配信開始時");
-                    if (UseBroadcast.Checked)
+                }
+                if ((FirstStart || ToolRestart) && UseBroadcast.Checked)
+                {
+                    ToolRestart = false;
+                    if (Properties.Settings.Default.NAir_radioButton && !string.IsNullOrEmpty(Properties.Settings.Default.NAirPath))
                     {
-                        if (Properties.Settings.Default.NAir_radioButton && !string.IsNullOrEmpty(Properties.Settings.Default.NAirPath))
-                        {
-                            NAirStart();
-                        }
-                        else if (Properties.Settings.Default.OBS_radioButton && !string.IsNullOrEmpty(Properties.Settings.Default.OBSPath))
-                        {
-                            OBSStart();
-                        }
-                        else if (Properties.Settings.Default.Xsplit_radioButton && !string.IsNullOrEmpty(Properties.Settings.Default.XsplitPath))
-                        {
-                            XsplitStart();
-                        }
+                        NAirStart();
+                    }
+                    else if (Properties.Settings.Default.OBS_radioButton && !string.IsNullOrEmpty(Properties.Settings.Default.OBSPath))
+                    {
+                        OBSStart();
+                    }
+                    else if (Properties.Settings.Default.Xsplit_radioButton && !string.IsNullOrEmpty(Properties.Settings.Default.XsplitPath))
+                    {
+                        XsplitStart();
                     }
                 }
             }
@@ -682,15 +687,21 @@ namespace Broadcast
             });
         }
 
-        // $wakumachi：この枠の残り時間を投稿
+        // $wakumachi：配信停止ボタンで止める前のカウント通知（設定の来場者数・コメント数、0ならReNo、MVP）
         private void GetWakusuTimer()
         {
-            TimeSpan rest = EndTime - DateTime.Now;
-            if (rest < TimeSpan.Zero)
+            if (Properties.Settings.Default.WatchCountCheck)
             {
-                rest = TimeSpan.Zero;
+                PostMessage(Watch_Count.Text == "0" ? Properties.Settings.Default.WatchCountReNo : Properties.Settings.Default.WatchCountRe);
             }
-            PostMessage("この枠の残り時間は" + (int)rest.TotalMinutes + "分" + rest.Seconds + "秒です。");
+            if (Properties.Settings.Default.CommentCountCheck)
+            {
+                PostMessage(CommentCount.Text == "0" ? Properties.Settings.Default.CommentCountReNo : Properties.Settings.Default.CommentCountRe);
+            }
+            if (Properties.Settings.Default.MVPCheck)
+            {
+                PostMessage(Properties.Settings.Default.MVPRe);
+            }
         }
 
         private void ConnectionError(bool nonConnect, string where)

@@ -366,6 +366,12 @@ namespace Broadcast
         private void LogGPSToolStripMenuItem_CheckedChanged(object sender, EventArgs e)
         {
             Settings.Default.LogKML = LogGPSToolStripMenuItem.Checked;
+            // 出力をやめた時は、それまでの記録をファイルに書く
+            if (!LogGPSToolStripMenuItem.Checked && LogKML.Count > 0)
+            {
+                WriteAsKML();
+                LogKML.Clear();
+            }
         }
 
         private void DorakokoMapRefresh_Click(object sender, EventArgs e)

@@ -116,10 +116,15 @@ namespace Broadcast
 
         /// <summary>
         /// Ends what the program started around itself: the launcher rows for 終了時, the camera
-        /// settings and, when set to close with it, BouyomiChan.
+        /// settings and, when set to close with it, BouyomiChan. The GPS log samples held are
+        /// written first, as at a day's end.
         /// </summary>
         private void EndTask()
         {
+            if (LogKML.Count > 0)
+            {
+                WriteAsKML();
+            }
             StartLauncher("終了時");
             StopCameraProperty();
             if (Settings.Default.AutoBouyomiStop && !string.IsNullOrEmpty(Settings.Default.BouyomiPath))
