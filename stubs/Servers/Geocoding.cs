@@ -1,6 +1,8 @@
 // Stand-in for the reverse-geocoding server (GeocodingServer, /geocoding): AddName?lat=&lon= answers
 // the address of the nearest prefectural seat in the table below (prefecture, city, the JIS city
-// code) with the direction and distance from it; farther than 150 km from every seat is an <Error>.
+// code) with the direction and distance from it, and the road: the name of the nearest point
+// within 0.5 km of those along roads that <data>/geocoding/roads.tsv lists (name, lat, lon), which
+// the user or a test writes; farther than 150 km from every seat is an <Error>.
 using System.Globalization;
 
 static class Geocoding
@@ -43,8 +45,17 @@ static class Geocoding
             (Place place, double km) = Nearest(lat, lon);
             if (km > 150) return Data.Xml("<result><Error>no address</Error></result>");
             return Data.Xml("<?xml version=\"1.0\" encoding=\"UTF-8\"?><result><pname>" + place.Prefecture + "</pname><mname>" + place.City + "</mname><mcode>" +
-                int.Parse(place.Code) + "</mcode><section>" + Around(place, lat, lon, km) + "</section></result>");
+                int.Parse(place.Code) + "</mcode><section>" + Around(place, lat, lon, km) + "</section><roadname>" + Data.Escape(Road(lat, lon)) + "</roadname></result>");
         });
+    }
+
+    static string Road(double lat, double lon)
+    {
+        string file = Data.PathOf("geocoding", "roads.tsv");
+        var points = File.Exists(file) ? File.ReadAllLines(file).Select(l => l.Split('\t')).Where(f => f.Length >= 3) : Enumerable.Empty<string[]>();
+        return points.Select(f => (Name: f[0], Km: double.TryParse(f[1], NumberStyles.Float, CultureInfo.InvariantCulture, out double la) &&
+                double.TryParse(f[2], NumberStyles.Float, CultureInfo.InvariantCulture, out double lo) ? Distance(lat, lon, la, lo) : double.MaxValue))
+            .Where(r => r.Km <= 0.5).OrderBy(r => r.Km).Select(r => r.Name).FirstOrDefault() ?? "";
     }
 
     public static bool Coordinates(HttpRequest request, out double lat, out double lon)

@@ -1,7 +1,7 @@
 // Stand-in for the live streaming site: its sign-in service (AccountServer, /account/), its API
 // (NicoApiServer, /api/), the live pages' API and websockets (NicoLiveServer, /live/), the user
-// icons (NicoServer, /site/) and the video info (ThumbInfoServer, /thumbinfo/). Any mail and
-// password sign in; the first sign-in of a mail sets its password. A mail with the file
+// icons and pages (NicoServer, /site/) and the video info (ThumbInfoServer, /thumbinfo/). Any mail
+// and password sign in; the first sign-in of a mail sets its password. A mail with the file
 // <data>/account/mfa/<mail> (the code its authenticator shows, written by the user or a test)
 // signs in in two steps: the password gives a cookie, and that code sent to /account/mfa the
 // token. A programme is made by the next-slot call (POST /api/v1/programs?userId=, Bearer token),
@@ -376,7 +376,7 @@ static class Site
                     Account owner = accounts[p.Owner];
                     box.Add(new JsonObject
                     {
-                        ["id"] = p.Id, ["title"] = p.Title, ["community_name"] = owner.Nickname,
+                        ["id"] = p.Id.Substring(2), ["title"] = p.Title, ["community_name"] = owner.Nickname,
                         ["thumbnail_url"] = "http://" + request.Host + "/site/usericon/" + int.Parse(owner.Id) / 10000 + "/" + owner.Id + ".jpg",
                         ["thumbnail_link_url"] = "http://" + request.Host + "/live/watch/" + p.Id, ["elapsed_time"] = Now - p.BeginAt
                     });
@@ -417,6 +417,27 @@ static class Site
             var peer = new Peer { Socket = await context.WebSockets.AcceptWebSocketAsync() };
             await Receive(peer, async message => await OnThread(p, peer, message));
             lock (gate) p.Rooms.Remove(peer);
+        });
+
+        // User pages: the page's initial data (HTML-escaped JSON). The stand-in's users all follow
+        // each other; each comment a user made is one experience point, and every 100 a level.
+        app.MapGet("/site/user/{id}", (HttpRequest request, string id) =>
+        {
+            lock (gate)
+            {
+                if (!accounts.TryGetValue(id, out Account? a)) return Results.NotFound();
+                int experience = programmes.Values.Sum(p => p.Chats.Count(c => c["user_id"]?.ToString() == id)), level = experience / 100 + 1;
+                var user = new JsonObject
+                {
+                    ["description"] = "", ["id"] = a.Id, ["nickname"] = a.Nickname, ["isPremium"] = false, ["followerCount"] = accounts.Count - 1,
+                    ["userLevel"] = new JsonObject
+                    {
+                        ["currentLevel"] = level, ["nextLevelThresholdExperience"] = level * 100, ["nextLevelExperience"] = level * 100 - experience, ["currentLevelExperience"] = experience
+                    }
+                };
+                var data = new JsonObject { ["userDetails"] = new JsonObject { ["user"] = user, ["followStatus"] = new JsonObject { ["isFollowing"] = Caller(request) is Account c && c != a } } };
+                return Results.Content("<html><body><div id=\"js-initial-userpage-data\" data-initial-data=\"" + System.Net.WebUtility.HtmlEncode(data.ToJsonString(Data.Json)) + "\"></div></body></html>", "text/html; charset=utf-8");
+            }
         });
 
         // User icons: a small picture coloured from the user's ID.

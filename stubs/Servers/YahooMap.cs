@@ -1,5 +1,6 @@
 // Stand-in for the map web API (YahooMapServer, /yahoo/), each call needing an appid (else <Error>):
-// placeinfo/V1/get gives the area of the coordinates; search/local/V1/localSearch the places
+// placeinfo/V1/get gives the area of the coordinates, the places within 1 km, nearest first, with
+// their genre as category, then the area's name as 地点名; search/local/V1/localSearch the places
 // within dist km, nearest first, filtered by query (name or genre) or gc (genre code), the places
 // being the prefectural offices at the seats of the geocoding stand-in's table and the lines of
 // <data>/yahoo/places.tsv (name, genre code, genre name, lat, lon) that the user or a test writes;
@@ -19,8 +20,11 @@ static class YahooMap
         {
             if (string.IsNullOrEmpty(request.Query["appid"]) || !Geocoding.Coordinates(request, out double lat, out double lon)) return Error();
             (Geocoding.Place place, double km) = Geocoding.Nearest(lat, lon);
+            var near = Spots().Select(s => (s, Km: Geocoding.Distance(lat, lon, s.Lat, s.Lon))).Where(x => x.Km <= 1).OrderBy(x => x.Km)
+                .Select(x => "<Result><Name>" + Data.Escape(x.s.Name) + "</Name><Category>" + Data.Escape(x.s.Genre) + "</Category></Result>");
             return Data.Xml("<?xml version=\"1.0\" encoding=\"UTF-8\"?><ResultSet><Area><Name>" + place.Prefecture + place.City + "</Name><Code>" + place.Code +
-                "</Code></Area><Result><Name>" + place.City + Geocoding.Around(place, lat, lon, km) + "</Name><Label>" + place.Prefecture + place.City + "</Label></Result></ResultSet>");
+                "</Code></Area>" + string.Concat(near) + "<Result><Name>" + place.City + Geocoding.Around(place, lat, lon, km) + "</Name><Label>" + place.Prefecture + place.City +
+                "</Label><Category>地点名</Category></Result></ResultSet>");
         });
         app.MapGet("/yahoo/search/local/V1/localSearch", (HttpRequest request) =>
         {
