@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Net.WebSockets;
@@ -170,6 +171,32 @@ namespace Tests
                 Assert.Contains("<Address>" + address + "</Address>", xml.ToString());
                 socket.CloseAsync(WebSocketCloseStatus.NormalClosure, "", CancellationToken.None).Wait(TimeSpan.FromSeconds(5));
             }
+        }
+
+        [Fact]
+        public void RoadAndLandmarkAreShownFromTheMapServices()
+        {
+            Directory.CreateDirectory(Path.Combine(live.Data, "geocoding"));
+            Directory.CreateDirectory(Path.Combine(live.Data, "yahoo"));
+            File.WriteAllText(Path.Combine(live.Data, "geocoding", "roads.tsv"), "国道1号\t35.6810\t139.7660\n");
+            File.WriteAllText(Path.Combine(live.Data, "yahoo", "places.tsv"), "東京駅\t0303001\t名所・観光地等\t35.6812\t139.7671\n");
+            string address = Here();
+            Wait(() => (string)live.Program.Run(w => Field<object>(w, "Route")) == "（国道1号 東京駅）", "no road and landmark", () => (string)live.Program.Run(w => Field<object>(w, "Route")));
+            Assert.Equal(address + "（国道1号）", live.Program.ControlText("LocationDisplay"));
+        }
+
+        [Fact]
+        public void GpsLogIsWrittenWhenItsOutputIsSwitchedOff()
+        {
+            string folder = Path.Combine(live.Data, "gpslog");
+            live.Program.Set("GPSLogPath", folder);
+            live.Program.Set("KML", true);
+            live.Program.Run(w => Field<ToolStripMenuItem>(w, "LogGPSToolStripMenuItem").Checked = true);
+            Here();
+            Wait(() => (int)live.Program.Run(w => Field<HashSet<string>>(w, "LogKML").Count) > 0, "no position logged");
+            live.Program.Run(w => Field<ToolStripMenuItem>(w, "LogGPSToolStripMenuItem").Checked = false);
+            string kml = File.ReadAllText(Directory.GetFiles(folder, "*.kml").Single());
+            Assert.Contains("            " + live.Program.Run(w => Broadcast.Class.LiveParameter.Lon + "," + Broadcast.Class.LiveParameter.Lat) + ",", kml);
         }
 
         /// <summary>Turns the GPS on and waits for the address the reverse geocoding gives.</summary>

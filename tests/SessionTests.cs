@@ -150,6 +150,84 @@ namespace Tests
             Wait(() => inside.Get("QueList.Items.Count") == "1" && Record("playlist/Remote/" + app + ".txt") == "null", "no request queued");
         }
 
+        [Fact]
+        public void StopButtonPostsTheCountNoticesBeforeItEnds()
+        {
+            string id = OnAir();
+            live.Program.Set("StopCount", true);
+            live.Program.Set("WatchCountCheck", true);
+            live.Program.Set("WatchCountRe", "来場者数$WatchCount人");
+            live.Program.Set("CommentCountCheck", true);
+            live.Program.Set("CommentCountRe", "コメント数$CommentCount");
+            live.Program.Set("MVPCheck", true);
+            live.Program.Set("MVPRe", "MVPは$MVP_Count回");
+            Post(id, "こんにちは");
+            live.Program.RunMethod("DisconnectLive");
+            Wait(() => (string)Programme(id)["status"] == "ENDED", "not ended");
+            string[] posts = null;
+            Wait(() => (posts = Record("comments.log").Split('\n').Where(l => l.Contains("\t" + id + "\t") && !l.EndsWith("こんにちは")).Select(l => l.Split('\t').Last()).ToArray()).Length == 3, "no notices", () => string.Join(" ", posts));
+            Assert.Equal("来場者数2人", posts[0]);
+            // The caster's own post may be counted by then.
+            Assert.Matches("^コメント数[12]$", posts[1]);
+            Assert.Equal("MVPは1回", posts[2]);
+        }
+
+        [Fact]
+        public void LowBandwidthEndsTheStreamingToolAndStartsItAgainOnTheReconnect()
+        {
+            OnAir();
+            // OBS is a script recording its start, with its profile's service settings in place.
+            string obs = Path.Combine(live.Data, "obs64.exe"), started = Path.Combine(live.Data, "obs.started");
+            string service = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "obs-studio", "basic", "profiles", "無題", "service.json");
+            File.WriteAllText(obs, "#!/bin/sh\necho \"$@\" >> \"" + started + "\"\n");
+            Process.Start("chmod", "+x \"" + obs + "\"").WaitForExit();
+            Directory.CreateDirectory(Path.GetDirectoryName(service));
+            File.WriteAllText(service, "{}");
+            live.Program.Set("OBS_radioButton", true);
+            live.Program.Set("OBSPath", obs);
+            live.Program.Set("OBS_Restart", true);
+            live.Program.Set("NewtworkSpeedMin", decimal.MaxValue);
+            live.Program.Set("NetworkMonitoring", true);
+            inside.Check("UseBroadcast", true);
+            try
+            {
+                // The first 30 s of a broadcast are not watched.
+                inside.Set("SpeedWait", 30);
+                Wait(() => Record("obs.started") == "--startstreaming\n", "the tool was not started again", () => Record("obs.started"));
+            }
+            finally
+            {
+                live.Program.Set("NetworkMonitoring", false);
+                inside.Check("UseBroadcast", false);
+                File.Delete(service);
+            }
+        }
+
+        [Fact]
+        public void UserInformationShowsTheCastersLevelAndFollowers()
+        {
+            live.Program.Set("NicoServer", live.Server + "/site/");
+            OnAir();
+            Wait(() => System.Text.RegularExpressions.Regex.IsMatch(inside.Get("label5.Text"), "^ID ：" + inside.Setting("UserID") + "  Fav[0-9]+  Lv1 （[0-9]+/100XP） $"), "no user information", () => inside.Get("label5.Text"));
+        }
+
+        [Fact]
+        public void NewFollowedProgrammeIsAnnounced()
+        {
+            OnAir();
+            live.Program.Set("Alert", true);
+            live.Program.Set("AlertPostMessage", true);
+            live.Program.Set("AlertComment", "$AlertNameさんが「$AlertTitle」を開始しました");
+            live.Program.Set("AccountServer", live.Server + "/account/");
+            // Signed in, the program reads the followed programmes at once and then every minute:
+            // one begun after the first reading is new.
+            live.Program.RunMethod("ToolRelogin_Click");
+            Wait(() => inside.Get("dataGridView3.Rows.Count") != "0", "the followed programmes were not read");
+            JToken owner = SignIn("alert@example.com");
+            Api(HttpMethod.Post, "/api/v1/programs?userId=" + owner["userId"], "{\"title\":\"新番組\"}", (string)owner["accessToken"]);
+            Wait(() => Record("comments.log").Contains("alertさんが「新番組」を開始しました"), "no announcement", seconds: 90);
+        }
+
         /// <summary>
         /// Ends the caster's programme on air on the site and takes the next slot by the menu, and waits
         /// until the program is on air on it; gives its ID.

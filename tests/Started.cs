@@ -62,13 +62,13 @@ namespace Tests
             return result;
         }
 
-        /// <summary>Waits (at most a minute) until done, without pumping this thread's messages; fails with what, then the state.</summary>
-        internal static void Wait(Func<bool> done, string what, Func<string> state = null)
+        /// <summary>Waits (at most a minute, or so many seconds) until done, without pumping this thread's messages; fails with what, then the state.</summary>
+        internal static void Wait(Func<bool> done, string what, Func<string> state = null, int seconds = 60)
         {
             var watch = Stopwatch.StartNew();
             while (!done())
             {
-                if (watch.Elapsed > TimeSpan.FromSeconds(60))
+                if (watch.Elapsed > TimeSpan.FromSeconds(seconds))
                 {
                     Assert.Fail(what + " " + state?.Invoke());
                 }
