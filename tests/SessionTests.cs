@@ -211,23 +211,6 @@ namespace Tests
             Wait(() => System.Text.RegularExpressions.Regex.IsMatch(inside.Get("label5.Text"), "^ID ：" + inside.Setting("UserID") + "  Fav[0-9]+  Lv1 （[0-9]+/100XP） $"), "no user information", () => inside.Get("label5.Text"));
         }
 
-        [Fact]
-        public void NewFollowedProgrammeIsAnnounced()
-        {
-            OnAir();
-            live.Program.Set("Alert", true);
-            live.Program.Set("AlertPostMessage", true);
-            live.Program.Set("AlertComment", "$AlertNameさんが「$AlertTitle」を開始しました");
-            live.Program.Set("AccountServer", live.Server + "/account/");
-            // Signed in, the program reads the followed programmes at once and then every minute:
-            // one begun after the first reading is new.
-            live.Program.RunMethod("ToolRelogin_Click");
-            Wait(() => inside.Get("dataGridView3.Rows.Count") != "0", "the followed programmes were not read");
-            JToken owner = SignIn("alert@example.com");
-            Api(HttpMethod.Post, "/api/v1/programs?userId=" + owner["userId"], "{\"title\":\"新番組\"}", (string)owner["accessToken"]);
-            Wait(() => Record("comments.log").Contains("alertさんが「新番組」を開始しました"), "no announcement", seconds: 90);
-        }
-
         /// <summary>
         /// Ends the caster's programme on air on the site and takes the next slot by the menu, and waits
         /// until the program is on air on it; gives its ID.
@@ -295,6 +278,43 @@ namespace Tests
         {
             string path = Path.Combine(live.Data, file);
             return File.Exists(path) ? File.ReadAllText(path) : "";
+        }
+
+        // The followed-programme alert, on a program of its own: signing in gives the program a
+        // session, with which its first start also extends the programme at once.
+        public class Following : IClassFixture<RepliesTests.Live>
+        {
+            private readonly RepliesTests.Live live;
+
+            public Following(RepliesTests.Live live)
+            {
+                this.live = live;
+            }
+
+            [Fact]
+            public void NewFollowedProgrammeIsAnnounced()
+            {
+                live.Program.Set("LoginID", "replies@example.com");
+                live.Program.Set("Password", "password");
+                live.Program.Set("AccountServer", live.Server + "/account/");
+                live.Program.Set("NicoLiveServer", live.Server + "/live/");
+                live.Program.Set("AlertComment", "$AlertNameさんが「$AlertTitle」を開始しました");
+                live.Program.Set("Alert", true);
+                live.Program.Set("AlertPostMessage", true);
+                // Signed in, the program reads the followed programmes at once (once it has seen
+                // the network) and then every minute: one begun after the first reading is new.
+                Wait(() => (bool)live.Program.Run(w => Broadcast.Class.LiveParameter.ConnectNetwork), "no network");
+                live.Program.RunMethod("ToolRelogin_Click");
+                Wait(() => (int)live.Program.Run(w => Field<DataGridView>(w, "dataGridView3").Rows.Count) > 0, "the followed programmes were not read");
+                using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) })
+                {
+                    var form = new FormUrlEncodedContent(new[] { new System.Collections.Generic.KeyValuePair<string, string>("mail_tel", "alert@example.com"), new System.Collections.Generic.KeyValuePair<string, string>("password", "password") });
+                    JToken login = JObject.Parse(client.PostAsync(live.Server + "/account/login", form).Result.Content.ReadAsStringAsync().Result)["data"];
+                    client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", (string)login["accessToken"]);
+                    Assert.True(client.PostAsync(live.Server + "/api/v1/programs?userId=" + login["userId"], new StringContent("{\"title\":\"新番組\"}", Encoding.UTF8, "application/json")).Result.IsSuccessStatusCode);
+                }
+                Wait(() => live.Posts().Contains("alertさんが「新番組」を開始しました"), "no announcement", seconds: 90);
+            }
         }
 
         /// <summary>Reads and works the main window from inside the program's application domain.</summary>
