@@ -142,6 +142,8 @@ namespace Broadcast
                 {
                     dataGridView2.Columns[i].DefaultCellStyle.Font = small;
                 }
+                // As on the main window: a height Mono draws the text in.
+                dataGridView2.RowTemplate.Height = font.Height + 10;
             }
             catch
             {

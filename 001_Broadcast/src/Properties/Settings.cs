@@ -7664,7 +7664,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewID1
         {
             get { return (bool)this["ToolStripViewID1"]; }
@@ -7673,7 +7673,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewID2
         {
             get { return (bool)this["ToolStripViewID2"]; }
@@ -7682,7 +7682,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewImage1
         {
             get { return (bool)this["ToolStripViewImage1"]; }
@@ -7691,7 +7691,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewImage2
         {
             get { return (bool)this["ToolStripViewImage2"]; }
@@ -7700,7 +7700,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewMessage1
         {
             get { return (bool)this["ToolStripViewMessage1"]; }
@@ -7709,7 +7709,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewMessage2
         {
             get { return (bool)this["ToolStripViewMessage2"]; }
@@ -7736,7 +7736,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewName1
         {
             get { return (bool)this["ToolStripViewName1"]; }
@@ -7745,7 +7745,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewName2
         {
             get { return (bool)this["ToolStripViewName2"]; }
@@ -7754,7 +7754,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewNum1
         {
             get { return (bool)this["ToolStripViewNum1"]; }
@@ -7763,7 +7763,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewNum2
         {
             get { return (bool)this["ToolStripViewNum2"]; }
