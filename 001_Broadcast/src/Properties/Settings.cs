@@ -7678,7 +7678,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewID1
         {
             get { return (bool)this["ToolStripViewID1"]; }
@@ -7687,7 +7687,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewID2
         {
             get { return (bool)this["ToolStripViewID2"]; }
@@ -7696,7 +7696,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewImage1
         {
             get { return (bool)this["ToolStripViewImage1"]; }
@@ -7705,7 +7705,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewImage2
         {
             get { return (bool)this["ToolStripViewImage2"]; }
@@ -7714,7 +7714,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewMessage1
         {
             get { return (bool)this["ToolStripViewMessage1"]; }
@@ -7723,7 +7723,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewMessage2
         {
             get { return (bool)this["ToolStripViewMessage2"]; }
@@ -7750,7 +7750,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewName1
         {
             get { return (bool)this["ToolStripViewName1"]; }
@@ -7759,7 +7759,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewName2
         {
             get { return (bool)this["ToolStripViewName2"]; }
@@ -7768,7 +7768,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewNum1
         {
             get { return (bool)this["ToolStripViewNum1"]; }
@@ -7777,7 +7777,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool ToolStripViewNum2
         {
             get { return (bool)this["ToolStripViewNum2"]; }
