@@ -105,11 +105,11 @@ namespace Broadcast
 
         private void CloseTimer_DoWork(object sender, DoWorkEventArgs e)
         {
-            TopMost = Settings.Default.AlertMost;
+            Invoke(new Action(() => TopMost = Settings.Default.AlertMost));
             // AlertViewTime is in seconds, so 5 gives 5000 ms. The wait runs on the worker thread
             // so the UI stays responsive.
             System.Threading.Thread.Sleep(Settings.Default.AlertViewTime * 1000);
-            AlertClose();
+            Invoke(new Action(AlertClose));
         }
 
         private void AlertClose()

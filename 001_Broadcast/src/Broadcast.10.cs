@@ -317,7 +317,7 @@ public partial class Broadcast : Form
                         // skipped, for example by a slow pass, that action does not happen.
                         if (_Wakutori != null && EndTotalSeconds == 5)
                         {
-                            _Wakutori.Close();
+                            Invoke(new Action(_Wakutori.Close));
                         }
 
                         if (EndTotalSeconds == 30)

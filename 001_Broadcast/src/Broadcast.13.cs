@@ -373,7 +373,7 @@ namespace Broadcast
                                             Thread.Sleep(3000);
                                             PostMessage(Settings.Default.NetworkSpeedUp);
                                         }
-                                        OnReconnect.Visible = false;
+                                        Invoke(new Action(() => OnReconnect.Visible = false));
                                         SpeedDownFlag = false;
                                         SpeedDownCount = 0;
                                         SpeedUpCount = 0;
@@ -484,9 +484,11 @@ namespace Broadcast
                                     {
                                         if (wsChat != null && wsChat.State == WebSocketState.Open)
                                         {
-
-                                            OnNextWaku.Visible = false;
-                                            OnReconnect.Visible = false;
+                                            Invoke(new Action(() =>
+                                            {
+                                                OnNextWaku.Visible = false;
+                                                OnReconnect.Visible = false;
+                                            }));
                                         }
                                         else
                                         {

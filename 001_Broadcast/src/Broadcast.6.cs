@@ -419,21 +419,27 @@ namespace Broadcast
                     if (ChatNo > 0 && ChatNo >= this.res_from_Chat || kyoka || thread == "postCommentResult")
                     {
                         CommentViewStart();
-                        CommentCount.Text = Properties.Settings.Default.CommentCount;
-                        if (_CommentViewer != null)
+                        Invoke(new Action(() =>
                         {
-                            _CommentViewer.Frames.Text = "コメント数 " + CommentCount.Text + " 個";
-                        }
+                            CommentCount.Text = Properties.Settings.Default.CommentCount;
+                            if (_CommentViewer != null)
+                            {
+                                _CommentViewer.Frames.Text = "コメント数 " + CommentCount.Text + " 個";
+                            }
+                        }));
                     }
                     else
                     {
                         // While past comments are loading, the counter shows the latest comment
                         // number with digit grouping instead of the saved count.
-                        CommentCount.Text = Class.Digit.ThreeDigit(ChatNo);
-                        if (_CommentViewer != null)
+                        Invoke(new Action(() =>
                         {
-                            _CommentViewer.Frames.Text = "コメント数 " + CommentCount.Text + " 個";
-                        }
+                            CommentCount.Text = Class.Digit.ThreeDigit(ChatNo);
+                            if (_CommentViewer != null)
+                            {
+                                _CommentViewer.Frames.Text = "コメント数 " + CommentCount.Text + " 個";
+                            }
+                        }));
                     }
                 }
                 // Past comments and kyoka users only have their user ID recorded, with no

@@ -898,6 +898,11 @@ namespace Broadcast {
 
 		private void PostMainInfoBox(string Text)
 		{
+			if (InvokeRequired)
+			{
+				BeginInvoke(new Action(delegate { PostMainInfoBox(Text); }));
+				return;
+			}
 			string message = Text.Replace("/perm ", "").Replace("/cls", "").Replace("/clear", "")
 				.Replace("自動つぎわくとり", "自動次枠取り")
 				.Replace("<br>", " ");

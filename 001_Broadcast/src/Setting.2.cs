@@ -807,14 +807,17 @@ namespace Broadcast
                 {
                     OffGPS();
                 }
-                cbBaud.Text = s_speed;
-                Settings.Default.SerialProt = cbSerial.Text;
-                cbSerial.Text = s_port;
-                Settings.Default.SerialBaud = cbBaud.Text;
+                Invoke(new Action(() =>
+                {
+                    cbBaud.Text = s_speed;
+                    cbSerial.Text = s_port;
+                    Settings.Default.SerialProt = cbSerial.Text;
+                    Settings.Default.SerialBaud = cbBaud.Text;
 
-                cbSerial.Enabled = true;
-                cbBaud.Enabled = true;
-                GPSSettingButton.Enabled = true;
+                    cbSerial.Enabled = true;
+                    cbBaud.Enabled = true;
+                    GPSSettingButton.Enabled = true;
+                }));
             });
         }
 
