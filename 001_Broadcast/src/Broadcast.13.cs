@@ -876,7 +876,7 @@ namespace Broadcast
                     if (NonTransFlag)
                     {
                         TransmissionGPS = true;
-                        LocationDisplay.Text = Display;
+                        Invoke(new Action(() => LocationDisplay.Text = Display));
                         ChangeState("非送信地帯");
                         SendLocationDisplay(LocationDisplayOffline, LocationDisplayOffline2);
                     }

@@ -580,7 +580,7 @@ namespace Broadcast
                                 ResetFlag = false;
                                 if (_UserLocation != null)
                                 {
-                                    _UserLocation.SetStatusText.Text = "近接ユーザーの情報を取得しました。";
+                                    Invoke(new Action(() => _UserLocation.SetStatusText.Text = "近接ユーザーの情報を取得しました。"));
                                 }
                             }
                             else
@@ -617,7 +617,7 @@ namespace Broadcast
                         {
                             if (_UserLocation != null)
                             {
-                                _UserLocation.SetStatusText.Text = "近接ユーザー情報の取得に失敗しました。";
+                                Invoke(new Action(() => _UserLocation.SetStatusText.Text = "近接ユーザー情報の取得に失敗しました。"));
                             }
                         }
                     }

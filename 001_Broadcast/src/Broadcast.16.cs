@@ -39,15 +39,18 @@ namespace Broadcast
                         PlayNowProgress = (int)(currentPos * 100 / Bass.BASS_ChannelGetLength(stream));
                         // In volume mode the same bar shows the volume level instead of track
                         // progress, so both views share one control.
-                        if (VolumeFlag == false)
+                        Invoke(new Action(() =>
                         {
-                            progressBar1.Value = PlayNowProgress;
-                        }
-                        else
-                        {
-                            // Volume is a 0.0–1.0 scale, so 0.35 shows as 35 on the bar.
-                            progressBar1.Value = (int)(Volume * 100);
-                        }
+                            if (VolumeFlag == false)
+                            {
+                                progressBar1.Value = PlayNowProgress;
+                            }
+                            else
+                            {
+                                // Volume is a 0.0–1.0 scale, so 0.35 shows as 35 on the bar.
+                                progressBar1.Value = (int)(Volume * 100);
+                            }
+                        }));
                         var playLengthSec = Bass.BASS_ChannelBytes2Seconds(stream, totalPos);
                         var playCurrentSec = Bass.BASS_ChannelBytes2Seconds(stream, currentPos);
 
@@ -64,36 +67,34 @@ namespace Broadcast
 
                         // PlayingTime false shows the remaining time and true shows the elapsed
                         // time. In volume mode either branch shows the volume instead.
-                        if (Settings.Default.PlayingTime == false)
-                        {
-                            if (VolumeFlag == false)
-                            {
-                                // These label writes come from the worker thread without Invoke.
-                                // Only the mirror update below is marshalled to the UI thread.
-                                JukeboxTime.Text = "[" + lhms + "]";
-                            }
-                            else
-                            {
-                                JukeboxTime.Text = "[Vol." + progressBar1.Value.ToString() + "]";
-                            }
-                        }
-                        else
-                        {
-                            if (VolumeFlag == false)
-                            {
-                                JukeboxTime.Text = "[" + hms + "]";
-                            }
-                            else
-                            {
-                                JukeboxTime.Text = "[Vol." + progressBar1.Value.ToString() + "]";
-                            }
-                        }
-
-                        // The secondary display copies the label with the ASCII brackets swapped
-                        // for full-width ones. The null check skips this when that display is not
-                        // open.
                         this.Invoke(new Action(() =>
                         {
+                            if (Settings.Default.PlayingTime == false)
+                            {
+                                if (VolumeFlag == false)
+                                {
+                                    JukeboxTime.Text = "[" + lhms + "]";
+                                }
+                                else
+                                {
+                                    JukeboxTime.Text = "[Vol." + progressBar1.Value.ToString() + "]";
+                                }
+                            }
+                            else
+                            {
+                                if (VolumeFlag == false)
+                                {
+                                    JukeboxTime.Text = "[" + hms + "]";
+                                }
+                                else
+                                {
+                                    JukeboxTime.Text = "[Vol." + progressBar1.Value.ToString() + "]";
+                                }
+                            }
+
+                            // The secondary display copies the label with the ASCII brackets
+                            // swapped for full-width ones. The null check skips this when that
+                            // display is not open.
                             if (_LocationDisplay != null)
                             {
                                 _LocationDisplay.MusicTime.Text = JukeboxTime.Text.Replace("[", "［").Replace("]", "］");

@@ -355,7 +355,7 @@ namespace Broadcast
                                                 x = "（" + LocationSignal + "）";
                                             }
 
-                                            LocationDisplay.Text = a + x;
+                                            Invoke(new Action(() => LocationDisplay.Text = a + x));
                                             // LocationDisplayOffline2 is the default text for both
                                             // forms. The checks below replace it, with the later
                                             // checks taking precedence. z is the form sent out and

@@ -492,7 +492,7 @@ namespace Broadcast
             {
                 if (LiveParameter.OpacityStart)
                 {
-                    this.Opacity += 0.1;
+                    this.Invoke(new Action(() => this.Opacity += 0.1));
                     Thread.Sleep(LiveParameter.Opacity);
                 }
             }

@@ -1055,45 +1055,47 @@ namespace Broadcast
                 {
                     if (MusicPlayNow)
                     {
-                        // A positive width means the label is wider than the panel, so it scrolls.
-                        // Otherwise it stays at its default position.
-                        int w1 = JukeboxTitle.Width + JukeboxTitle.Margin.Right - panel2.Width;
-                        int w2 = JukeboxArtist.Width + JukeboxArtist.Margin.Right - panel2.Width;
-
-                        if (w1 > 0)
+                        Invoke(new Action(() =>
                         {
-                            JukeboxTitle.Location = new Point(ScrollLabel1, ScrollLabel1DefaultY);
-                            ScrollLabel1--;
+                            // A positive width means the label is wider than the panel, so it
+                            // scrolls. Otherwise it stays at its default position.
+                            int w1 = JukeboxTitle.Width + JukeboxTitle.Margin.Right - panel2.Width;
+                            int w2 = JukeboxArtist.Width + JukeboxArtist.Margin.Right - panel2.Width;
 
-                            if (ScrollLabel1 < -JukeboxTitle.Width)
+                            if (w1 > 0)
                             {
-                                // After the text has scrolled fully off the left, it reenters from
-                                // the panel's right edge at x = 174.
-                                ScrollLabel1 = 174; //panelサイズ
+                                JukeboxTitle.Location = new Point(ScrollLabel1, ScrollLabel1DefaultY);
+                                ScrollLabel1--;
+
+                                if (ScrollLabel1 < -JukeboxTitle.Width)
+                                {
+                                    // After the text has scrolled fully off the left, it reenters
+                                    // from the panel's right edge at x = 174.
+                                    ScrollLabel1 = 174; //panelサイズ
+                                }
                             }
-                        }
-                        else
-                        {
-                            ScrollLabel1 = ScrollLabel1DefaultX;
-                            JukeboxTitle.Location = new Point(ScrollLabel1DefaultX, ScrollLabel1DefaultY);
-                        }
-
-                        if (w2 > 0)
-                        {
-                            JukeboxArtist.Location = new Point(ScrollLabel2, ScrollLabel2DefaultY);
-                            ScrollLabel2--;
-
-                            if (ScrollLabel2 < -JukeboxArtist.Width)
+                            else
                             {
-                                ScrollLabel2 = 174; //panelサイズ
+                                ScrollLabel1 = ScrollLabel1DefaultX;
+                                JukeboxTitle.Location = new Point(ScrollLabel1DefaultX, ScrollLabel1DefaultY);
                             }
-                        }
-                        else
-                        {
-                            ScrollLabel2 = ScrollLabel2DefaultX;
-                            JukeboxArtist.Location = new Point(ScrollLabel2DefaultX, ScrollLabel2DefaultY);
-                        }
 
+                            if (w2 > 0)
+                            {
+                                JukeboxArtist.Location = new Point(ScrollLabel2, ScrollLabel2DefaultY);
+                                ScrollLabel2--;
+
+                                if (ScrollLabel2 < -JukeboxArtist.Width)
+                                {
+                                    ScrollLabel2 = 174; //panelサイズ
+                                }
+                            }
+                            else
+                            {
+                                ScrollLabel2 = ScrollLabel2DefaultX;
+                                JukeboxArtist.Location = new Point(ScrollLabel2DefaultX, ScrollLabel2DefaultY);
+                            }
+                        }));
                     }
                 }
                 catch { }

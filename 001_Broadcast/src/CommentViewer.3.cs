@@ -70,36 +70,39 @@ namespace Broadcast
                         // While the saved monitor is missing, every pass drops full screen, the
                         // lock, topmost and maximize, then parks the window at (0,0).
                         // WindowScreenNonFlag records that this happened.
-                        if (!WindowScreenFlag)
+                        Invoke(new Action(() =>
                         {
-                            WindowScreenNonFlag = true;
-                            if (Properties.Settings.Default.WindowSaveCommentViewerFullScreen)
+                            if (!WindowScreenFlag)
                             {
-                                FullScreen.Checked = false;
+                                WindowScreenNonFlag = true;
+                                if (Properties.Settings.Default.WindowSaveCommentViewerFullScreen)
+                                {
+                                    FullScreen.Checked = false;
+                                }
+                                CommentVewerWindowLock.Checked = false;
+                                this.TopMost = false;
+                                this.WindowState = FormWindowState.Normal;
+                                this.Location = new Point(0, 0);
                             }
-                            CommentVewerWindowLock.Checked = false;
-                            this.TopMost = false;
-                            this.WindowState = FormWindowState.Normal;
-                            this.Location = new Point(0, 0);
-                        }
-                        else if (WindowScreenNonFlag)
-                        {
-                            WindowScreenNonFlag = false;
-                            this.TopMost = Properties.Settings.Default.WindowSaveCommentViewerTopMost;
-                            if (!Properties.Settings.Default.WindowSaveCommentViewerFullScreen)
+                            else if (WindowScreenNonFlag)
                             {
-                                this.Location = Properties.Settings.Default.WindowSaveCommentViewerLocation;
+                                WindowScreenNonFlag = false;
+                                this.TopMost = Properties.Settings.Default.WindowSaveCommentViewerTopMost;
+                                if (!Properties.Settings.Default.WindowSaveCommentViewerFullScreen)
+                                {
+                                    this.Location = Properties.Settings.Default.WindowSaveCommentViewerLocation;
+                                }
+                                // Bounds are applied before WindowState, so a saved maximized state is
+                                // set on top of the restored normal bounds.
+                                this.Bounds = Properties.Settings.Default.WindowSaveCommentViewerBounds;
+                                this.WindowState = Properties.Settings.Default.WindowSaveCommentViewerWindowState;
+                                CommentVewerWindowLock.Checked = Properties.Settings.Default.WindowSaveCommentVewerWindowLock;
+                                if (Properties.Settings.Default.WindowSaveCommentViewerFullScreen)
+                                {
+                                    FullScreen.Checked = true;
+                                }
                             }
-                            // Bounds are applied before WindowState, so a saved maximized state is
-                            // set on top of the restored normal bounds.
-                            this.Bounds = Properties.Settings.Default.WindowSaveCommentViewerBounds;
-                            this.WindowState = Properties.Settings.Default.WindowSaveCommentViewerWindowState;
-                            CommentVewerWindowLock.Checked = Properties.Settings.Default.WindowSaveCommentVewerWindowLock;
-                            if (Properties.Settings.Default.WindowSaveCommentViewerFullScreen)
-                            {
-                                FullScreen.Checked = true;
-                            }
-                        }
+                        }));
                     }
                 }
                 catch { }

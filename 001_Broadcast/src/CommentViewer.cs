@@ -480,7 +480,7 @@ namespace Broadcast
         {
             if (global::Broadcast.Properties.Settings.Default.CommentViewerFullScreen)
             {
-                ChangeFullScreen(true);
+                this.Invoke(new Action(() => ChangeFullScreen(true)));
             }
 
             WindowResetTimer = new BackgroundWorker();
@@ -491,7 +491,7 @@ namespace Broadcast
             {
                 if (global::Broadcast.Class.LiveParameter.OpacityStart)
                 {
-                    this.Opacity += 0.1;
+                    this.Invoke(new Action(() => this.Opacity += 0.1));
                     Thread.Sleep(global::Broadcast.Class.LiveParameter.Opacity);
                 }
             }

@@ -47,7 +47,7 @@ namespace Broadcast
             // Class.LiveParameter.Opacity milliseconds between steps.
             while (Opacity != 1)
             {
-                Opacity += 0.1;
+                Invoke(new Action(() => Opacity += 0.1));
                 System.Threading.Thread.Sleep(Class.LiveParameter.Opacity);
             }
         }

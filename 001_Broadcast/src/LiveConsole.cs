@@ -55,7 +55,7 @@ namespace Broadcast
             // Opacity starts at 0, so about ten steps of 0.1 bring the window to full.
             while (Opacity != 1)
             {
-                Opacity += 0.1;
+                Invoke(new Action(() => Opacity += 0.1));
                 Thread.Sleep(LiveParameter.Opacity);
             }
         }

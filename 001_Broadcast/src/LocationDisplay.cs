@@ -142,7 +142,7 @@ namespace Broadcast
             // reaches or passes full opacity. Starting from 0, that takes about ten steps of 0.1.
             while (this.Opacity != 1)
             {
-                this.Opacity += 0.1;
+                this.Invoke(new Action(() => this.Opacity += 0.1));
                 // The pause between fade steps comes from LiveParameter.Opacity, in milliseconds.
                 // At 50 ms per step, a fade from 0 lasts about half a second.
                 System.Threading.Thread.Sleep(Class.LiveParameter.Opacity);
@@ -150,7 +150,7 @@ namespace Broadcast
 
             // The TopMost setting is applied only after the fade finishes, so the form is not
             // forced on top while it is still fading in.
-            this.TopMost = global::Broadcast.Properties.Settings.Default.LocationTopMost;
+            this.Invoke(new Action(() => this.TopMost = global::Broadcast.Properties.Settings.Default.LocationTopMost));
 
             // OpenDesigner builds a form, so it is invoked on the UI thread. It runs after the
             // fade and only when the OpenDesigner setting is on.

@@ -218,7 +218,7 @@ namespace Broadcast
                 {
                     // Each step raises Opacity by a tenth; the first reaches 0.1 after starting
                     // from 0.
-                    Opacity += 0.1D;
+                    Invoke(new Action(() => Opacity += 0.1D));
                     Thread.Sleep(Class.LiveParameter.Opacity);
                 }
             }

@@ -28,7 +28,7 @@ public partial class Login : Form
     {
         while (Opacity != 1)
         {
-            Opacity = Opacity + 0.1;
+            Invoke(new Action(() => Opacity = Opacity + 0.1));
             Thread.Sleep(LiveParameter.Opacity);
         }
     }

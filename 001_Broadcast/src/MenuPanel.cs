@@ -102,7 +102,7 @@ namespace Broadcast {
             while (Opacity != 1) {
                 // Nothing is added until OpacityStart is set; until then the loop keeps polling.
                 if (Class.LiveParameter.OpacityStart) {
-                    Opacity += 0.1;
+                    Invoke(new Action(() => Opacity += 0.1));
                     System.Threading.Thread.Sleep(Class.LiveParameter.Opacity);
                 }
             }

@@ -114,7 +114,7 @@ namespace Broadcast
             {
                 if (LiveParameter.OpacityStart == true)
                 {
-                    Opacity = Opacity + 0.1;
+                    Invoke(new Action(() => Opacity = Opacity + 0.1));
 
                     System.Threading.Thread.Sleep(LiveParameter.Opacity);
                 }

@@ -80,7 +80,7 @@ namespace Broadcast
             // steps. Each step waits LiveParameter.Opacity milliseconds.
             while (Opacity != 1d)
             {
-                Opacity += 0.1;
+                Invoke(new Action(() => Opacity += 0.1));
                 Thread.Sleep(LiveParameter.Opacity);
             }
         }

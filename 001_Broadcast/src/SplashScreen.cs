@@ -40,7 +40,7 @@ public partial class SplashScreen : Form
         Application.DoEvents();
         while (Opacity != 1)
         {
-            Opacity = Opacity + 0.1;
+            Invoke(new Action(() => Opacity = Opacity + 0.1));
             Thread.Sleep(30);
         }
         Application.DoEvents();

@@ -71,7 +71,7 @@ namespace Broadcast
             // setter clamps the eleventh step to exactly 1.0.
             while (Opacity != 1.0)
             {
-                Opacity += 0.1;
+                Invoke(new Action(() => Opacity += 0.1));
                 Thread.Sleep(LiveParameter.Opacity);
             }
         }

@@ -81,7 +81,7 @@ namespace Broadcast
             // to exactly 1.0.
             while (base.Opacity != 1.0)
             {
-                base.Opacity += 0.1;
+                Invoke(new Action(() => base.Opacity += 0.1));
                 Thread.Sleep(LiveParameter.Opacity);
             }
             using(NetworkAccess networkAccess = new NetworkAccess())

@@ -85,11 +85,11 @@ namespace Broadcast
             {
                 if (LiveParameter.OpacityStart == true)
                 {
-                    this.Opacity += 0.1;
+                    this.Invoke(new Action(() => this.Opacity += 0.1));
                     System.Threading.Thread.Sleep(LiveParameter.Opacity);
                 }
             }
-            this.TopMost = Properties.Settings.Default.WindowTop;
+            this.Invoke(new Action(() => this.TopMost = Properties.Settings.Default.WindowTop));
         }
         private void Voicetext_ResizeEnd(object sender, EventArgs e)
         {
@@ -438,7 +438,7 @@ namespace Broadcast
                         }
                         // Setting the bar raises TrackBar2_ValueChanged. SpeedFlag keeps a
                         // length-boosted value out of the saved speed setting.
-                        trackBar2.Value = speed;
+                        Invoke(new Action(() => trackBar2.Value = speed));
 
                         //VOICETEXT
                         VoiceTextClient voice = new VoiceTextClient()
@@ -532,7 +532,7 @@ namespace Broadcast
                         //list削除
                         this.TalkList.RemoveAt(0);
                         // Puts the bar back to the saved speed after a boosted item.
-                        trackBar2.Value = decimal.ToInt32(Properties.Settings.Default.speed);
+                        Invoke(new Action(() => trackBar2.Value = decimal.ToInt32(Properties.Settings.Default.speed)));
                     }
                 }
                 catch { }

@@ -79,7 +79,7 @@ namespace Broadcast {
             // ten steps. Form.Opacity caps values above 1 at 1, which ends the loop.
             while (Opacity != 1) {
                 if (LiveParameter.OpacityStart) {
-                    Opacity = Opacity + 0.1;
+                    Invoke(new Action(() => Opacity = Opacity + 0.1));
                     Thread.Sleep(LiveParameter.Opacity);
                 }
             }
