@@ -150,6 +150,84 @@ namespace Tests
             Wait(() => inside.Get("QueList.Items.Count") == "1" && Record("playlist/Remote/" + app + ".txt") == "null", "no request queued");
         }
 
+        [Fact]
+        public void StartMessageIsPutInTheInfoBoxAndCommentsAreStillAnswered()
+        {
+            live.Program.Set("TalkStart", "開始メッセージのテスト");
+            InfoBoxAndAnswers(OnAir, "開始メッセージのテスト");
+        }
+
+        [Fact]
+        public void LowBandwidthAlarmIsPutInTheInfoBoxAndCommentsAreStillAnswered()
+        {
+            live.Program.Set("NetworkSpeedDown", "回線速度低下のテスト");
+            live.Program.Set("NewtworkSpeedMin", (decimal)int.MaxValue);
+            try
+            {
+                InfoBoxAndAnswers(() =>
+                {
+                    string id = OnAir();
+                    // The 30 s the alarm waits after the start have passed; the upload stays below the least (set above any upload).
+                    inside.Set("SpeedWait", 30);
+                    live.Program.Set("NetworkMonitoring", true);
+                    return id;
+                }, "回線速度低下のテスト");
+            }
+            finally
+            {
+                live.Program.Set("NetworkMonitoring", false);
+            }
+        }
+
+        [Fact]
+        public void ReconnectAskedByAViewerIsPutInTheInfoBoxAndCommentsAreStillAnswered()
+        {
+            live.Program.Set("PrivilegeCheck", true);
+            live.Program.Set("Command11", true);
+            live.Program.Set("Command9", true);
+            live.Program.Set("ReloadMessage", "再接続のテスト");
+            InfoBoxAndAnswers(() =>
+            {
+                string id = OnAir();
+                Post(id, "/再接続");
+                return id;
+            }, "再接続のテスト");
+        }
+
+        /// <summary>
+        /// Runs a job that gives the programme's ID, with the info box shown (a window wider than 820) and
+        /// Mono's check on that makes a window call from another thread throw; then the job's line is in
+        /// the info box and read aloud, and a viewer's comment is still answered.
+        /// </summary>
+        private void InfoBoxAndAnswers(Func<string> job, string line)
+        {
+            live.Program.Set("BouyomiTalk", true);
+            live.Program.Set("VoicetextTalk", false);
+            live.Program.RunMethod("SettingLoad");
+            inside.CheckThreads(true);
+            try
+            {
+                string id = job();
+                Wait(() => live.Program.ControlText("MainInfoBox").Contains(" / " + line), "no " + line + " in the info box");
+                Wait(() => Record("bouyomi.log").Contains("\ttalk\t" + line + "\t"), "not read aloud: " + line);
+                Wait(() => inside.Get("Status.Text") == "配信中", "not on air");
+                live.Program.AutoResponseRow("", id + "の挨拶", "＞＞$ChatNo 返事" + id);
+                try
+                {
+                    Post(id, id + "の挨拶");
+                    live.Posted(" 返事" + id);
+                }
+                finally
+                {
+                    live.Program.AutoResponseRow("", id + "の挨拶", null);
+                }
+            }
+            finally
+            {
+                inside.CheckThreads(false);
+            }
+        }
+
         /// <summary>
         /// Ends the caster's programme on air on the site and takes the next slot by the menu, and waits
         /// until the program is on air on it; gives its ID.
@@ -281,6 +359,13 @@ namespace Tests
                 bool shown = false;
                 Window.Invoke(new Action(() => shown = table.Rows.Cast<DataRow>().Any(r => r["Message"] as string == text)));
                 return shown;
+            }
+
+            /// <summary>Widens the main window and turns on or off Mono's check that makes a window call from another thread throw.</summary>
+            public void CheckThreads(bool on)
+            {
+                Window.Invoke(new Action(() => Window.Width = 1300));
+                Control.CheckForIllegalCrossThreadCalls = on;
             }
 
             /// <summary>Closes the window held in a field of the main window, if open.</summary>

@@ -31,6 +31,12 @@ namespace Tests
         }
 
         [Fact]
+        public void GpsAutoSettingEndsItsScanWithTheWindowWorkingAndSavesThePortTried()
+        {
+            Passes(session.GpsAutoSetting());
+        }
+
+        [Fact]
         public void CommentViewerShowsTheMainWindowsComments()
         {
             Passes(session.CommentViewer());
@@ -231,6 +237,49 @@ namespace Tests
                     Field<CheckBox>(setting, "JukeboxRandom").Checked = wasRandom;
                     setting.Close();
                     Until(() => Field<object>(window, "_Setting") == null ? "" : null);
+                }
+            });
+
+            // 設定 › GPS › GPSロガー › 自動設定 tries each port and speed on a worker, with Mono's check
+            // on that makes a window call from another thread throw; the scan ends with the window's
+            // controls enabled again and the port it ends on (the last listed, none answering here) saved.
+            public string GpsAutoSetting() => OnUi(() =>
+            {
+                var settings = (ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+                string[] names = { "SerialProt", "SerialBaud", "ImakokoLogger", "ImakokoSmart", "GPSsensor" };
+                object[] saved = names.Select(n => settings[n]).ToArray();
+                Field<ToolStripMenuItem>(window, "Setting").PerformClick();
+                var setting = Until(() => Application.OpenForms.OfType<Broadcast.Setting>().FirstOrDefault(f => f.Visible));
+                Wait(1000);
+                var ports = Field<ComboBox>(setting, "cbSerial");
+                var button = Field<Button>(setting, "GPSSettingButton");
+                Control page = button;
+                while (!(page is TabPage))
+                {
+                    page = page.Parent;
+                }
+                Field<TabControl>(setting, "tabControl1").SelectedTab = (TabPage)page;
+                Field<RadioButton>(setting, "GPSlogger").Checked = true;
+                ports.Text = "COM9";
+                Wait(300);
+                Control.CheckForIllegalCrossThreadCalls = true;
+                try
+                {
+                    button.PerformClick();
+                    Until(() => button.Enabled && ports.Enabled ? "" : null, 120);
+                    string last = ports.Items.Count == 0 ? "" : ports.Items[ports.Items.Count - 1].ToString();
+                    Assert.Equal(last, ports.Text);
+                    Assert.Equal(last, settings["SerialProt"]);
+                }
+                finally
+                {
+                    Control.CheckForIllegalCrossThreadCalls = false;
+                    setting.Close();
+                    Until(() => Field<object>(window, "_Setting") == null ? "" : null);
+                    for (int i = 0; i < names.Length; i++)
+                    {
+                        settings[names[i]] = saved[i];
+                    }
                 }
             });
 
