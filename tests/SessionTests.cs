@@ -151,6 +151,67 @@ namespace Tests
         }
 
         [Fact]
+        public void StopButtonPostsTheCountNoticesBeforeItEnds()
+        {
+            string id = OnAir();
+            live.Program.Set("StopCount", true);
+            live.Program.Set("WatchCountCheck", true);
+            live.Program.Set("WatchCountRe", "来場者数$WatchCount人");
+            live.Program.Set("CommentCountCheck", true);
+            live.Program.Set("CommentCountRe", "コメント数$CommentCount");
+            live.Program.Set("MVPCheck", true);
+            live.Program.Set("MVPRe", "MVPは$MVP_Count回");
+            Post(id, "こんにちは");
+            live.Program.RunMethod("DisconnectLive");
+            Wait(() => (string)Programme(id)["status"] == "ENDED", "not ended");
+            string[] posts = null;
+            Wait(() => (posts = Record("comments.log").Split('\n').Where(l => l.Contains("\t" + id + "\t") && !l.EndsWith("こんにちは")).Select(l => l.Split('\t').Last()).ToArray()).Length == 3, "no notices", () => string.Join(" ", posts));
+            Assert.Equal("来場者数2人", posts[0]);
+            // The caster's own post may be counted by then.
+            Assert.Matches("^コメント数[12]$", posts[1]);
+            Assert.Equal("MVPは1回", posts[2]);
+        }
+
+        [Fact]
+        public void LowBandwidthEndsTheStreamingToolAndStartsItAgainOnTheReconnect()
+        {
+            OnAir();
+            // OBS is a script recording its start, with its profile's service settings in place.
+            string obs = Path.Combine(live.Data, "obs64.exe"), started = Path.Combine(live.Data, "obs.started");
+            string service = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "obs-studio", "basic", "profiles", "無題", "service.json");
+            File.WriteAllText(obs, "#!/bin/sh\necho \"$@\" >> \"" + started + "\"\n");
+            Process.Start("chmod", "+x \"" + obs + "\"").WaitForExit();
+            Directory.CreateDirectory(Path.GetDirectoryName(service));
+            File.WriteAllText(service, "{}");
+            live.Program.Set("OBS_radioButton", true);
+            live.Program.Set("OBSPath", obs);
+            live.Program.Set("OBS_Restart", true);
+            live.Program.Set("NewtworkSpeedMin", decimal.MaxValue);
+            live.Program.Set("NetworkMonitoring", true);
+            inside.Check("UseBroadcast", true);
+            try
+            {
+                // The first 30 s of a broadcast are not watched.
+                inside.Set("SpeedWait", 30);
+                Wait(() => Record("obs.started") == "--startstreaming\n", "the tool was not started again", () => Record("obs.started"));
+            }
+            finally
+            {
+                live.Program.Set("NetworkMonitoring", false);
+                inside.Check("UseBroadcast", false);
+                File.Delete(service);
+            }
+        }
+
+        [Fact]
+        public void UserInformationShowsTheCastersLevelAndFollowers()
+        {
+            live.Program.Set("NicoServer", live.Server + "/site/");
+            OnAir();
+            Wait(() => System.Text.RegularExpressions.Regex.IsMatch(inside.Get("label5.Text"), "^ID ：" + inside.Setting("UserID") + "  Fav[0-9]+  Lv1 （[0-9]+/100XP） $"), "no user information", () => inside.Get("label5.Text"));
+        }
+
+        [Fact]
         public void StartMessageIsPutInTheInfoBoxAndCommentsAreStillAnswered()
         {
             live.Program.Set("TalkStart", "開始メッセージのテスト");
@@ -295,6 +356,43 @@ namespace Tests
         {
             string path = Path.Combine(live.Data, file);
             return File.Exists(path) ? File.ReadAllText(path) : "";
+        }
+
+        // The followed-programme alert, on a program of its own: signing in gives the program a
+        // session, with which its first start also extends the programme at once.
+        public class Following : IClassFixture<RepliesTests.Live>
+        {
+            private readonly RepliesTests.Live live;
+
+            public Following(RepliesTests.Live live)
+            {
+                this.live = live;
+            }
+
+            [Fact]
+            public void NewFollowedProgrammeIsAnnounced()
+            {
+                live.Program.Set("LoginID", "replies@example.com");
+                live.Program.Set("Password", "password");
+                live.Program.Set("AccountServer", live.Server + "/account/");
+                live.Program.Set("NicoLiveServer", live.Server + "/live/");
+                live.Program.Set("AlertComment", "$AlertNameさんが「$AlertTitle」を開始しました");
+                live.Program.Set("Alert", true);
+                live.Program.Set("AlertPostMessage", true);
+                // Signed in, the program reads the followed programmes at once (once it has seen
+                // the network) and then every minute: one begun after the first reading is new.
+                Wait(() => (bool)live.Program.Run(w => Broadcast.Class.LiveParameter.ConnectNetwork), "no network");
+                live.Program.RunMethod("ToolRelogin_Click");
+                Wait(() => (int)live.Program.Run(w => Field<DataGridView>(w, "dataGridView3").Rows.Count) > 0, "the followed programmes were not read");
+                using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) })
+                {
+                    var form = new FormUrlEncodedContent(new[] { new System.Collections.Generic.KeyValuePair<string, string>("mail_tel", "alert@example.com"), new System.Collections.Generic.KeyValuePair<string, string>("password", "password") });
+                    JToken login = JObject.Parse(client.PostAsync(live.Server + "/account/login", form).Result.Content.ReadAsStringAsync().Result)["data"];
+                    client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", (string)login["accessToken"]);
+                    Assert.True(client.PostAsync(live.Server + "/api/v1/programs?userId=" + login["userId"], new StringContent("{\"title\":\"新番組\"}", Encoding.UTF8, "application/json")).Result.IsSuccessStatusCode);
+                }
+                Wait(() => live.Posts().Contains("alertさんが「新番組」を開始しました"), "no announcement", seconds: 90);
+            }
         }
 
         /// <summary>Reads and works the main window from inside the program's application domain.</summary>

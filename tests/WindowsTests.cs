@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Diagnostics;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -73,15 +75,45 @@ namespace Tests
         }
 
         [Fact]
+        public void BackupWritesAZipOfTheSettingsFileAndTheDatabases()
+        {
+            Passes(session.Backup());
+        }
+
+        [Fact]
         public void LauncherSavesItsApplications()
         {
             Passes(session.Launcher());
         }
 
         [Fact]
+        public void RowsTypedIntoTheGridEditorsAreSavedAndShownAgain()
+        {
+            Passes(session.GridEditors());
+        }
+
+        [Fact]
+        public void NcvImportBringsEveryUserOfTheFile()
+        {
+            Passes(session.NcvImport());
+        }
+
+        [Fact]
+        public void MemoOnACommentKeepsTheCommentersNameAndId()
+        {
+            Passes(session.CommentMemo());
+        }
+
+        [Fact]
         public void EachToolWindowOpensFromItsMenuAndClosesOnTheSecondClick()
         {
             Passes(session.ToolWindows());
+        }
+
+        [Fact]
+        public void CameraPropertyMenuStartsCameraPropertyFromTheProgramsFolder()
+        {
+            Passes(session.CameraProperty());
         }
 
         private static void Passes(string failure)
@@ -114,6 +146,7 @@ namespace Tests
             private readonly List<string> errors = new List<string>();
             private string startError;
             private string liveServer;
+            private System.Windows.Forms.Timer answer;
 
             public override object InitializeLifetimeService()
             {
@@ -137,7 +170,7 @@ namespace Tests
                         settings["NicoLiveServer"] = "http://127.0.0.1:9/live/";
                         Application.ThreadException += (s, e) => errors.Add(e.Exception.ToString());
                         // A modal box is answered.
-                        var answer = AnswerModals();
+                        answer = AnswerModals();
                         window = new Broadcast.Broadcast();
                         window.Show();
                         Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is Broadcast.Login));
@@ -386,8 +419,8 @@ namespace Tests
                 }
             });
 
-            // The user window, opened from a comment's menu, lists that user's comments; a name
-            // stored there renames the user's comments in the main window.
+            // The user window, opened from a comment's menu, shows the user's icon and lists that
+            // user's comments; a name stored there renames the user's comments in the main window.
             public string User() => OnUi(() =>
             {
                 DataTable comments = Field<DataSet>(window, "dataSet1").Tables["Table1"];
@@ -397,6 +430,12 @@ namespace Tests
                 comment["Name"] = "元の名前";
                 comment["Message"] = "ユーザー窓のテスト";
                 comments.Rows.Add(comment);
+                // The user's icon, as the program keeps it by user ID in its image folder.
+                string icon = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Broadcast", "data", "image", "9000001.jpg");
+                using (var picture = new System.Drawing.Bitmap(7, 5))
+                {
+                    picture.Save(icon, System.Drawing.Imaging.ImageFormat.Jpeg);
+                }
                 try
                 {
                     window.GetType().GetField("SelectUserID", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(window, "9000001");
@@ -404,6 +443,7 @@ namespace Tests
                     Field<ToolStripMenuItem>(window, "ToolStripOpenUserInfo").PerformClick();
                     var user = Until(() => Application.OpenForms.OfType<Broadcast.User>().FirstOrDefault(f => f.Visible));
                     Assert.Equal("9000001", user.UserID.Text);
+                    Assert.Equal(new System.Drawing.Size(7, 5), user.pictureBox1.BackgroundImage.Size);
                     Assert.Equal("ユーザー窓のテスト", Field<DataTable>(user, "CommentTable").Rows.Cast<DataRow>().Single()["Message"].ToString());
                     user.UserName.Text = "新しい名前";
                     Field<Button>(user, "Rename").PerformClick();
@@ -414,6 +454,32 @@ namespace Tests
                 finally
                 {
                     comments.Rows.Remove(comment);
+                    System.IO.File.Delete(icon);
+                }
+            });
+
+            // Camera Property starts CameraProperty.exe beside the program, which keeps running
+            // with its window (it ends at once when started from another base folder).
+            public string CameraProperty() => OnUi(() =>
+            {
+                // Mono names every managed process mono-sgen: the started one is known by its command line.
+                var before = Process.GetProcesses().Select(p => p.Id).ToList();
+                var menu = Field<ToolStripMenuItem>(window, "CameraPropertyMenu");
+                Process started = null;
+                menu.PerformClick();
+                try
+                {
+                    started = Until(() => Process.GetProcesses().FirstOrDefault(p => !before.Contains(p.Id) && System.IO.File.Exists("/proc/" + p.Id + "/cmdline") && System.IO.File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains("CameraProperty.exe")));
+                    Wait(10000);
+                    Assert.False(started.HasExited, "CameraProperty.exe ended");
+                }
+                finally
+                {
+                    menu.PerformClick();
+                    if (started?.HasExited == false)
+                    {
+                        started.Kill();
+                    }
                 }
             });
 
@@ -474,6 +540,34 @@ namespace Tests
                 Until(() => Field<object>(window, "_Memo") == null ? "" : null);
             });
 
+            // 設定 › バックアップ: a new zip in the backup folder holds the user.config that the settings
+            // are saved to, and the databases.
+            public string Backup() => OnUi(() =>
+            {
+                Field<ToolStripMenuItem>(window, "Setting").PerformClick();
+                var setting = Until(() => Application.OpenForms.OfType<Broadcast.Setting>().FirstOrDefault(f => f.Visible));
+                string folder = (string)((ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null))["Backup"];
+                string[] before = Directory.GetFiles(folder, "*.zip");
+                Field<Button>(setting, "ClearButton").PerformClick();
+                Field<Button>(setting, "BackupButton").PerformClick();
+                Assert.Equal("バックアップが完了しました。", Field<Label>(setting, "BackupState").Text);
+                setting.Close();
+                Until(() => Field<object>(window, "_Setting") == null ? "" : null);
+                string zip = Directory.GetFiles(folder, "*.zip").Except(before).Single();
+                try
+                {
+                    using (var archive = new ZipArchive(File.OpenRead(zip)))
+                    {
+                        Assert.Superset(new HashSet<string> { "user.config", "UserData.db", "userid.db" }, new HashSet<string>(archive.Entries.Select(e => e.Name)));
+                        Assert.Contains(folder, new StreamReader(archive.GetEntry("user.config").Open()).ReadToEnd());
+                    }
+                }
+                finally
+                {
+                    File.Delete(zip);
+                }
+            });
+
             // ランチャー: 保存 writes the applications; the next window loads them again.
             public string Launcher() => OnUi(() =>
             {
@@ -503,6 +597,121 @@ namespace Tests
                 saved.Delete();
                 menu.PerformClick();
                 Until(() => Field<object>(window, "_Launcher") == null ? "" : null);
+            });
+
+            // 目的地・地点登録, 自動アンケート and ランチャー: a row typed into the grid's new row, a first
+            // cell and then a third, is saved on closing and shown when the window opens again.
+            public string GridEditors() => OnUi(() =>
+            {
+                foreach (var (item, form, grid) in new[] { ("DestinationRegist", typeof(Broadcast.Destination), "DestinationGrid"), ("Enquete", typeof(Broadcast.Enquete), "dataGridView1"), ("OpenLauncher", typeof(Broadcast.Launcher), "dataGridView1") })
+                {
+                    string typed = "行のテスト" + DateTime.Now.Ticks;
+                    Click(item);
+                    Form opened = Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == form && f.Visible));
+                    Wait(500);
+                    DataGridView view = Field<DataGridView>(opened, grid);
+                    view.CurrentCell = view.Rows[view.NewRowIndex].Cells[0];
+                    foreach (int column in new[] { 0, 2 })
+                    {
+                        view.CurrentCell = view[column, view.CurrentCell.RowIndex];
+                        view.BeginEdit(true);
+                        view.EditingControl.Text = typed + column;
+                    }
+                    Click(item);
+                    Until(() => opened.IsDisposed ? "" : null);
+
+                    Click(item);
+                    opened = Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == form && f.Visible));
+                    Wait(500);
+                    view = Field<DataGridView>(opened, grid);
+                    DataGridViewRow row = view.Rows.Cast<DataGridViewRow>().SingleOrDefault(r => (typed + 0).Equals(r.Cells[0].Value));
+                    Assert.True(row != null, form.Name + " shows no typed row");
+                    Assert.Equal(typed + 2, row.Cells[2].Value);
+                    ((DataRowView)row.DataBoundItem).Delete();
+                    Click(item);
+                    Until(() => opened.IsDisposed ? "" : null);
+                }
+            });
+
+            // コテハン編集's NCV import: both users of a UserSetting.xml come into the grid.
+            public string NcvImport() => OnUi(() =>
+            {
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "UserSetting" + DateTime.Now.Ticks + ".xml");
+                System.IO.File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<UserSetting>\n  <user community=\"co8000000\" name=\"一人目\" time=\"1700000000\">8000001</user>\n  <user community=\"co8000000\" name=\"二人目\" time=\"1700000001\">8000002</user>\n</UserSetting>\n");
+                Broadcast.Class.Database.User_NG("8000000", false, "co8000000");
+                var menu = Field<ToolStripMenuItem>(window, "NameEdit");
+                menu.PerformClick();
+                var editor = Until(() => Application.OpenForms.OfType<Broadcast.NameEdit>().FirstOrDefault(f => f.Visible));
+                Field<ComboBox>(editor, "SelectDatabase").SelectedItem = "co8000000";
+                // The file dialog is answered with the file.
+                var choose = new System.Windows.Forms.Timer { Interval = 50 };
+                choose.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                    if (dialog != null)
+                    {
+                        choose.Stop();
+                        var files = Field<FileDialog>(dialog, "owner");
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(files)).Text = file;
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(files)).PerformClick();
+                    }
+                };
+                answer.Stop();
+                try
+                {
+                    choose.Start();
+                    Field<Button>(editor, "NCV_Import").PerformClick();
+                    var ids = Field<DataGridView>(editor, "dataGridView2").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value.ToString()).ToList();
+                    Assert.Contains("8000001", ids);
+                    Assert.Contains("8000002", ids);
+                }
+                finally
+                {
+                    choose.Dispose();
+                    answer.Start();
+                    menu.PerformClick();
+                    System.IO.File.Delete(file);
+                }
+            });
+
+            // メモを書く on a comment: the memo keeps the commenter's name and ID, which メモ編集 shows.
+            public string CommentMemo() => OnUi(() =>
+            {
+                DataTable comments = Field<DataSet>(window, "dataSet1").Tables["Table1"];
+                DataRow comment = comments.NewRow();
+                comment["Num"] = "903";
+                comment["ID"] = "9000903";
+                comment["Name"] = "メモの人";
+                comment["Message"] = "メモされるコメント";
+                comments.Rows.Add(comment);
+                string text = "名前とIDのテスト" + DateTime.Now.Ticks;
+                answer.Stop();
+                try
+                {
+                    window.AddMemo("903");
+                    var note = Until(() => Application.OpenForms.OfType<Broadcast.NiconamaMemo>().FirstOrDefault(f => f.Visible));
+                    note.Invoke(new Action(() =>
+                    {
+                        Field<TextBox>(note, "MemoText").Text = text;
+                        Field<Button>(note, "Save").PerformClick();
+                    }));
+                    Until(() => note.IsDisposed ? "" : null);
+                    var menu = Field<ToolStripMenuItem>(window, "Memo");
+                    menu.PerformClick();
+                    var memo = Until(() => Application.OpenForms.OfType<Broadcast.Memo>().FirstOrDefault(f => f.Visible));
+                    Wait(500);
+                    DataGridViewRow row = Field<DataGridView>(memo, "dataGridView1").Rows.Cast<DataGridViewRow>().Single(r => text.Equals(r.Cells["MessageColumn"].Value));
+                    Assert.Equal("メモの人", row.Cells["NameColumn"].Value);
+                    Assert.Equal("9000903", row.Cells["IDColumn"].Value);
+                    ((DataRowView)row.DataBoundItem).Delete();
+                    menu.PerformClick();
+                    Until(() => Field<object>(window, "_Memo") == null ? "" : null);
+                }
+                finally
+                {
+                    answer.Start();
+                    comments.Rows.Remove(comment);
+                }
             });
 
             // Each menu item or button opens its window once, and a second click closes it.

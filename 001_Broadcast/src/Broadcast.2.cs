@@ -305,25 +305,23 @@ namespace Broadcast
             Thread.GetDomain().UnhandledException += new UnhandledExceptionEventHandler(Application_UnhandledException);
             BassNet.Registration(this.enc.GetString(this._URL.BassNetRegistrationID), this.enc.GetString(this._URL.BassNetRegistrationKey));
             Bass.BASS_PluginLoad("bassflac.dll");
-            // Path.GetDirectoryName drops the trailing separator of "...\Broadcast\data\", and one
-            // backslash is then added back. Every path below is built by plain concatenation onto
-            // UserDataPath, so it must end in exactly one backslash.
-            global::Broadcast.Properties.Settings.Default.UserDataPath = Path.GetDirectoryName(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\Broadcast\\data\\") + "\\";
-            global::Broadcast.Properties.Settings.Default.AppPath = Path.GetDirectoryName(base.GetType().Assembly.Location) + "\\";
-            global::Broadcast.Properties.Settings.Default.DataPath = global::Broadcast.Properties.Settings.Default.AppPath + "data\\";
-            global::Broadcast.Properties.Settings.Default.ImagePath = global::Broadcast.Properties.Settings.Default.UserDataPath + "image\\";
-            global::Broadcast.Properties.Settings.Default.LocationDisplayPath = global::Broadcast.Properties.Settings.Default.UserDataPath + "LocationDisplay\\";
-            global::Broadcast.Properties.Settings.Default.GotouchiPath = global::Broadcast.Properties.Settings.Default.UserDataPath + "PrefectureChangeTalkerPlus\\";
+            // Path.GetDirectoryName drops the trailing separator of "...\Broadcast\data\", and the
+            // platform's one is then added back (GDI+ and started programs take no backslash). Every
+            // path below is built by plain concatenation onto UserDataPath, so it must end in
+            // exactly one separator.
+            global::Broadcast.Properties.Settings.Default.UserDataPath = Path.GetDirectoryName(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\Broadcast\\data\\") + Path.DirectorySeparatorChar;
+            global::Broadcast.Properties.Settings.Default.AppPath = Path.GetDirectoryName(base.GetType().Assembly.Location) + Path.DirectorySeparatorChar;
+            global::Broadcast.Properties.Settings.Default.DataPath = global::Broadcast.Properties.Settings.Default.AppPath + "data" + Path.DirectorySeparatorChar;
+            global::Broadcast.Properties.Settings.Default.ImagePath = global::Broadcast.Properties.Settings.Default.UserDataPath + "image" + Path.DirectorySeparatorChar;
+            global::Broadcast.Properties.Settings.Default.LocationDisplayPath = global::Broadcast.Properties.Settings.Default.UserDataPath + "LocationDisplay" + Path.DirectorySeparatorChar;
+            global::Broadcast.Properties.Settings.Default.GotouchiPath = global::Broadcast.Properties.Settings.Default.UserDataPath + "PrefectureChangeTalkerPlus" + Path.DirectorySeparatorChar;
             global::Broadcast.Properties.Settings.Default.MoviePlayPath = global::Broadcast.Properties.Settings.Default.UserDataPath + "Player.db";
             global::Broadcast.Properties.Settings.Default.UserDatabasePath = global::Broadcast.Properties.Settings.Default.UserDataPath + "UserData.db";
-            global::Broadcast.Properties.Settings.Default.BackupTemp = global::Broadcast.Properties.Settings.Default.UserDataPath + "BackupTemp\\";
-            global::Broadcast.Properties.Settings.Default.LogPath = global::Broadcast.Properties.Settings.Default.UserDataPath + "Log\\";
+            global::Broadcast.Properties.Settings.Default.BackupTemp = global::Broadcast.Properties.Settings.Default.UserDataPath + "BackupTemp" + Path.DirectorySeparatorChar;
+            global::Broadcast.Properties.Settings.Default.LogPath = global::Broadcast.Properties.Settings.Default.UserDataPath + "Log" + Path.DirectorySeparatorChar;
             // Runs only after BackupTemp and LogPath have been assigned above.
             this.DeleteBackupFolder();
             global::Broadcast.Properties.Settings.Default.UserIdPath = global::Broadcast.Properties.Settings.Default.UserDataPath + "userid.db";
-            // Opened before the restore step so that a restored user.config can be copied over
-            // this configuration's FilePath.
-            System.Configuration.Configuration configuration = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal);
             // The WebView2 loader folder must be set before any CoreWebView2Environment is
             // created. Keep this line ahead of InitializeComponent and of any browser
             // initialization.
@@ -450,7 +448,7 @@ namespace Broadcast
                     // leave the current file untouched, and existing targets are overwritten.
                     if (File.Exists(global::Broadcast.Properties.Settings.Default.BackupTemp + "user.config"))
                     {
-                        File.Copy(global::Broadcast.Properties.Settings.Default.BackupTemp + "user.config", configuration.FilePath, true);
+                        File.Copy(global::Broadcast.Properties.Settings.Default.BackupTemp + "user.config", UserConfigPath, true);
                     }
                     if (File.Exists(global::Broadcast.Properties.Settings.Default.BackupTemp + "Player.db"))
                     {
@@ -472,6 +470,8 @@ namespace Broadcast
                     {
                         File.Copy(global::Broadcast.Properties.Settings.Default.BackupTemp + "userid.db", global::Broadcast.Properties.Settings.Default.UserIdPath, true);
                     }
+                    // The restored settings are read, else Save writes those in memory over them.
+                    global::Broadcast.Properties.Settings.Default.Reload();
                     // The flag is cleared and saved before the restart prompt, so the restore runs
                     // only once even if the user starts the app again.
                     global::Broadcast.Properties.Settings.Default.Restoration = false;
@@ -752,7 +752,7 @@ namespace Broadcast
             using (Process process = new Process())
             {
                 Module module = Assembly.GetExecutingAssembly().GetModules()[0];
-                process.StartInfo.FileName = Path.GetDirectoryName(module.FullyQualifiedName) + "\\SetTime.exe";
+                process.StartInfo.FileName = Path.GetDirectoryName(module.FullyQualifiedName) + Path.DirectorySeparatorChar + "SetTime.exe";
                 process.StartInfo.Verb = "RunAs";
                 process.Start();
             }

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Configuration;
 using System.Diagnostics;
 using System.Drawing;
@@ -472,10 +473,10 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("1")]
+        [DefaultSettingValue("10")]
         public decimal QuestionnaireStopSec
         {
-            // The default is 1. It is decimal, like the other second-based values.
+            // It is decimal, like the other second-based values.
             get { return (decimal)this["QuestionnaireStopSec"]; }
             set { this["QuestionnaireStopSec"] = value; }
         }
@@ -892,6 +893,19 @@ namespace Broadcast.Properties
         public static Settings Default
         {
             get { return defaultInstance; }
+        }
+
+        /// <summary>
+        /// Mono's provider writes a value that was never assigned (one still at its default) as an
+        /// empty value, so each value is assigned itself before it is written.
+        /// </summary>
+        protected override void OnSettingsSaving(object sender, CancelEventArgs e)
+        {
+            foreach (SettingsPropertyValue value in PropertyValues)
+            {
+                value.PropertyValue = value.PropertyValue;
+            }
+            base.OnSettingsSaving(sender, e);
         }
 
         [UserScopedSetting]
@@ -2822,7 +2836,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("0")]
+        [DefaultSettingValue("60")]
         public decimal EnceteTime
         {
             get { return (decimal)this["EnceteTime"]; }
@@ -7124,7 +7138,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("")]
+        [DefaultSettingValue("まもなくアンケートを締め切ります")]
         public string QuestionnaireStop
         {
             get { return (string)this["QuestionnaireStop"]; }
@@ -7232,7 +7246,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("0")]
+        [DefaultSettingValue("20")]
         public decimal ResultTime
         {
             get { return (decimal)this["ResultTime"]; }
