@@ -237,6 +237,9 @@ namespace Tests
             finally
             {
                 live.Program.Set("NetworkMonitoring", false);
+                // The low run is over, as the first 30 s of the next broadcast leave it.
+                inside.Set("SpeedDownCount", 0);
+                inside.Set("SpeedDownFlag", false);
             }
         }
 
