@@ -374,7 +374,7 @@ namespace Broadcast
                                             Thread.Sleep(3000);
                                             PostMessage(Settings.Default.NetworkSpeedUp);
                                         }
-                                        OnReconnect.Visible = false;
+                                        Invoke(new Action(() => OnReconnect.Visible = false));
                                         SpeedDownFlag = false;
                                         SpeedDownCount = 0;
                                         SpeedUpCount = 0;
@@ -485,9 +485,11 @@ namespace Broadcast
                                     {
                                         if (wsChat != null && wsChat.State == WebSocketState.Open)
                                         {
-
-                                            OnNextWaku.Visible = false;
-                                            OnReconnect.Visible = false;
+                                            Invoke(new Action(() =>
+                                            {
+                                                OnNextWaku.Visible = false;
+                                                OnReconnect.Visible = false;
+                                            }));
                                         }
                                         else
                                         {
@@ -875,7 +877,7 @@ namespace Broadcast
                     if (NonTransFlag)
                     {
                         TransmissionGPS = true;
-                        LocationDisplay.Text = Display;
+                        Invoke(new Action(() => LocationDisplay.Text = Display));
                         ChangeState("非送信地帯");
                         SendLocationDisplay(LocationDisplayOffline, LocationDisplayOffline2);
                     }

@@ -80,7 +80,7 @@ namespace Broadcast
             // steps. Each step waits LiveParameter.Opacity milliseconds.
             while (Opacity != 1d)
             {
-                Opacity += 0.1;
+                Invoke(new Action(() => Opacity += 0.1));
                 Thread.Sleep(LiveParameter.Opacity);
             }
         }
@@ -807,14 +807,17 @@ namespace Broadcast
                 {
                     OffGPS();
                 }
-                cbBaud.Text = s_speed;
-                Settings.Default.SerialProt = cbSerial.Text;
-                cbSerial.Text = s_port;
-                Settings.Default.SerialBaud = cbBaud.Text;
+                Invoke(new Action(() =>
+                {
+                    cbBaud.Text = s_speed;
+                    cbSerial.Text = s_port;
+                    Settings.Default.SerialProt = cbSerial.Text;
+                    Settings.Default.SerialBaud = cbBaud.Text;
 
-                cbSerial.Enabled = true;
-                cbBaud.Enabled = true;
-                GPSSettingButton.Enabled = true;
+                    cbSerial.Enabled = true;
+                    cbBaud.Enabled = true;
+                    GPSSettingButton.Enabled = true;
+                }));
             });
         }
 
