@@ -550,8 +550,9 @@ namespace Tests
                 Until(() => Field<object>(window, "_Launcher") == null ? "" : null);
             });
 
-            // 目的地・地点登録, 自動アンケート and ランチャー: a row typed into the grid's new row, a first
-            // cell and then a third, is saved on closing and shown when the window opens again.
+            // 目的地・地点登録, 自動アンケート and ランチャー: two rows typed one after the other from the
+            // grid's last row (a first cell, Tab twice, a third cell, Enter, Home) are saved on closing
+            // and shown when the window opens again.
             public string GridEditors() => OnUi(() =>
             {
                 foreach (var (item, form, grid) in new[] { ("DestinationRegist", typeof(Broadcast.Destination), "DestinationGrid"), ("Enquete", typeof(Broadcast.Enquete), "dataGridView1"), ("OpenLauncher", typeof(Broadcast.Launcher), "dataGridView1") })
@@ -561,12 +562,22 @@ namespace Tests
                     Form opened = Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == form && f.Visible));
                     Wait(500);
                     DataGridView view = Field<DataGridView>(opened, grid);
-                    view.CurrentCell = view.Rows[view.NewRowIndex].Cells[0];
-                    foreach (int column in new[] { 0, 2 })
+                    // A key that the grid handles, and a keystroke that starts editing the cell.
+                    void Press(Keys key) => typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new KeyEventArgs(key) });
+                    void Type(string text)
                     {
-                        view.CurrentCell = view[column, view.CurrentCell.RowIndex];
                         view.BeginEdit(true);
-                        view.EditingControl.Text = typed + column;
+                        view.EditingControl.Text = text;
+                    }
+                    view.CurrentCell = view[0, view.RowCount - 1];
+                    foreach (string typedRow in new[] { typed + "A", typed + "B" })
+                    {
+                        Type(typedRow + 0);
+                        Press(Keys.Tab);
+                        Press(Keys.Tab);
+                        Type(typedRow + 2);
+                        Press(Keys.Enter);
+                        Press(Keys.Home);
                     }
                     Click(item);
                     Until(() => opened.IsDisposed ? "" : null);
@@ -575,10 +586,13 @@ namespace Tests
                     opened = Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == form && f.Visible));
                     Wait(500);
                     view = Field<DataGridView>(opened, grid);
-                    DataGridViewRow row = view.Rows.Cast<DataGridViewRow>().SingleOrDefault(r => (typed + 0).Equals(r.Cells[0].Value));
-                    Assert.True(row != null, form.Name + " shows no typed row");
-                    Assert.Equal(typed + 2, row.Cells[2].Value);
-                    ((DataRowView)row.DataBoundItem).Delete();
+                    foreach (string typedRow in new[] { typed + "A", typed + "B" })
+                    {
+                        DataGridViewRow row = view.Rows.Cast<DataGridViewRow>().SingleOrDefault(r => (typedRow + 0).Equals(r.Cells[0].Value));
+                        Assert.True(row != null, form.Name + " shows no row " + typedRow);
+                        Assert.Equal(typedRow + 2, row.Cells[2].Value);
+                        ((DataRowView)row.DataBoundItem).Delete();
+                    }
                     Click(item);
                     Until(() => opened.IsDisposed ? "" : null);
                 }

@@ -145,6 +145,7 @@ namespace Broadcast
             // 
             // DestinationGrid
             // 
+            DestinationGrid.AllowUserToAddRows = false;
             DestinationGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             DestinationGrid.BackgroundColor = Color.FromArgb(78, 78, 78);
             DestinationGrid.BorderStyle = BorderStyle.None;
@@ -153,9 +154,11 @@ namespace Broadcast
             DestinationGrid.RowHeadersWidth = 24;
             DestinationGrid.RowTemplate.DefaultCellStyle.ForeColor = Color.Black;
             DestinationGrid.TabIndex = 8;
+            DestinationGrid.CellBeginEdit += Grid_CellBeginEdit;
             // 
             // ZoneGrid
             // 
+            ZoneGrid.AllowUserToAddRows = false;
             ZoneGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             ZoneGrid.BackgroundColor = Color.FromArgb(78, 78, 78);
             ZoneGrid.BorderStyle = BorderStyle.None;
@@ -164,6 +167,7 @@ namespace Broadcast
             ZoneGrid.RowHeadersWidth = 24;
             ZoneGrid.RowTemplate.DefaultCellStyle.ForeColor = Color.Black;
             ZoneGrid.TabIndex = 9;
+            ZoneGrid.CellBeginEdit += Grid_CellBeginEdit;
             // 
             // Destination
             // 

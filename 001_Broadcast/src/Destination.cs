@@ -36,6 +36,7 @@ namespace Broadcast
                 {
                     adapter.Fill(dataSet1, table);
                 }
+                dataSet1.Tables[table].Rows.Add();
             }
             ZoneGrid.DataSource = dataSet1.Tables["NonTransmissionZone"];
 
@@ -57,8 +58,8 @@ namespace Broadcast
 
         private void Destination_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // A cell still being edited and a new row not yet left are committed first (Mono's
-            // Validate does nothing).
+            // A cell still being edited and the current row are committed first (Mono's Validate
+            // does nothing).
             DestinationGrid.EndEdit();
             ZoneGrid.EndEdit();
             foreach (DataTable table in dataSet1.Tables)
@@ -85,6 +86,20 @@ namespace Broadcast
             else _Broadcast.Des6.Checked = true;
 
             ShowDestinationTable();
+        }
+
+        /// <summary>
+        /// Each table ends in a blank row, and editing it adds the next: under Mono a grid's own new
+        /// row, bound to a table, loses the rows typed into it (entering it cancels its new record
+        /// and adds a second, and each record it ends is shown twice), so the grids have none.
+        /// </summary>
+        private void Grid_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            DataGridView grid = (DataGridView)sender;
+            if (e.RowIndex == grid.RowCount - 1)
+            {
+                ((DataTable)grid.DataSource).Rows.Add();
+            }
         }
 
         private void ShowDestinationTable()

@@ -69,6 +69,7 @@ namespace Broadcast
             // 
             // dataGridView1
             // 
+            dataGridView1.AllowUserToAddRows = false;
             dataGridView1.AutoGenerateColumns = false;
             dataGridView1.BackgroundColor = Color.FromArgb(78, 78, 78);
             dataGridView1.BorderStyle = BorderStyle.None;
@@ -78,6 +79,7 @@ namespace Broadcast
             dataGridView1.Name = "dataGridView1";
             dataGridView1.RowTemplate.DefaultCellStyle.ForeColor = Color.Black;
             dataGridView1.TabIndex = 0;
+            dataGridView1.CellBeginEdit += DataGridView1_CellBeginEdit;
             // 
             // flowLayoutPanel1
             // 

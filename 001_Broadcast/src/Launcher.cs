@@ -29,8 +29,11 @@ namespace Broadcast
 
             // データベースからデータを読み込みます。
             Class.Database.LoadLauncher(ref dataSet1);
+            dataSet1.Tables["Launcher"].Rows.Add();
             // The grid is bound once the rows are there: under Mono, a grid bound before them starts
-            // a new row of its own as they come and shows none of them.
+            // a new row of its own as they come and shows none of them. Its rows are as tall as Mono
+            // needs to draw their text (it draws none taller than the cell less its border and 3 pixels).
+            dataGridView1.RowTemplate.Height = dataGridView1.RowTemplate.DefaultCellStyle.Font.Height + 10;
             dataGridView1.DataSource = dataSet1.Tables["Launcher"];
 
             // タスクメニュー
@@ -76,8 +79,8 @@ namespace Broadcast
         /// </summary>
         public void SaveSetting()
         {
-            // A cell or new row still being edited is committed first; a row without a file path
-            // (under Mono the grid commits an empty one when a new row is clicked) is not kept.
+            // A cell or row still being edited is committed first; a row without a file path (the
+            // blank last row among them) is not kept, and the blank row comes back after saving.
             dataGridView1.EndEdit();
             BindingContext[dataGridView1.DataSource].EndCurrentEdit();
             foreach (DataRow row in dataSet1.Tables["Launcher"].Select("ファイルパス IS NULL OR ファイルパス = ''"))
@@ -90,6 +93,7 @@ namespace Broadcast
 
             // Databaseに保存
             Class.Database.SaveLauncher(dataSet1);
+            dataSet1.Tables["Launcher"].Rows.Add();
         }
 
         #endregion Main form event
@@ -115,6 +119,19 @@ namespace Broadcast
                     e.Graphics, (e.RowIndex + 1).ToString(),
                     e.InheritedRowStyle.Font, rect, e.InheritedRowStyle.ForeColor,
                     TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+            }
+        }
+
+        /// <summary>
+        /// The table ends in a blank row, and editing it or choosing its file adds the next: under
+        /// Mono the grid's own new row loses the rows typed into it (see Destination), so the grid
+        /// has none.
+        /// </summary>
+        private void DataGridView1_CellEdit(object sender, EventArgs e)
+        {
+            if (dataGridView1.CurrentCellAddress.Y == dataGridView1.RowCount - 1)
+            {
+                dataSet1.Tables["Launcher"].Rows.Add();
             }
         }
 
@@ -233,6 +250,7 @@ namespace Broadcast
             // Clearing and reloading makes the grid show what the database now holds.
             dataSet1.Clear();
             Class.Database.LoadLauncher(ref dataSet1);
+            dataSet1.Tables["Launcher"].Rows.Add();
         }
 
         #endregion Button event
