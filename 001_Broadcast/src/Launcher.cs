@@ -187,8 +187,9 @@ namespace Broadcast
                     // 退避した行内容をコピーした新規行を作る
                     DataRow newRow = dataTable.NewRow();
                     newRow.ItemArray = array;
-                    // 行を移動させる
-                    dataGridView1.Rows.RemoveAt(index);
+                    // 行を移動させる (the table's row: under Mono a bound grid's Rows.RemoveAt removes
+                    // only its own row and leaves the data, which then holds the row twice)
+                    dataSet1.Tables["Launcher"].Rows.RemoveAt(index);
                     // The assignment inside the argument moves index to the row's new position,
                     // and the current-cell line below relies on that value.
                     dataSet1.Tables["Launcher"].Rows.InsertAt(newRow, index = index - 1);
@@ -223,7 +224,7 @@ namespace Broadcast
                     DataRow newRow = dataTable.NewRow();
                     newRow.ItemArray = array;
                     // 行を移動させる
-                    this.dataGridView1.Rows.RemoveAt(index);
+                    this.dataSet1.Tables["Launcher"].Rows.RemoveAt(index);
                     this.dataSet1.Tables["Launcher"].Rows.InsertAt(newRow, index = index + 1);
                     // 保存
                     SaveSetting();
@@ -238,7 +239,7 @@ namespace Broadcast
         private void DELETE_Click(object sender, EventArgs e)
         {
             int index = dataGridView1.CurrentRow.Index;
-            dataGridView1.Rows.RemoveAt(index);
+            dataSet1.Tables["Launcher"].Rows.RemoveAt(index);
             // After removal, the same index points at the row that followed.
             this.dataGridView1.CurrentCell = this.dataGridView1[dataGridView1.CurrentCell.ColumnIndex, index];
             this.dataGridView1.Refresh();
