@@ -29,8 +29,11 @@ namespace Broadcast
 
             // データベースからデータを読み込みます。
             Class.Database.LoadLauncher(ref dataSet1);
+            dataSet1.Tables["Launcher"].Rows.Add();
             // The grid is bound once the rows are there: under Mono, a grid bound before them starts
-            // a new row of its own as they come and shows none of them.
+            // a new row of its own as they come and shows none of them. Its rows are as tall as Mono
+            // needs to draw their text (it draws none taller than the cell less its border and 3 pixels).
+            dataGridView1.RowTemplate.Height = dataGridView1.RowTemplate.DefaultCellStyle.Font.Height + 10;
             dataGridView1.DataSource = dataSet1.Tables["Launcher"];
 
             // タスクメニュー
@@ -76,8 +79,8 @@ namespace Broadcast
         /// </summary>
         public void SaveSetting()
         {
-            // A cell or new row still being edited is committed first; a row without a file path
-            // (under Mono the grid commits an empty one when a new row is clicked) is not kept.
+            // A cell or row still being edited is committed first; a row without a file path (the
+            // blank last row among them) is not kept, and the blank row comes back after saving.
             dataGridView1.EndEdit();
             BindingContext[dataGridView1.DataSource].EndCurrentEdit();
             foreach (DataRow row in dataSet1.Tables["Launcher"].Select("ファイルパス IS NULL OR ファイルパス = ''"))
@@ -90,6 +93,7 @@ namespace Broadcast
 
             // Databaseに保存
             Class.Database.SaveLauncher(dataSet1);
+            dataSet1.Tables["Launcher"].Rows.Add();
         }
 
         #endregion Main form event
@@ -115,6 +119,19 @@ namespace Broadcast
                     e.Graphics, (e.RowIndex + 1).ToString(),
                     e.InheritedRowStyle.Font, rect, e.InheritedRowStyle.ForeColor,
                     TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+            }
+        }
+
+        /// <summary>
+        /// The table ends in a blank row, and editing it or choosing its file adds the next: under
+        /// Mono the grid's own new row loses the rows typed into it (see Destination), so the grid
+        /// has none.
+        /// </summary>
+        private void DataGridView1_CellEdit(object sender, EventArgs e)
+        {
+            if (dataGridView1.CurrentCellAddress.Y == dataGridView1.RowCount - 1)
+            {
+                dataSet1.Tables["Launcher"].Rows.Add();
             }
         }
 
@@ -170,8 +187,9 @@ namespace Broadcast
                     // 退避した行内容をコピーした新規行を作る
                     DataRow newRow = dataTable.NewRow();
                     newRow.ItemArray = array;
-                    // 行を移動させる
-                    dataGridView1.Rows.RemoveAt(index);
+                    // 行を移動させる (the table's row: under Mono a bound grid's Rows.RemoveAt removes
+                    // only its own row and leaves the data, which then holds the row twice)
+                    dataSet1.Tables["Launcher"].Rows.RemoveAt(index);
                     // The assignment inside the argument moves index to the row's new position,
                     // and the current-cell line below relies on that value.
                     dataSet1.Tables["Launcher"].Rows.InsertAt(newRow, index = index - 1);
@@ -206,7 +224,7 @@ namespace Broadcast
                     DataRow newRow = dataTable.NewRow();
                     newRow.ItemArray = array;
                     // 行を移動させる
-                    this.dataGridView1.Rows.RemoveAt(index);
+                    this.dataSet1.Tables["Launcher"].Rows.RemoveAt(index);
                     this.dataSet1.Tables["Launcher"].Rows.InsertAt(newRow, index = index + 1);
                     // 保存
                     SaveSetting();
@@ -221,7 +239,7 @@ namespace Broadcast
         private void DELETE_Click(object sender, EventArgs e)
         {
             int index = dataGridView1.CurrentRow.Index;
-            dataGridView1.Rows.RemoveAt(index);
+            dataSet1.Tables["Launcher"].Rows.RemoveAt(index);
             // After removal, the same index points at the row that followed.
             this.dataGridView1.CurrentCell = this.dataGridView1[dataGridView1.CurrentCell.ColumnIndex, index];
             this.dataGridView1.Refresh();
@@ -233,6 +251,7 @@ namespace Broadcast
             // Clearing and reloading makes the grid show what the database now holds.
             dataSet1.Clear();
             Class.Database.LoadLauncher(ref dataSet1);
+            dataSet1.Tables["Launcher"].Rows.Add();
         }
 
         #endregion Button event
