@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -22,7 +23,13 @@ namespace Tests
         [Fact]
         public void ViewersCommentShowsItsNumberNameCommentAndIdInEachScreenModeAndTheViewer()
         {
-            // The comment also names its writer (コテハン).
+            // The external viewer is open as the comments come. More come before the comment than
+            // the grids show at once, and it also names its writer (コテハン).
+            live.Program.Run(window => { Field<ToolStripMenuItem>(window, "ToolStripOpenCommentViewer").PerformClick(); return null; });
+            for (int i = 0; i < 12; i++)
+            {
+                live.Program.Comment("先のコメント" + i);
+            }
             live.Program.Comment("グリッドのテスト@描画さん");
             Assert.Equal("", live.Program.Run(Draws));
         }
@@ -31,25 +38,42 @@ namespace Tests
         private static object Draws(Broadcast.Broadcast window)
         {
             var failures = new List<string>();
-            foreach (string mode in new[] { "ToolStripCommendMode2", "ToolStripMainMode2", "ToolStripCommendFullMode2" })
+            var grid = Field<DataGridView>(window, "dataGridView1");
+            // The writer's icon is still being downloaded: the download holds its file.
+            string icon = Until(() => grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => "グリッドのテスト@描画さん".Equals(r.Cells[4].Value))).Cells[2].Value + ".jpg";
+            using (new FileStream(icon, FileMode.Create, FileAccess.Write, FileShare.None))
             {
-                Field<ToolStripMenuItem>(window, mode).PerformClick();
-                failures.Add(Drawn(Field<DataGridView>(window, "dataGridView1"), mode));
+                // First in the mode the program starts in, then in each mode picked from the menu.
+                foreach (string mode in new[] { null, "ToolStripCommendMode2", "ToolStripMainMode2", "ToolStripCommendFullMode2" })
+                {
+                    if (mode != null)
+                    {
+                        Field<ToolStripMenuItem>(window, mode).PerformClick();
+                    }
+                    failures.Add(Drawn(grid, mode ?? "start"));
+                }
+                failures.Add(Drawn(Until(() => Application.OpenForms.OfType<Broadcast.CommentViewer>().FirstOrDefault(f => f.Visible)).dataGridView2, "viewer"));
+                Field<ToolStripMenuItem>(window, "ToolStripOpenCommentViewer").PerformClick();
             }
-            var menu = Field<ToolStripMenuItem>(window, "ToolStripOpenCommentViewer");
-            menu.PerformClick();
-            failures.Add(Drawn(Until(() => Application.OpenForms.OfType<Broadcast.CommentViewer>().FirstOrDefault(f => f.Visible)).dataGridView2, "viewer"));
-            menu.PerformClick();
             return string.Concat(failures);
         }
 
-        // The comment's 番号, 名前, コメント and ID cells (columns 1, 3, 4 and 5) are shown, and
-        // each holds pixels other than its background.
+        // The newest comment's 番号, 名前, コメント and ID cells (columns 1, 3, 4 and 5) are shown
+        // without scrolling, and each holds pixels other than its background.
         private static string Drawn(DataGridView grid, string where)
         {
+            if (!grid.Visible)
+            {
+                return where + ": the grid is not shown. ";
+            }
             DataGridViewRow row = Until(() => grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => "グリッドのテスト@描画さん".Equals(r.Cells[4].Value)));
+            // A row for each comment, and no blank ones.
+            int comments = grid.BindingContext[grid.DataSource, grid.DataMember].Count;
+            if (grid.Rows.Count != comments)
+            {
+                return where + ": " + grid.Rows.Count + " rows for " + comments + " comments. ";
+            }
             grid.ClearSelection();
-            grid.FirstDisplayedScrollingRowIndex = row.Index;
             using (var bitmap = new Bitmap(grid.Width, grid.Height))
             {
                 grid.DrawToBitmap(bitmap, new Rectangle(Point.Empty, grid.Size));
@@ -60,6 +84,14 @@ namespace Tests
                     if (!grid.Columns[column].Visible || cell.Width <= 0 || cell.Height <= 0)
                     {
                         return where + ": column " + column + " is not shown. ";
+                    }
+                    // Nothing else on the window lies over the cell.
+                    Form form = grid.FindForm();
+                    Rectangle onForm = new Rectangle(form.PointToClient(grid.PointToScreen(cell.Location)), cell.Size);
+                    Control over = form.Controls.Cast<Control>().FirstOrDefault(c => c.Visible && !c.Contains(grid) && c.Bounds.IntersectsWith(onForm));
+                    if (over != null)
+                    {
+                        return where + ": " + over.Name + " lies over " + grid.Columns[column].HeaderText + ". ";
                     }
                     Color back = bitmap.GetPixel(cell.Left, cell.Top);
                     bool drawn = false;

@@ -219,10 +219,12 @@ namespace Broadcast
                 MainInfoBox.Location = new Point(7, 12);
                 MainInfoBox.Size = new Size(MainInfoBox.Size.Width, 36);
                 MainInfoBox.ScrollToCaret();
+                // The group that ChangeStatusView shows lies over the comment area here, so both
+                // are hidden after it (Mono draws a control shown later above the earlier ones).
+                ChangeStatusView();
                 StatusGroup.Visible = false;
                 DistinationGroup.Visible = false;
                 WindowResize();
-                ChangeStatusView();
 
                 OperationPanel.Visible = true;
                 Jukebox.Visible = false;

@@ -501,8 +501,6 @@ namespace Broadcast
                     this.GetScreenMessage();
                 }
                 this.InitializeComponent();
-                // The grids bind once the data sets are built: under Mono the bindings that the designer adds before them bound the grids to none.
-                this.dataGridView1.BindingContext = this.dataGridView2.BindingContext = new BindingContext();
             }
         }
 

@@ -103,8 +103,17 @@ namespace Broadcast
                 }
                 else if (File.Exists(file))
                 {
-                    // Read through a copy so the file stays free for GetUserImage to replace.
-                    image = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(file)));
+                    try
+                    {
+                        // Read through a copy so the file stays free for GetUserImage to replace.
+                        image = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(file)));
+                    }
+                    catch
+                    {
+                        // A file that the download still writes: the default image until a later
+                        // paint (a text left in the image cell fails the grid's whole paint).
+                        return Resources.User;
+                    }
                 }
                 else
                 {
@@ -184,7 +193,11 @@ namespace Broadcast
                 {
                     if (Scrolling && dataGridView1.Rows.Count > 0)
                     {
-                        dataGridView1.FirstDisplayedScrollingRowIndex = Settings.Default.CommentViewerSort ? dataGridView1.Rows.Count - 1 : 0;
+                        int newest = Settings.Default.CommentViewerSort ? dataGridView1.Rows.Count - 1 : 0;
+                        dataGridView1.FirstDisplayedScrollingRowIndex = newest;
+                        // Mono only keeps that index and scrolls to the current row, which stays on the
+                        // comment it was on: the newest comment is made the current row.
+                        dataGridView1.BindingContext[dataGridView1.DataSource, dataGridView1.DataMember].Position = newest;
                     }
                 }));
             }

@@ -22,7 +22,10 @@ namespace Broadcast
                 {
                     if (Scrolling && dataGridView2.Rows.Count > 0)
                     {
-                        dataGridView2.FirstDisplayedScrollingRowIndex = Properties.Settings.Default.CommentViewerSort ? dataGridView2.Rows.Count - 1 : 0;
+                        int newest = Properties.Settings.Default.CommentViewerSort ? dataGridView2.Rows.Count - 1 : 0;
+                        dataGridView2.FirstDisplayedScrollingRowIndex = newest;
+                        // As on the main window: under Mono the grid scrolls to its current row.
+                        dataGridView2.BindingContext[dataGridView2.DataSource, dataGridView2.DataMember].Position = newest;
                     }
                 }));
             }

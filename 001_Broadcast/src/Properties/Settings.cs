@@ -1990,7 +1990,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool CommentViewer
         {
             get { return (bool)this["CommentViewer"]; }
