@@ -278,10 +278,13 @@ namespace CameraProperty
                 try
                 {
                     Coordinate(double.Parse(SelectLat), double.Parse(SelectLon), ref Sunrise, ref Sunset);
-                    radioButton1.Text = "昼間 " + Sunrise + " ～";
-                    radioButton2.Text = "夜間 " + Sunset + " ～";
+                    Invoke(new Action(() =>
+                    {
+                        radioButton1.Text = "昼間 " + Sunrise + " ～";
+                        radioButton2.Text = "夜間 " + Sunset + " ～";
+                    }));
                     ChangeTime();
-                    ActiveControl = null;
+                    Invoke(new Action(() => ActiveControl = null));
                 }
                 catch
                 {
@@ -994,9 +997,9 @@ namespace CameraProperty
                 Format_Click(this, EventArgs.Empty);
                 Task.Run(() =>
                 {
-                    StatusLabel.Text = "このデバイスの設定が完了していません。";
+                    Invoke(new Action(() => StatusLabel.Text = "このデバイスの設定が完了していません。"));
                     System.Threading.Thread.Sleep(5000);
-                    StatusLabel.Text = "　";
+                    Invoke(new Action(() => StatusLabel.Text = "　"));
                 });
             }
         }
@@ -1022,9 +1025,9 @@ namespace CameraProperty
             Database.SaveDevice(DataSource, flag + "/" + MonikerName[DeviceList.SelectedIndex], DeviceCheck.Checked, DeviceList.Text, AutoFocusCheck.Checked, AutoFocusNum.Text, IrisNum.Text, AutoGainCheck.Checked, GainNum.Text, BrightnessNum.Text, ContrastNum.Text, SaturationNum.Text, AutoWhiteBalanceCheck.Checked, WhiteBalanceNum.Text, RightLight.Checked);
             Task.Run(() =>
             {
-                StatusLabel.Text = "このデバイスの設定を保存しました。";
+                Invoke(new Action(() => StatusLabel.Text = "このデバイスの設定を保存しました。"));
                 System.Threading.Thread.Sleep(2000);
-                StatusLabel.Text = "　";
+                Invoke(new Action(() => StatusLabel.Text = "　"));
             });
         }
 
@@ -1058,11 +1061,11 @@ namespace CameraProperty
                 // unchanged.
                 if (DateTime.Now > dateTime && DateTime.Now < dateTime2)
                 {
-                    radioButton1.Checked = true;
+                    Invoke(new Action(() => radioButton1.Checked = true));
                 }
                 else if (DateTime.Now < dateTime || DateTime.Now > dateTime2)
                 {
-                    radioButton2.Checked = true;
+                    Invoke(new Action(() => radioButton2.Checked = true));
                 }
             }
             catch
