@@ -204,6 +204,19 @@ namespace Tests
                 });
             }
 
+            /// <summary>A viewer's comment added to the main window's comment table, as the comment thread adds it.</summary>
+            private static DataRow Comment(DataTable comments, string num, string id, string name, string message)
+            {
+                DataRow comment = comments.NewRow();
+                comment["Num"] = num;
+                comment["ID"] = id;
+                comment["Name"] = name;
+                comment["Message"] = message;
+                comment["Command"] = "";
+                comments.Rows.Add(comment);
+                return comment;
+            }
+
             // Runs a test's steps on the window's thread; gives back what failed, or "".
             private string OnUi(Action steps)
             {
@@ -352,13 +365,7 @@ namespace Tests
             public string CommentViewerMenu() => OnUi(() =>
             {
                 DataTable comments = Field<DataSet>(window, "dataSet1").Tables["Table1"];
-                DataRow comment = comments.NewRow();
-                comment["Num"] = "2";
-                comment["ID"] = "9000002";
-                comment["Name"] = "ビューアの人";
-                comment["Message"] = "ビューアのメニュー";
-                comment["Command"] = "";
-                comments.Rows.Add(comment);
+                DataRow comment = Comment(comments, "2", "9000002", "ビューアの人", "ビューアのメニュー");
                 var menu = Field<ToolStripMenuItem>(window, "ToolStripOpenCommentViewer");
                 try
                 {
@@ -424,12 +431,7 @@ namespace Tests
             public string User() => OnUi(() =>
             {
                 DataTable comments = Field<DataSet>(window, "dataSet1").Tables["Table1"];
-                DataRow comment = comments.NewRow();
-                comment["Num"] = "1";
-                comment["ID"] = "9000001";
-                comment["Name"] = "元の名前";
-                comment["Message"] = "ユーザー窓のテスト";
-                comments.Rows.Add(comment);
+                DataRow comment = Comment(comments, "1", "9000001", "元の名前", "ユーザー窓のテスト");
                 // The user's icon, as the program keeps it by user ID in its image folder.
                 string icon = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Broadcast", "data", "image", "9000001.jpg");
                 using (var picture = new System.Drawing.Bitmap(7, 5))
@@ -692,12 +694,7 @@ namespace Tests
             public string CommentMemo() => OnUi(() =>
             {
                 DataTable comments = Field<DataSet>(window, "dataSet1").Tables["Table1"];
-                DataRow comment = comments.NewRow();
-                comment["Num"] = "903";
-                comment["ID"] = "9000903";
-                comment["Name"] = "メモの人";
-                comment["Message"] = "メモされるコメント";
-                comments.Rows.Add(comment);
+                DataRow comment = Comment(comments, "903", "9000903", "メモの人", "メモされるコメント");
                 string text = "名前とIDのテスト" + DateTime.Now.Ticks;
                 answer.Stop();
                 try
