@@ -1,8 +1,7 @@
 using System;
-using System.Collections;
-using System.Configuration.Install;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Install;
 using Xunit;
@@ -11,16 +10,16 @@ namespace Tests
 {
     public class InstallTests : IDisposable
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "install-" + Guid.NewGuid().ToString("N")) + "/";
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "Install Dir " + Guid.NewGuid().ToString("N")) + "/";
 
         public InstallTests() => Directory.CreateDirectory(dir);
 
         public void Dispose() => Directory.Delete(dir, true);
 
-        // As InstallUtil (and 003_Install/example) hosts it: the context carries dir (Mono keeps the "/" of "/dir=" in the key).
-        private Installer1 Host()
+        // As the README runs it: 003_Install/example's InstallHost.exe install|uninstall <dir>.
+        private void Host(string command)
         {
-            return new Installer1 { Context = new InstallContext(null, new[] { "dir=" + dir }) };
+            Assert.Equal(0, Assembly.Load("InstallHost").GetType("Install.InstallHost").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new[] { command, dir } }));
         }
 
         [Fact]
@@ -31,10 +30,7 @@ namespace Tests
             File.WriteAllText(dir + "sub/B.DLL", "b");
             File.WriteAllText(dir + "Broadcast.exe.config", "c");
 
-            Installer1 installer = Host();
-            IDictionary state = new Hashtable();
-            installer.Install(state);
-            installer.Commit(state);
+            Host("install");
 
             Assert.True(File.Exists(dir + "A.dll"));
             Assert.True(File.Exists(dir + "sub/B.dll"));
@@ -102,7 +98,7 @@ namespace Tests
                 }
             };
             timer.Start();
-            Host().Uninstall(new Hashtable());
+            Host("uninstall");
             timer.Dispose();
             return caption;
         }

@@ -18,6 +18,8 @@ namespace Install
             }
             Installer1 installer = new Installer1();
             installer.Context = new InstallContext(null, new[] { "dir=" + args[1] });
+            // Mono's InstallContext lower-cases the values it parses: the folder as given.
+            installer.Context.Parameters["dir"] = args[1];
             IDictionary state = new Hashtable();
             if (args[0] == "install")
             {
