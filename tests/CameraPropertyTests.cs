@@ -52,26 +52,10 @@ namespace Tests
                 }
 
                 form.Dispose();
-                // Mono keeps the window it replaced when Form1_Load left the taskbar and hands its
-                // mouse moves to the form; on a disposed form they throw, and Mono then closes
-                // every open form, the next test's too.
-                form.WindowTarget = new Dropped();
             }
 
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", oldData);
             Directory.Delete(data, true);
-        }
-
-        /// <summary>Drops the messages of a disposed form's windows.</summary>
-        private class Dropped : IWindowTarget
-        {
-            public void OnHandleChange(IntPtr newHandle)
-            {
-            }
-
-            public void OnMessage(ref Message m)
-            {
-            }
         }
 
         /// <summary>As Program.Main: a new Form1 shown, so that Form1_Load runs; then waits for the
@@ -334,6 +318,9 @@ namespace Tests
         public void TrayHidesTheWindowAndTheIconBringsItBack()
         {
             Form1 form = Start();
+            int loads = 0;
+            form.Load += (sender, e) => loads++;
+            Get<ComboBox>(form, "Resolution").SelectedItem = "320 x 240";
             Get<ToolStripButton>(form, "GoTaskTray").PerformClick();
             Assert.False(form.Visible);
             Assert.True(Get<NotifyIcon>(form, "notifyIcon1").Visible);
@@ -341,6 +328,10 @@ namespace Tests
             Call(form, "NotifyIcon1_MouseClick", form, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
             Assert.True(form.Visible);
             Assert.False(Get<NotifyIcon>(form, "notifyIcon1").Visible);
+            // Form1_Load ran once, so the resolution chosen stays.
+            Application.DoEvents();
+            Assert.Equal(0, loads);
+            Assert.Equal("320 x 240", Get<ComboBox>(form, "Resolution").SelectedItem);
         }
 
         [Fact]
@@ -368,20 +359,13 @@ namespace Tests
             Assert.True(form.TopMost);
             Assert.Equal(new object[] { true, true, true, true }, new[] { "AutoStart", "Minimize", "Tsktray", "OnTopMost" }.Select(name => settings[name]));
 
-            // Under Mono, leaving the taskbar in Form1_Load makes a new window and runs Load again,
-            // which turns automatic mode off again, and for a minimized window Mono waits forever
-            // without a window manager (Xvfb has none): so one start each.
+            // For a minimized window Mono waits forever without a window manager (Xvfb has none).
             settings["Minimize"] = false;
-            settings["Tsktray"] = false;
             Form1 next = Start();
+            Assert.True(Wait(() => !next.Visible));
+            Assert.True(Get<NotifyIcon>(next, "notifyIcon1").Visible);
             Assert.Equal(" 停 止", Get<ToolStripButton>(next, "onStart").Text);
             Assert.True(next.TopMost);
-
-            settings["AutoStart"] = false;
-            settings["Tsktray"] = true;
-            Form1 tray = Start();
-            Assert.True(Get<NotifyIcon>(tray, "notifyIcon1").Visible);
-            Assert.False(tray.ShowInTaskbar);
         }
     }
 }

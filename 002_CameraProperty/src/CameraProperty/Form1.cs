@@ -176,7 +176,8 @@ namespace CameraProperty
 
                 if (Settings.Default.Tsktray)
                 {
-                    GoTaskTray_Click(this, EventArgs.Empty);
+                    // Hidden once shown: the Show that raised Load would show it again.
+                    BeginInvoke(new EventHandler(GoTaskTray_Click), this, EventArgs.Empty);
                 }
 
                 Taskmenu();
@@ -358,14 +359,14 @@ namespace CameraProperty
         }
 
         /// <summary>
-        /// Hides the form and shows only the tray icon. NotifyIcon1_MouseClick reverses all three
-        /// steps.
+        /// Hides the form and shows only the tray icon. NotifyIcon1_MouseClick reverses both steps.
+        /// A hidden form has no taskbar button; under Mono, changing ShowInTaskbar made a new
+        /// window and raised Load again for it.
         /// </summary>
         private void GoTaskTray_Click(object sender, EventArgs e)
         {
             notifyIcon1.Visible = true;
             Visible = false;
-            ShowInTaskbar = false;
         }
 
         private void NotifyIcon1_MouseClick(object sender, MouseEventArgs e)
@@ -373,7 +374,6 @@ namespace CameraProperty
             notifyIcon1.Visible = false;
             WindowState = FormWindowState.Normal;
             Visible = true;
-            ShowInTaskbar = true;
         }
 
         /// <summary>
