@@ -154,7 +154,7 @@ namespace Broadcast
             DestinationGrid.RowHeadersWidth = 24;
             DestinationGrid.RowTemplate.DefaultCellStyle.ForeColor = Color.Black;
             DestinationGrid.TabIndex = 8;
-            DestinationGrid.CellBeginEdit += Grid_CellBeginEdit;
+            DestinationGrid.CellBeginEdit += Grid_CellEdit;
             // 
             // ZoneGrid
             // 
@@ -167,7 +167,7 @@ namespace Broadcast
             ZoneGrid.RowHeadersWidth = 24;
             ZoneGrid.RowTemplate.DefaultCellStyle.ForeColor = Color.Black;
             ZoneGrid.TabIndex = 9;
-            ZoneGrid.CellBeginEdit += Grid_CellBeginEdit;
+            ZoneGrid.CellBeginEdit += Grid_CellEdit;
             // 
             // Destination
             // 

@@ -89,14 +89,15 @@ namespace Broadcast
         }
 
         /// <summary>
-        /// Each table ends in a blank row, and editing it adds the next: under Mono a grid's own new
-        /// row, bound to a table, loses the rows typed into it (entering it cancels its new record
-        /// and adds a second, and each record it ends is shown twice), so the grids have none.
+        /// Each table ends in a blank row, and editing it (in the Launcher, choosing its file too)
+        /// adds the next: under Mono a grid's own new row, bound to a table, loses the rows typed
+        /// into it (entering it cancels its new record and adds a second, and each record it ends
+        /// is shown twice), so these grids, the Enquete's and the Launcher's have none.
         /// </summary>
-        private void Grid_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        internal static void Grid_CellEdit(object sender, EventArgs e)
         {
             DataGridView grid = (DataGridView)sender;
-            if (e.RowIndex == grid.RowCount - 1)
+            if (grid.CurrentCellAddress.Y == grid.RowCount - 1)
             {
                 ((DataTable)grid.DataSource).Rows.Add();
             }

@@ -79,7 +79,7 @@ namespace Broadcast
             dataGridView1.Name = "dataGridView1";
             dataGridView1.RowTemplate.DefaultCellStyle.ForeColor = Color.Black;
             dataGridView1.TabIndex = 0;
-            dataGridView1.CellBeginEdit += DataGridView1_CellBeginEdit;
+            dataGridView1.CellBeginEdit += Destination.Grid_CellEdit;
             // 
             // flowLayoutPanel1
             // 

@@ -42,18 +42,6 @@ namespace Broadcast
             dataGridView1.DataSource = EnqueteTable;
         }
 
-        /// <summary>
-        /// The table ends in a blank row, and editing it adds the next: under Mono the grid's own
-        /// new row loses the rows typed into it (see Destination), so the grid has none.
-        /// </summary>
-        private void DataGridView1_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
-        {
-            if (e.RowIndex == dataGridView1.RowCount - 1)
-            {
-                EnqueteTable.Rows.Add();
-            }
-        }
-
         private void Enquete_ResizeEnd(object sender, EventArgs e)
         {
             Properties.Settings.Default.EnqueteSize = Size;

@@ -127,9 +127,9 @@ namespace Broadcast
             dataGridView1.RowTemplate.Height = 21;
             dataGridView1.Size = new Size(760, 249);
             dataGridView1.TabIndex = 1;
-            dataGridView1.CellBeginEdit += DataGridView1_CellEdit;
+            dataGridView1.CellBeginEdit += Destination.Grid_CellEdit;
             dataGridView1.CellContentClick += DataGridView1_CellContentClick;
-            dataGridView1.CellValueChanged += DataGridView1_CellEdit;
+            dataGridView1.CellValueChanged += Destination.Grid_CellEdit;
             dataGridView1.DataError += DataGridView1_DataError;
             dataGridView1.RowPostPaint += DataGridView1_RowPostPaint;
             dataGridView1.DragDrop += DataGridView1_DragDrop;

@@ -122,19 +122,6 @@ namespace Broadcast
             }
         }
 
-        /// <summary>
-        /// The table ends in a blank row, and editing it or choosing its file adds the next: under
-        /// Mono the grid's own new row loses the rows typed into it (see Destination), so the grid
-        /// has none.
-        /// </summary>
-        private void DataGridView1_CellEdit(object sender, EventArgs e)
-        {
-            if (dataGridView1.CurrentCellAddress.Y == dataGridView1.RowCount - 1)
-            {
-                dataSet1.Tables["Launcher"].Rows.Add();
-            }
-        }
-
         private void DataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             DataGridView dgv = (DataGridView)sender;
