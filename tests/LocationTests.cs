@@ -284,15 +284,10 @@ namespace Tests
             public void FollowedProgrammesAreListedWithThumbnailsAndAClickConnects()
             {
                 // Two other casters go on air; the caster, signed in, follows everyone on the site.
-                using (var client = new HttpClient())
+                foreach (string mail in new[] { "other@example.com", "viewer@example.com" })
                 {
-                    foreach (string mail in new[] { "other@example.com", "viewer@example.com" })
-                    {
-                        var form = new FormUrlEncodedContent(new Dictionary<string, string> { { "mail_tel", mail }, { "password", "password" } });
-                        JToken login = JObject.Parse(client.PostAsync(live.Server + "/account/login", form).Result.Content.ReadAsStringAsync().Result)["data"];
-                        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", login["accessToken"].ToString());
-                        client.PostAsync(live.Server + "/api/v1/programs?userId=" + login["userId"], new StringContent("{}", Encoding.UTF8, "application/json")).Wait();
-                    }
+                    JToken login = SignIn(live.Server, mail);
+                    Api(live.Server, HttpMethod.Post, "/api/v1/programs?userId=" + login["userId"], "{}", (string)login["accessToken"]);
                 }
                 live.Program.Set("AccountServer", live.Server + "/account/");
                 live.Program.Set("NicoServer", live.Server + "/site/");

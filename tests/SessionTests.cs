@@ -59,11 +59,11 @@ namespace Tests
         [Fact]
         public void ProgrammeIdEnteredIsWatchedAndItsCommentsShown()
         {
-            JToken owner = SignIn("other@example.com");
-            string id = (string)Api(HttpMethod.Post, "/api/v1/programs?userId=" + owner["userId"], "{\"title\":\"よその放送\"}", (string)owner["accessToken"])["programId"];
+            JToken owner = SignIn(live.Server, "other@example.com");
+            string id = (string)Api(live.Server, HttpMethod.Post, "/api/v1/programs?userId=" + owner["userId"], "{\"title\":\"よその放送\"}", (string)owner["accessToken"])["programId"];
             inside.Enter("LVnum", live.Server + "/live/watch/" + id);
             Wait(() => inside.Saved("LiveID") == id && inside.Get("Status.Text") == "視聴中", "not watching " + id);
-            Api(HttpMethod.Put, "/api/v1/programs/broadcaster_comment?userId=" + owner["userId"] + "&nicoliveProgramId=" + id, "{\"text\":\"ようこそ\"}", (string)owner["accessToken"]);
+            Api(live.Server, HttpMethod.Put, "/api/v1/programs/broadcaster_comment?userId=" + owner["userId"] + "&nicoliveProgramId=" + id, "{\"text\":\"ようこそ\"}", (string)owner["accessToken"]);
             Wait(() => inside.Shown("ようこそ"), "no owner's comment");
             Assert.Equal("other", inside.Get("label18.Text"));
         }
@@ -73,7 +73,7 @@ namespace Tests
         {
             OnAir();
             long begin = DateTimeOffset.UtcNow.ToUnixTimeSeconds() + 3600;
-            string reserved = (string)Api(HttpMethod.Post, "/api/v1/programs?userId=" + inside.Setting("UserID"), "{\"beginAt\":" + begin + "}", inside.Parameter("AccessToken"))["programId"];
+            string reserved = (string)Api(live.Server, HttpMethod.Post, "/api/v1/programs?userId=" + inside.Setting("UserID"), "{\"beginAt\":" + begin + "}", inside.Parameter("AccessToken"))["programId"];
             inside.Set("EndTime", DateTime.Now.AddSeconds(35));
             try
             {
@@ -299,8 +299,8 @@ namespace Tests
         private string OnAir()
         {
             string user = inside.Setting("UserID"), token = inside.Parameter("AccessToken"), old = inside.Saved("LiveID");
-            string onAir = (string)Api(HttpMethod.Get, "/api/v1/users/" + user + "/onair", null, token)?["programId"];
-            Api(HttpMethod.Put, "/api/v1/programs/segment?userId=" + user + "&nicoliveProgramId=" + onAir, "{\"state\":\"end\"}", token);
+            string onAir = (string)Api(live.Server, HttpMethod.Get, "/api/v1/users/" + user + "/onair", null, token)?["programId"];
+            Api(live.Server, HttpMethod.Put, "/api/v1/programs/segment?userId=" + user + "&nicoliveProgramId=" + onAir, "{\"state\":\"end\"}", token);
             live.Program.RunMethod("NextLive_Click");
             string id = null;
             Wait(() => (id = inside.Saved("LiveID")) != old && inside.Get("ToolStripStart.Text") == "配信一時停止", "not on air", () => inside.Get("Status.Text") + " " + id);
@@ -310,8 +310,8 @@ namespace Tests
         // A viewer's comment on the programme, posted on its system websocket.
         private void Post(string id, string text)
         {
-            JToken viewer = SignIn("viewer@example.com");
-            string url = (string)Api(HttpMethod.Get, "/api/v1/users/" + viewer["userId"] + "/programs/" + id + "/wsendpoint", null, (string)viewer["accessToken"])["url"];
+            JToken viewer = SignIn(live.Server, "viewer@example.com");
+            string url = (string)Api(live.Server, HttpMethod.Get, "/api/v1/users/" + viewer["userId"] + "/programs/" + id + "/wsendpoint", null, (string)viewer["accessToken"])["url"];
             using (var socket = new ClientWebSocket())
             {
                 Assert.True(socket.ConnectAsync(new Uri(url), CancellationToken.None).Wait(10000), "viewer");
@@ -325,34 +325,7 @@ namespace Tests
 
         private JToken Programme(string id)
         {
-            return Api(HttpMethod.Get, "/api/v1/programinfo?nicoliveProgramId=" + id + "&fields=program", null, null)["program"];
-        }
-
-        private JToken SignIn(string mail)
-        {
-            using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) })
-            {
-                var form = new FormUrlEncodedContent(new[] { new System.Collections.Generic.KeyValuePair<string, string>("mail_tel", mail), new System.Collections.Generic.KeyValuePair<string, string>("password", "password") });
-                return JObject.Parse(client.PostAsync(live.Server + "/account/login", form).Result.Content.ReadAsStringAsync().Result)["data"];
-            }
-        }
-
-        // The site's API with a Bearer token; gives the answer's data.
-        private JToken Api(HttpMethod method, string path, string body, string token)
-        {
-            using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) })
-            using (var request = new HttpRequestMessage(method, live.Server + path))
-            {
-                if (token != null)
-                {
-                    request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", token);
-                }
-                if (body != null)
-                {
-                    request.Content = new StringContent(body, Encoding.UTF8, "application/json");
-                }
-                return JObject.Parse(client.SendAsync(request).Result.Content.ReadAsStringAsync().Result)["data"];
-            }
+            return Api(live.Server, HttpMethod.Get, "/api/v1/programinfo?nicoliveProgramId=" + id + "&fields=program", null, null)["program"];
         }
 
         private string Record(string file)
@@ -387,13 +360,8 @@ namespace Tests
                 Wait(() => (bool)live.Program.Run(w => Broadcast.Class.LiveParameter.ConnectNetwork), "no network");
                 live.Program.RunMethod("ToolRelogin_Click");
                 Wait(() => (int)live.Program.Run(w => Field<DataGridView>(w, "dataGridView3").Rows.Count) > 0, "the followed programmes were not read");
-                using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) })
-                {
-                    var form = new FormUrlEncodedContent(new[] { new System.Collections.Generic.KeyValuePair<string, string>("mail_tel", "alert@example.com"), new System.Collections.Generic.KeyValuePair<string, string>("password", "password") });
-                    JToken login = JObject.Parse(client.PostAsync(live.Server + "/account/login", form).Result.Content.ReadAsStringAsync().Result)["data"];
-                    client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", (string)login["accessToken"]);
-                    Assert.True(client.PostAsync(live.Server + "/api/v1/programs?userId=" + login["userId"], new StringContent("{\"title\":\"新番組\"}", Encoding.UTF8, "application/json")).Result.IsSuccessStatusCode);
-                }
+                JToken owner = SignIn(live.Server, "alert@example.com");
+                Assert.NotNull((string)Api(live.Server, HttpMethod.Post, "/api/v1/programs?userId=" + owner["userId"], "{\"title\":\"新番組\"}", (string)owner["accessToken"])["programId"]);
                 Wait(() => live.Posts().Contains("alertさんが「新番組」を開始しました"), "no announcement", seconds: 90);
             }
         }

@@ -2,10 +2,14 @@ using System;
 using System.Diagnostics;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Tests
@@ -37,6 +41,34 @@ namespace Tests
             };
             answer.Start();
             return answer;
+        }
+
+        /// <summary>Signs in to the site stand-in at server; gives the answer's data (userId, accessToken).</summary>
+        internal static JToken SignIn(string server, string mail)
+        {
+            using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) })
+            {
+                var form = new FormUrlEncodedContent(new[] { new System.Collections.Generic.KeyValuePair<string, string>("mail_tel", mail), new System.Collections.Generic.KeyValuePair<string, string>("password", "password") });
+                return JObject.Parse(client.PostAsync(server + "/account/login", form).Result.Content.ReadAsStringAsync().Result)["data"];
+            }
+        }
+
+        /// <summary>The site stand-in's API at server, with a Bearer token; gives the answer's data.</summary>
+        internal static JToken Api(string server, HttpMethod method, string path, string body, string token)
+        {
+            using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) })
+            using (var request = new HttpRequestMessage(method, server + path))
+            {
+                if (token != null)
+                {
+                    request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", token);
+                }
+                if (body != null)
+                {
+                    request.Content = new StringContent(body, Encoding.UTF8, "application/json");
+                }
+                return JObject.Parse(client.SendAsync(request).Result.Content.ReadAsStringAsync().Result)["data"];
+            }
         }
 
         internal static int FreePort()

@@ -160,7 +160,7 @@ namespace Tests
                 {
                     try
                     {
-                        var settings = (ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+                        var settings = ProgramSettings;
                         settings["LoginID"] = "";
                         settings["Password"] = "";
                         settings["CommentViewerWindow"] = false;
@@ -193,7 +193,7 @@ namespace Tests
             {
                 OnUi(() =>
                 {
-                    var settings = (ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+                    var settings = ProgramSettings;
                     settings["NicoLiveServer"] = liveServer;
                     settings.Save();
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
@@ -203,6 +203,9 @@ namespace Tests
                     Application.ExitThread();
                 });
             }
+
+            /// <summary>The program's settings (Properties.Settings.Default).</summary>
+            private static ApplicationSettingsBase ProgramSettings => (ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
 
             /// <summary>A viewer's comment added to the main window's comment table, as the comment thread adds it.</summary>
             private static DataRow Comment(DataTable comments, string num, string id, string name, string message)
@@ -265,7 +268,7 @@ namespace Tests
                 CheckBox random = Field<CheckBox>(setting, "JukeboxRandom");
                 bool wasRandom = random.Checked;
                 random.Checked = !wasRandom;
-                Assert.Equal(!wasRandom, ((ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null))["JukeboxRandom"]);
+                Assert.Equal(!wasRandom, ProgramSettings["JukeboxRandom"]);
                 setting.Close();
                 Until(() => Field<object>(window, "_Setting") == null ? "" : null);
                 try
@@ -291,7 +294,7 @@ namespace Tests
             // controls enabled again and the port it ends on (the last listed, none answering here) saved.
             public string GpsAutoSetting() => OnUi(() =>
             {
-                var settings = (ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+                var settings = ProgramSettings;
                 string[] names = { "SerialProt", "SerialBaud", "ImakokoLogger", "ImakokoSmart", "GPSsensor" };
                 object[] saved = names.Select(n => settings[n]).ToArray();
                 Field<ToolStripMenuItem>(window, "Setting").PerformClick();
@@ -404,7 +407,7 @@ namespace Tests
                 string stubs = System.IO.Path.GetFullPath(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/powercfg"));
                 string path = Environment.GetEnvironmentVariable("PATH");
                 string log = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "powercfg.log");
-                var settings = (ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+                var settings = ProgramSettings;
                 object[] saved = { settings["Brightness"], settings["BrightnessNight"], settings["PowerManagementPolicy"] };
                 try
                 {
@@ -548,7 +551,7 @@ namespace Tests
             {
                 Field<ToolStripMenuItem>(window, "Setting").PerformClick();
                 var setting = Until(() => Application.OpenForms.OfType<Broadcast.Setting>().FirstOrDefault(f => f.Visible));
-                string folder = (string)((ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null))["Backup"];
+                string folder = (string)ProgramSettings["Backup"];
                 string[] before = Directory.GetFiles(folder, "*.zip");
                 Field<Button>(setting, "ClearButton").PerformClick();
                 Field<Button>(setting, "BackupButton").PerformClick();
