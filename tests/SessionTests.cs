@@ -164,8 +164,9 @@ namespace Tests
             Post(id, "こんにちは");
             live.Program.RunMethod("DisconnectLive");
             Wait(() => (string)Programme(id)["status"] == "ENDED", "not ended");
-            string[] posts = null;
-            Wait(() => (posts = Record("comments.log").Split('\n').Where(l => l.Contains("\t" + id + "\t") && !l.EndsWith("こんにちは")).Select(l => l.Split('\t').Last()).ToArray()).Length == 3, "no notices", () => string.Join(" ", posts));
+            // All three were posted before the end, with the default wait.
+            string[] posts = Record("comments.log").Split('\n').Where(l => l.Contains("\t" + id + "\t") && !l.EndsWith("こんにちは")).Select(l => l.Split('\t').Last()).ToArray();
+            Assert.True(posts.Length == 3, "posted before the end: " + string.Join(" ", posts));
             Assert.Equal("来場者数2人", posts[0]);
             // The caster's own post may be counted by then.
             Assert.Matches("^コメント数[12]$", posts[1]);
@@ -355,6 +356,8 @@ namespace Tests
                 live.Program.Set("AlertComment", "$AlertNameさんが「$AlertTitle」を開始しました");
                 live.Program.Set("Alert", true);
                 live.Program.Set("AlertPostMessage", true);
+                live.Program.Set("AlertPopup", true);
+                live.Program.Set("AlertViewTime", 10);
                 // Signed in, the program reads the followed programmes at once (once it has seen
                 // the network) and then every minute: one begun after the first reading is new.
                 Wait(() => (bool)live.Program.Run(w => Broadcast.Class.LiveParameter.ConnectNetwork), "no network");
@@ -362,7 +365,9 @@ namespace Tests
                 Wait(() => (int)live.Program.Run(w => Field<DataGridView>(w, "dataGridView3").Rows.Count) > 0, "the followed programmes were not read");
                 JToken owner = SignIn(live.Server, "alert@example.com");
                 Assert.NotNull((string)Api(live.Server, HttpMethod.Post, "/api/v1/programs?userId=" + owner["userId"], "{\"title\":\"新番組\"}", (string)owner["accessToken"])["programId"]);
-                Wait(() => live.Posts().Contains("alertさんが「新番組」を開始しました"), "no announcement", seconds: 90);
+                // The popup, on the default screen, shows the programme.
+                Wait(() => (bool)live.Program.Run(w => Application.OpenForms.OfType<Broadcast.Alert>().Any(a => a.Visible && a.LiveTitle.Text == "新番組")), "no popup", seconds: 90);
+                Wait(() => live.Posts().Contains("alertさんが「新番組」を開始しました"), "no announcement");
             }
         }
 

@@ -1000,7 +1000,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("0")]
+        [DefaultSettingValue("1")]
         public int AlertScreen
         {
             get { return (int)this["AlertScreen"]; }
@@ -7507,7 +7507,7 @@ namespace Broadcast.Properties
 
         [UserScopedSetting]
         [DebuggerNonUserCode]
-        [DefaultSettingValue("1")]
+        [DefaultSettingValue("10")]
         public decimal StopCountSec
         {
             get { return (decimal)this["StopCountSec"]; }
