@@ -74,38 +74,25 @@ namespace Tests
                 return where + ": " + grid.Rows.Count + " rows for " + comments + " comments. ";
             }
             grid.ClearSelection();
-            using (var bitmap = new Bitmap(grid.Width, grid.Height))
+            foreach (int column in new[] { 1, 3, 4, 5 })
             {
-                grid.DrawToBitmap(bitmap, new Rectangle(Point.Empty, grid.Size));
-                foreach (int column in new[] { 1, 3, 4, 5 })
+                Rectangle cell = grid.GetCellDisplayRectangle(column, row.Index, true);
+                cell.Inflate(-2, -2);
+                if (!grid.Columns[column].Visible || cell.Width <= 0 || cell.Height <= 0)
                 {
-                    Rectangle cell = grid.GetCellDisplayRectangle(column, row.Index, true);
-                    cell.Inflate(-2, -2);
-                    if (!grid.Columns[column].Visible || cell.Width <= 0 || cell.Height <= 0)
-                    {
-                        return where + ": column " + column + " is not shown. ";
-                    }
-                    // Nothing else on the window lies over the cell.
-                    Form form = grid.FindForm();
-                    Rectangle onForm = new Rectangle(form.PointToClient(grid.PointToScreen(cell.Location)), cell.Size);
-                    Control over = form.Controls.Cast<Control>().FirstOrDefault(c => c.Visible && !c.Contains(grid) && c.Bounds.IntersectsWith(onForm));
-                    if (over != null)
-                    {
-                        return where + ": " + over.Name + " lies over " + grid.Columns[column].HeaderText + ". ";
-                    }
-                    Color back = bitmap.GetPixel(cell.Left, cell.Top);
-                    bool drawn = false;
-                    for (int x = cell.Left; x < cell.Right && !drawn; x++)
-                    {
-                        for (int y = cell.Top; y < cell.Bottom && !drawn; y++)
-                        {
-                            drawn = bitmap.GetPixel(x, y) != back;
-                        }
-                    }
-                    if (!drawn)
-                    {
-                        return where + ": " + grid.Columns[column].HeaderText + " \"" + row.Cells[column].FormattedValue + "\" is drawn blank. ";
-                    }
+                    return where + ": column " + column + " is not shown. ";
+                }
+                // Nothing else on the window lies over the cell.
+                Form form = grid.FindForm();
+                Rectangle onForm = new Rectangle(form.PointToClient(grid.PointToScreen(cell.Location)), cell.Size);
+                Control over = form.Controls.Cast<Control>().FirstOrDefault(c => c.Visible && !c.Contains(grid) && c.Bounds.IntersectsWith(onForm));
+                if (over != null)
+                {
+                    return where + ": " + over.Name + " lies over " + grid.Columns[column].HeaderText + ". ";
+                }
+                if (!Started.Drawn(grid, cell))
+                {
+                    return where + ": " + grid.Columns[column].HeaderText + " \"" + row.Cells[column].FormattedValue + "\" is drawn blank. ";
                 }
             }
             return "";

@@ -210,6 +210,7 @@ namespace Tests
             live.Program.Set("NicoServer", live.Server + "/site/");
             OnAir();
             Wait(() => System.Text.RegularExpressions.Regex.IsMatch(inside.Get("label5.Text"), "^ID ：" + inside.Setting("UserID") + "  Fav[0-9]+  Lv1 （[0-9]+/100XP） $"), "no user information", () => inside.Get("label5.Text"));
+            Assert.True(inside.Drawn("label5"), "the user information is drawn blank");
         }
 
         [Fact]
@@ -440,6 +441,15 @@ namespace Tests
             {
                 Window.Invoke(new Action(() => Window.Width = 1300));
                 Control.CheckForIllegalCrossThreadCalls = on;
+            }
+
+            /// <summary>Whether a control of the main window shows more than its background.</summary>
+            public bool Drawn(string control)
+            {
+                var shown = (Control)typeof(Broadcast.Broadcast).GetField(control, Any).GetValue(Window);
+                bool drawn = false;
+                Window.Invoke(new Action(() => drawn = Started.Drawn(shown, new System.Drawing.Rectangle(System.Drawing.Point.Empty, shown.Size))));
+                return drawn;
             }
 
             /// <summary>Closes the window held in a field of the main window, if open.</summary>

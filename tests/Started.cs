@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -92,6 +93,27 @@ namespace Tests
                 Thread.Sleep(20);
             }
             return result;
+        }
+
+        /// <summary>Whether the control, drawn as it shows, holds pixels in the part other than the part's top left one.</summary>
+        internal static bool Drawn(Control control, Rectangle part)
+        {
+            using (var bitmap = new Bitmap(control.Width, control.Height))
+            {
+                control.DrawToBitmap(bitmap, new Rectangle(Point.Empty, control.Size));
+                Color back = bitmap.GetPixel(part.Left, part.Top);
+                for (int x = part.Left; x < part.Right; x++)
+                {
+                    for (int y = part.Top; y < part.Bottom; y++)
+                    {
+                        if (bitmap.GetPixel(x, y) != back)
+                        {
+                            return true;
+                        }
+                    }
+                }
+                return false;
+            }
         }
 
         /// <summary>Waits (at most a minute, or so many seconds) until done, without pumping this thread's messages; fails with what, then the state.</summary>

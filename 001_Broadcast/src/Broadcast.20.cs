@@ -618,8 +618,9 @@ namespace Broadcast
                 dataGridView1.Columns[6].DefaultCellStyle.Font = new Font(Properties.Settings.Default.CommentViewerFont1.Name, Properties.Settings.Default.CommentViewerFont1.Size - 3F, Properties.Settings.Default.CommentViewerFont1.Style);
                 dataGridView1.Columns[7].DefaultCellStyle.Font = new Font(Properties.Settings.Default.CommentViewerFont1.Name, Properties.Settings.Default.CommentViewerFont1.Size - 3F, Properties.Settings.Default.CommentViewerFont1.Style);
                 // New rows take this height: Mono sizes no added row to its cells, and draws no
-                // text line taller than the cell less its padding (3 a side) and 4 more pixels.
-                dataGridView1.RowTemplate.Height = Properties.Settings.Default.CommentViewerFont1.Height + 10;
+                // text line (as TextRenderer measures it, a pixel taller than Font.Height with the
+                // Japanese font) taller than the cell less its padding (3 a side) and 4 more pixels.
+                dataGridView1.RowTemplate.Height = TextRenderer.MeasureText("あ", Properties.Settings.Default.CommentViewerFont1).Height + 10;
             }
             catch
             {

@@ -629,7 +629,7 @@ namespace Broadcast
             this.label5.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.label5.Location = new System.Drawing.Point(37, 42);
             this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(316, 12);
+            this.label5.Size = new System.Drawing.Size(316, 13);
             this.label5.TabIndex = 0;
             this.label5.Text = "ユーザー情報";
             // 

@@ -146,7 +146,7 @@ namespace Broadcast
                     dataGridView2.Columns[i].DefaultCellStyle.Font = small;
                 }
                 // As on the main window: a height Mono draws the text in.
-                dataGridView2.RowTemplate.Height = font.Height + 10;
+                dataGridView2.RowTemplate.Height = TextRenderer.MeasureText("あ", font).Height + 10;
             }
             catch
             {
