@@ -63,7 +63,7 @@ namespace Tests
         {
             public string[] Reloaded()
             {
-                var settings = (ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+                var settings = ProgramSettings;
                 settings.Upgrade();
                 settings["IsUpgrade"] = true;
                 settings["LocationNowRe1"] = "現在地";
@@ -78,7 +78,7 @@ namespace Tests
             // Gives back what failed, or "".
             public string Run()
             {
-                var settings = (ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+                var settings = ProgramSettings;
                 settings["LoginID"] = "";
                 settings["Password"] = "";
                 settings["TitleVersion"] = true;

@@ -18,7 +18,7 @@ namespace Tests
     /// </summary>
     public class ClassTests
     {
-        private readonly ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(GotouchiSE).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+        private readonly ApplicationSettingsBase settings = Started.ProgramSettings;
 
         [Fact]
         public void GotouchiSE_ListsSoundsInVariantOrderAndSpeakerFolders()

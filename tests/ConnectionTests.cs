@@ -69,7 +69,7 @@ namespace Tests
             // Gives back what failed, or "".
             public string Run(string server, int bouyomi)
             {
-                var settings = (ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+                var settings = ProgramSettings;
                 settings["NicoLiveServer"] = server + "/live/";
                 settings["NicoServer"] = server + "/site/";
                 settings["NicoApiServer"] = server + "/api/";

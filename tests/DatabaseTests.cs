@@ -20,7 +20,7 @@ namespace Tests
 
         private readonly string data = Path.Combine(Path.GetTempPath(), "broadcast-" + Guid.NewGuid().ToString("N"));
 
-        private readonly ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(Database).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+        private readonly ApplicationSettingsBase settings = Started.ProgramSettings;
 
         public DatabaseTests()
         {

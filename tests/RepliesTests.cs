@@ -246,7 +246,7 @@ namespace Tests
 
             public string Open(string server, int bouyomi, string token, string user, string liveId)
             {
-                settings = (ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+                settings = ProgramSettings;
                 var values = new Dictionary<string, object>
                 {
                     { "LoginID", "" }, { "Password", "" }, { "UserID", user }, { "NicoApiServer", server + "/api/" }, { "BouyomiPort", bouyomi.ToString() },

@@ -402,7 +402,7 @@ namespace Tests
 
             public string Setting(string name)
             {
-                var settings = (System.Configuration.ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+                var settings = ProgramSettings;
                 return settings[name]?.ToString();
             }
 
@@ -510,7 +510,7 @@ namespace Tests
             // Gives the token and user ID, or what failed.
             public string[] SignIn(string server, int bouyomi, string mail, string code)
             {
-                var settings = (System.Configuration.ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+                var settings = ProgramSettings;
                 settings["NicoLiveServer"] = server + "/live/";
                 settings["NicoServer"] = server + "/site/";
                 settings["NicoApiServer"] = server + "/api/";

@@ -44,6 +44,9 @@ namespace Tests
             return answer;
         }
 
+        /// <summary>001's settings (Properties.Settings.Default) in the calling domain.</summary>
+        internal static System.Configuration.ApplicationSettingsBase ProgramSettings => (System.Configuration.ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
+
         /// <summary>Signs in to the site stand-in at server; gives the answer's data (userId, accessToken).</summary>
         internal static JToken SignIn(string server, string mail)
         {

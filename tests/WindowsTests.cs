@@ -204,9 +204,6 @@ namespace Tests
                 });
             }
 
-            /// <summary>The program's settings (Properties.Settings.Default).</summary>
-            private static ApplicationSettingsBase ProgramSettings => (ApplicationSettingsBase)typeof(Broadcast.Broadcast).Assembly.GetType("Broadcast.Properties.Settings").GetProperty("Default").GetValue(null);
-
             /// <summary>A viewer's comment added to the main window's comment table, as the comment thread adds it.</summary>
             private static DataRow Comment(DataTable comments, string num, string id, string name, string message)
             {
