@@ -211,6 +211,10 @@ namespace Tests
             OnAir();
             Wait(() => System.Text.RegularExpressions.Regex.IsMatch(inside.Get("label5.Text"), "^ID ：" + inside.Setting("UserID") + "  Fav[0-9]+  Lv1 （[0-9]+/100XP） $"), "no user information", () => inside.Get("label5.Text"));
             Assert.True(inside.Drawn("label5"), "the user information is drawn blank");
+            foreach (string light in new[] { "NetworkSpeedLabel", "OnLiveStartLabel", "CommentServerLabel" })
+            {
+                Assert.True(inside.Drawn(light), "the status light " + light + " is drawn blank");
+            }
         }
 
         [Fact]

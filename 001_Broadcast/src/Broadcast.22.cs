@@ -212,7 +212,7 @@ namespace Broadcast
             panel7.Controls.Add(OnLiveStartLabel);
             panel7.Location = new Point(302, WM_SETREDRAW);
             panel7.Name = "panel7";
-            panel7.Size = new Size(22, 38);
+            panel7.Size = new Size(22, 39);
             panel7.TabIndex = 28;
 
             label12.AutoSize = true;

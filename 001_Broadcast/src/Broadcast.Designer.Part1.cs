@@ -727,7 +727,7 @@ namespace Broadcast
             this.NetworkSpeedLabel.ForeColor = System.Drawing.Color.Gray;
             this.NetworkSpeedLabel.Location = new System.Drawing.Point(0, 0);
             this.NetworkSpeedLabel.Name = "NetworkSpeedLabel";
-            this.NetworkSpeedLabel.Size = new System.Drawing.Size(22, 12);
+            this.NetworkSpeedLabel.Size = new System.Drawing.Size(22, 13);
             this.NetworkSpeedLabel.TabIndex = 0;
             this.NetworkSpeedLabel.Text = "●";
             this.NetworkSpeedLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -738,7 +738,7 @@ namespace Broadcast
             this.OnLiveStartLabel.ForeColor = System.Drawing.Color.Gray;
             this.OnLiveStartLabel.Location = new System.Drawing.Point(0, 13);
             this.OnLiveStartLabel.Name = "OnLiveStartLabel";
-            this.OnLiveStartLabel.Size = new System.Drawing.Size(22, 12);
+            this.OnLiveStartLabel.Size = new System.Drawing.Size(22, 13);
             this.OnLiveStartLabel.TabIndex = 1;
             this.OnLiveStartLabel.Text = "●";
             this.OnLiveStartLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -749,7 +749,7 @@ namespace Broadcast
             this.CommentServerLabel.ForeColor = System.Drawing.Color.Gray;
             this.CommentServerLabel.Location = new System.Drawing.Point(0, 26);
             this.CommentServerLabel.Name = "CommentServerLabel";
-            this.CommentServerLabel.Size = new System.Drawing.Size(22, 12);
+            this.CommentServerLabel.Size = new System.Drawing.Size(22, 13);
             this.CommentServerLabel.TabIndex = 2;
             this.CommentServerLabel.Text = "●";
             this.CommentServerLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
