@@ -246,7 +246,7 @@ namespace Broadcast
                                         }
                                     }
                                 }
-                                DateTime now = DateTime.Now;
+                                DateTime now = DateTime.UtcNow;
                                 string content = LiveParameter.Lat + "," + LiveParameter.Lon + "," + gpsH + "," + now.ToString("yyyy-MM-ddTHH:mm:ssZ");
                                 string text = LiveParameter.Lat + "," + LiveParameter.Lon;
                                 // KML logging is skipped while viewing and whenever
