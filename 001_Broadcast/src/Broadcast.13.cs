@@ -82,7 +82,7 @@ namespace Broadcast
                                     // 100 ms is taken off because the loop always sleeps another
                                     // 100 ms at its end. A value of 5 gives 4900 + 100 = 5000 ms
                                     // between outputs. A non-numeric value adds no wait.
-                                    Thread.Sleep(sec * 1000 - 100);
+                                    Thread.Sleep(Math.Max(0, sec * 1000 - 100));
                                 }
 
                             }
