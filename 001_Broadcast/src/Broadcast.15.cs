@@ -566,8 +566,12 @@ namespace Broadcast
         private void DataGridView3_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             DataGridView dgv = (DataGridView)sender;
-            // Column 2 holds the thumbnail link URL, and the live id is derived from it. Header or
-            // empty clicks throw on a negative row or null value.
+            // Column 2 holds the thumbnail link URL, and the live id is derived from it. Header
+            // clicks throw on a negative row; a row without a link is ignored.
+            if (dgv.Rows[e.RowIndex].Cells[2].Value == null)
+            {
+                return;
+            }
             string clickID = _GetLiveID.LiveID(dgv.Rows[e.RowIndex].Cells[2].Value.ToString());
             if (!string.IsNullOrEmpty(clickID))
             {
@@ -619,6 +623,8 @@ namespace Broadcast
                         JukeboxPushServer = true;
 
                         // リスト更新の為に選択のAPI制御も行わせない
+                        this.Invoke((Action)(() =>
+                        {
                         MusicList.Enabled = false;
                         MusicFolderPath1.Enabled = false;
                         MusicFolderPath2.Enabled = false;
@@ -628,6 +634,7 @@ namespace Broadcast
                         PlayList2ToolStripMenuItem.Enabled = false;
                         PlayList3ToolStripMenuItem.Enabled = false;
                         PlayList4ToolStripMenuItem.Enabled = false;
+                        }));
 
                         // リスト更新
                         if (Device > 0 && Directory.Exists(MusicFolder))
@@ -644,6 +651,8 @@ namespace Broadcast
                             // (descending) then replace that order, so shuffle only survives with
                             // other sort values.
                             FileListRnd();
+                            this.Invoke((Action)(() =>
+                            {
                             MusicList.Items.Clear();
                             SearchMusicList.Clear();
 
@@ -710,13 +719,14 @@ namespace Broadcast
                             }
                             // ファイル数記録
                             Properties.Settings.Default.MusicCount = MusicList.Items.Count;
+                            }));
                         }
                     }
                     catch { }
                     finally
                     {
                         // リスト選択再開
-                        MusicList.Enabled = true;
+                        this.Invoke((Action)(() => { MusicList.Enabled = true; }));
                         JukeboxNowLoading = false;
                     }
 
@@ -734,7 +744,7 @@ namespace Broadcast
 
                     try
                     {
-                        label31.Text = "チェック中...";
+                        this.Invoke((Action)(() => { label31.Text = "チェック中..."; }));
                         ArtistList = new SortedSet<string>();
 
                         // プレイリスト更新
@@ -818,6 +828,8 @@ namespace Broadcast
 
                         // The selection is restored by index after the rebuild, so it points at
                         // the same position, not necessarily the same track.
+                        this.Invoke((Action)(() =>
+                        {
                         int SelectBack = MusicList.SelectedIndex;
                         // Items are filled into an off-screen ListBox first, then copied inside
                         // Begin/EndControlUpdate to avoid redrawing per item.
@@ -828,12 +840,15 @@ namespace Broadcast
                             MusicList.Items.Add(item);
                         }
                         MusicList.SelectedIndex = SelectBack;
+                        }));
                     }
                     catch
                     {
                     }
                     finally
                     {
+                        this.Invoke((Action)(() =>
+                        {
                         EndControlUpdate(MusicList);
 
                         label31.Text = "プレイリスト";
@@ -846,6 +861,7 @@ namespace Broadcast
                         PlayList2ToolStripMenuItem.Enabled = true;
                         PlayList3ToolStripMenuItem.Enabled = true;
                         PlayList4ToolStripMenuItem.Enabled = true;
+                        }));
                     }
                     try
                     {
