@@ -135,11 +135,11 @@ namespace Broadcast
                     var keio = System.Convert.ToDouble(Class.LiveParameter.Lon);
                     var x = 6378137 * (OldLonSpeed - keio) * Math.PI / 180 * Math.Cos(ido * Math.PI / 180);
 
-                    // sa.Seconds is the seconds part of the interval, not its total length. If it
+                    // sa.TotalSeconds is the whole length of the interval. If it
                     // is 0, the division gives Infinity or NaN, neither passes the < 1000 check,
-                    // and gpsV keeps its old value. Example: 10 m over 2 s gives 10 * 1000 / 360 /
-                    // 2 ≈ 13.9.
-                    var a = Math.Sqrt(Math.Pow(x, 2) + Math.Pow(y, 2)) * 1000 / 360 / sa.Seconds;
+                    // and gpsV keeps its old value. Example: 10 m over 2 s gives 10 * 3600 / 1000 /
+                    // 2 = 18.
+                    var a = Math.Sqrt(Math.Pow(x, 2) + Math.Pow(y, 2)) * 3600 / 1000 / sa.TotalSeconds;
                     // Results of 1000 or more are dropped as jumps, and the previous speed is
                     // kept.
                     if (a < 1000)
