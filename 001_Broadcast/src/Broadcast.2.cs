@@ -752,7 +752,13 @@ namespace Broadcast
                 Module module = Assembly.GetExecutingAssembly().GetModules()[0];
                 process.StartInfo.FileName = Path.GetDirectoryName(module.FullyQualifiedName) + Path.DirectorySeparatorChar + "SetTime.exe";
                 process.StartInfo.Verb = "RunAs";
-                process.Start();
+                try
+                {
+                    process.Start();
+                }
+                catch (Win32Exception)
+                {
+                }
             }
         }
 
