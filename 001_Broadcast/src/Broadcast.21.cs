@@ -807,6 +807,10 @@ private void DrawGroupBox(GroupBox box, Graphics g, Color borderColor)
         // The whole surface is first cleared with the form's BackColor, so the box always takes
         // the form's colour.
         g.Clear(BackColor);
+        using (Brush textBrush = new SolidBrush(box.ForeColor))
+        {
+            g.DrawString(box.Text, box.Font, textBrush, rect.X + box.Padding.Left, box.ClientRectangle.Y);
+        }
         g.DrawLine(penBorder, new Point(rect.Location.X, rect.Location.Y + 6), new Point(rect.X, rect.Y + rect.Height + 6));
         g.DrawLine(penBorder, new Point(rect.X + rect.Width, rect.Y + 6), new Point(rect.X + rect.Width, rect.Y + rect.Height + 6));
         g.DrawLine(penBorder, new Point(rect.X, rect.Y + rect.Height), new Point(rect.X + rect.Width, rect.Y + rect.Height));
