@@ -86,6 +86,12 @@ namespace Broadcast
         {
             if (Directory.Exists(Properties.Settings.Default.BackupTemp)) Directory.Delete(Properties.Settings.Default.BackupTemp, true);
         }
+        private static int CompareVersion(string a, string b)
+        {
+            if (!System.Version.TryParse(a, out System.Version va)) va = new System.Version();
+            if (!System.Version.TryParse(b, out System.Version vb)) vb = new System.Version();
+            return va.CompareTo(vb);
+        }
         public string GeneratePassword(int length)
         {
             StringBuilder sb = new StringBuilder(length);
@@ -225,12 +231,11 @@ namespace Broadcast
                             string EInfomation3 = Regex.Match(A, @"<EmergencyInfo3>(.*?)</EmergencyInfo3>").Groups[1].Value;
 
                             int.TryParse(Versions.Replace(".", ""), out int V_Data);
-                            int.TryParse(EVersions.Replace(".", ""), out int E_Data);
 
-                            if (Vss_Data < V_Data) LiveParameter.Update = 1;
+                            if (CompareVersion(Vss, Versions) < 0) LiveParameter.Update = 1;
                             else LiveParameter.Update = 2;
 
-                            if (Vss_Data < E_Data)
+                            if (CompareVersion(Vss, EVersions) < 0)
                             {
                                 SplashClose();
 
@@ -259,7 +264,7 @@ namespace Broadcast
                                 }
                                 catch { }
 
-                                if (Vss_Data < V_Data)
+                                if (CompareVersion(Vss, Versions) < 0)
                                 {
                                     if (!Properties.Settings.Default.Update)
                                     {

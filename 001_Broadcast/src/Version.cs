@@ -95,7 +95,7 @@ namespace Broadcast
                         UpdateMessage1 = Regex.Match(update, "<Info1>(.*?)</Info1>").Groups[1].Value;
                         UpdateMessage2 = Regex.Match(update, "<Info2>(.*?)</Info2>").Groups[1].Value;
                         UpdateMessage3 = Regex.Match(update, "<Info3>(.*?)</Info3>").Groups[1].Value;
-                        if (int.Parse(appVersion.ToString().Replace(".", "")) < int.Parse(UpdateVersion.Replace(".", "")))
+                        if (appVersion < System.Version.Parse(UpdateVersion))
                         {
                             LiveParameter.Update = 1;
                         }
