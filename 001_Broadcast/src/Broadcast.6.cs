@@ -559,9 +559,9 @@ namespace Broadcast
                                 // The results post is delayed by five seconds.
                                 System.Threading.Tasks.Task.Run(() =>
                                 {
+                                    System.Threading.Thread.Sleep(5000);
                                     this.Invoke(new Action(() =>
                                     {
-                                        System.Threading.Thread.Sleep(5000);
                                         this.PostMessage(text);
                                     }));
                                 });
@@ -632,9 +632,10 @@ namespace Broadcast
                             if (!this.WaitFlag && !string.IsNullOrEmpty(ChatMessage.Remove(0, 6)))
                             {
                                 this.WaitFlag = true;
+                                string wikiWord = ChatMessage.Remove(0, 6);
                                 System.Threading.Tasks.Task.Run(() =>
                                 {
-                                    Wiki(ChatMessage.Remove(0, 6));
+                                    Wiki(wikiWord);
                                 });
                             }
                         }
@@ -772,9 +773,10 @@ namespace Broadcast
                             // users qualify when Command11 is on and they are not anonymous.
                             if (PrivilegeUser.ContainsKey(ChatUserID) || Properties.Settings.Default.Command11 && !ChatAnonymity)
                             {
+                                string specialMessage = ChatMessage;
                                 System.Threading.Tasks.Task.Run(() =>
                                 {
-                                    Special(ChatMessage);
+                                    Special(specialMessage);
                                 });
                             }
                         }
@@ -942,9 +944,10 @@ namespace Broadcast
                             if (!string.IsNullOrEmpty(URL))
                             {
                                 WaitFlag = true;
+                                int urlChatNo = ChatNo;
                                 System.Threading.Tasks.Task.Run(() =>
                                 {
-                                    URLCheck(URL, ChatNo);
+                                    URLCheck(URL, urlChatNo);
                                 });
                                 return;
                             }
@@ -983,13 +986,13 @@ namespace Broadcast
                             if (p > 0)
                             {
                                 iFind = ChatMessage.IndexOf("時刻は");
-                                // add keeps the place text for the not-found reply. The lookup
-                                // recomputes the same substring in the task.
+                                // add keeps the place text for the lookup in the task and for the
+                                // not-found reply.
                                 add = ChatMessage.Substring(0, iFind - p);
                                 WaitFlag = true;
                                 System.Threading.Tasks.Task.Run(() =>
                                 {
-                                    string sun = GetOtherAddress(ChatMessage.Substring(0, iFind - p));
+                                    string sun = GetOtherAddress(add);
                                     if (string.IsNullOrEmpty(sun))
                                     {
                                         string search = Properties.Settings.Default.SearchAddressNon;
