@@ -66,8 +66,10 @@ namespace Broadcast {
 							// leaves one record carrying the new name.
 							Database.User_Delete(key, item.Value[1]);
 							Database.User_Add(key, userName, "", item.Value[1]);
-							NameView(key, userName);
-							ComeListReload(key, userName);
+							Invoke(new Action(delegate {
+								NameView(key, userName);
+								ComeListReload(key, userName);
+							}));
 							// The greeting is posted only when a name came back, the broadcast has
 							// started, the option is on, the entry's first value is "true" and the
 							// user is not the owner.
@@ -280,11 +282,13 @@ namespace Broadcast {
 				}
 				// This line also runs when the status was not OK, and then it opens whatever file
 				// is already at outfile.
-				if (_User != null)
-				{
-					_User.pictureBox1.BackgroundImage = new Bitmap(outfile);
-					_User.pictureBox1.Refresh();
-				}
+				Invoke(new Action(delegate {
+					if (_User != null)
+					{
+						_User.pictureBox1.BackgroundImage = new Bitmap(outfile);
+						_User.pictureBox1.Refresh();
+					}
+				}));
 			}
 			catch
 			{
@@ -396,9 +400,9 @@ namespace Broadcast {
 					string text3 = Strings.StrConv(Properties.Settings.Default.JukeboxRequestPre, VbStrConv.Wide).ToLower();
 					string text4 = Strings.StrConv(Properties.Settings.Default.JukeboxRequestNext, VbStrConv.Wide).ToLower();
 					string text5 = Strings.StrConv(Properties.Settings.Default.JukeboxRequestStop, VbStrConv.Wide).ToLower();
-					// The volume keyword is narrowed, unlike the other keywords, and is matched
-					// with Contains rather than StartsWith.
-					string text6 = Strings.StrConv(Properties.Settings.Default.JukeboxRequestVolume, VbStrConv.Narrow).ToLower();
+					// The volume keyword is widened like the other keywords and is matched
+					// with StartsWith.
+					string text6 = Strings.StrConv(Properties.Settings.Default.JukeboxRequestVolume, VbStrConv.Wide).ToLower();
 					if (text.StartsWith(text3))
 					{
 						if (!Check184Flag)
@@ -537,8 +541,8 @@ namespace Broadcast {
 						}
 					}
 					// After the request branches the code can fall through to the volume check, so
-					// a request that also holds the volume keyword changes the volume as well.
-					if (!text.Contains(text6))
+					// a request that also starts with the volume keyword changes the volume as well.
+					if (!text.StartsWith(text6))
 					{
 						return;
 					}
@@ -547,7 +551,7 @@ namespace Broadcast {
 						// The value is clamped between JukeboxVolumeMin and JukeboxVolume, and a
 						// failed parse gives 0 before clamping; 150 with a maximum of 100 becomes
 						// 100, which is 1.0f.
-						int.TryParse(Strings.StrConv(ChatMessage.Remove(0, text6.Length), VbStrConv.Narrow), out var result2);
+						int.TryParse(Strings.StrConv(text.Remove(0, text6.Length), VbStrConv.Narrow), out var result2);
 						if (result2 > Properties.Settings.Default.JukeboxVolume)
 						{
 							result2 = Properties.Settings.Default.JukeboxVolume;
