@@ -682,13 +682,12 @@ namespace Broadcast
                                 // Distance in metres is turned into kilometres with one decimal,
                                 // truncated. For example, 12345 → 123.45 → 123 → 12.3 → "12.3km",
                                 // and the integer part is grouped by ThreeDigit. A whole number
-                                // such as 12000 → "12" has no '.', so km[1] throws and the text
-                                // stays "不明".
+                                // such as 12000 gives "12.0km".
                                 decimal i2 = Dis;
                                 i2 /= 100;
                                 i2 = Math.Floor(i2);
                                 i2 /= 10;
-                                var km = i2.ToString().Split('.');
+                                var km = i2.ToString("0.0", System.Globalization.CultureInfo.InvariantCulture).Split('.');
                                 Distance = Class.Digit.ThreeDigit(int.Parse(km[0])) + "." + km[1] + "km";
                             }
                             else
