@@ -37,10 +37,10 @@ namespace Broadcast
                 {
                     PostMessage("/cls");
                 }
-                // This runs even after the clear check above has matched. A message starting with
-                // the clear command also starts with this prefix, so it posts /cls and then a
+                // This runs only when the clear check above has not matched. A message starting
+                // with the clear command also starts with this prefix, so it must not post a
                 // /perm line as well.
-                if (Message.StartsWith("/運営コメ"))
+                else if (Message.StartsWith("/運営コメ"))
                 {
                     PostMessage(Message.Replace("/運営コメ", "/perm"));
                 }
@@ -623,6 +623,8 @@ namespace Broadcast
                 if (!OBSStartFlag)
                 {
                     OBSStartFlag = true;
+                    try
+                    {
                     int n = 0;
                     // Each failing step sleeps 3 s and retries while broadcasting stays enabled.
                     // The counter n is shared by all the retry points.
@@ -705,7 +707,11 @@ namespace Broadcast
                         // 次に進めなかったら3秒後に再実行
                         Thread.Sleep(3000);
                     }
-                    OBSStartFlag = false;
+                    }
+                    finally
+                    {
+                        OBSStartFlag = false;
+                    }
                 }
 
                 // Activate is a form call made from a worker thread.
