@@ -808,6 +808,8 @@ namespace Broadcast
             }));
         }
 
+        private string GpsLineBuffer = "";
+
         private void GPS_LoggerTimer_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             while (true)
@@ -819,11 +821,14 @@ namespace Broadcast
                         if (serialPort1 != null && serialPort1.IsOpen)
                         {
                             var getBuffer = new byte[2048];
-                            serialPort1.Read(getBuffer, 0, 2048);
+                            int readCount = serialPort1.Read(getBuffer, 0, 2048);
 
-                            if (getBuffer.Length > 0)
+                            if (readCount > 0)
                             {
-                                foreach (var gpsMessage in Encoding.GetEncoding(0).GetString(getBuffer).Split('\n'))
+                                string received = GpsLineBuffer + Encoding.GetEncoding(0).GetString(getBuffer, 0, readCount);
+                                int lastNewLine = received.LastIndexOf('\n');
+                                GpsLineBuffer = received.Substring(lastNewLine + 1);
+                                foreach (var gpsMessage in received.Substring(0, lastNewLine + 1).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries))
                                 {
                                     string getGPS = gpsMessage.Replace("\r", "");
                                     if (getGPS[0] == '$' && getGPS[getGPS.Length - 3] == '*')
