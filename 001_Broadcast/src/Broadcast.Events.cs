@@ -896,11 +896,12 @@ namespace Broadcast
                 _Player.Show();
 
                 // The player's history is copied from the live ID box, and the first entry is
-                // selected. This needs at least one entry in the box.
+                // selected when the box has any entries.
                 foreach (string List in LVnum.Items)
                     _Player.ListenHistory.Items.Add(List);
 
-                _Player.ListenHistory.SelectedIndex = 0;
+                if (_Player.ListenHistory.Items.Count > 0)
+                    _Player.ListenHistory.SelectedIndex = 0;
                 ChangePlayerWindow(Database.LoadSettings("LiveID"));
 
                 ToolStripPlayer.Checked = true;
