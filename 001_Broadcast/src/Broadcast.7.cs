@@ -600,7 +600,7 @@ namespace Broadcast {
 			{
 				// When the head of the queue is the song already set as next, it is dropped before
 				// the request is appended.
-				if (NextNum != -1 && Queue[0] == NextNum)
+				if (NextNum != -1 && Queue.Count > 0 && Queue[0] == NextNum)
 				{
 					Queue.RemoveAt(0);
 				}

@@ -86,7 +86,7 @@ namespace Broadcast
                 // If the head of the queue is the track chosen automatically as the next one, it
                 // is dropped so that the request takes its place. A queued request is never
                 // dropped, because NextNum only marks the automatic pick.
-                if (NextNum != -1 && Queue[0] == NextNum) //次の曲(Queue[0])削除判定
+                if (NextNum != -1 && Queue.Count > 0 && Queue[0] == NextNum) //次の曲(Queue[0])削除判定
                 {
                     Queue.RemoveAt(0); //次の曲前提だから0だけ消す
                 }
@@ -203,6 +203,7 @@ namespace Broadcast
                     Bass.BASS_Init(Device, 44100, BASSInit.BASS_DEVICE_DEFAULT, System.IntPtr.Zero);
                     int MusicStream = Bass.BASS_StreamCreateFile(File, 0, 0, BASSFlag.BASS_DEFAULT);
                     double MusicLength = Bass.BASS_ChannelBytes2Seconds(MusicStream, Bass.BASS_ChannelGetLength(MusicStream)); //in secs 
+                    Bass.BASS_StreamFree(MusicStream);
                     TimeSpan ts = new TimeSpan(0, 0, Convert.ToInt32(Math.Floor(MusicLength)));
                     MusicTime = ts.ToString();
                 }
