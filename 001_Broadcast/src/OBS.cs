@@ -126,8 +126,11 @@ namespace Broadcast {
 
             //OBS終了時にブラウザソースプロセスを終了する
             foreach (Process p in Process.GetProcesses()) {
-                if (p.ProcessName.Contains("obs-browser-page")) {
-                    p.Kill();
+                try {
+                    if (p.ProcessName.Contains("obs-browser-page")) {
+                        p.Kill();
+                    }
+                } catch {
                 }
             }
         }
