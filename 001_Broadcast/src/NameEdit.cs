@@ -119,6 +119,10 @@ namespace Broadcast
         {
             // The picture file is removed at once, but the database changes only when 保存 writes
             // the grid back.
+            if (dataGridView2.CurrentRow == null)
+            {
+                return;
+            }
             int row = dataGridView2.CurrentRow.Index;
 
             DeleteFile(Properties.Settings.Default.ImagePath + dataGridView2[2, row].Value.ToString() + ".jpg");

@@ -903,6 +903,10 @@ namespace Broadcast
 
         private void Button8_Click(object sender, EventArgs e)
         {
+            if (dataGridView3.CurrentRow == null || dataGridView3.CurrentRow.IsNewRow)
+            {
+                return;
+            }
             int n = dataGridView3.CurrentRow.Index;
             dataGridView3.Rows.RemoveAt(n);
             // After the delete, the selection moves to the row that now sits at the same index.

@@ -166,8 +166,12 @@ namespace Broadcast
                 CheckMoji = false;
             }
 
-            // The network calls run on a pool thread so the form stays responsive, but the UI
-            // controls and settings below are touched from that thread as well.
+            // The network calls run on a pool thread so the form stays responsive. The field
+            // values are read here first, and the UI controls are updated through Invoke.
+            var remarks = FormRemarks.SelectedIndex;
+            var formName = FormName.Text;
+            var formImakokoID = FormImakokoID.Text;
+            var formNicoID = FormNicoID.Text;
             Task.Run(() =>
             {
                 // Any exception, network or otherwise, is swallowed, so the only outcome the user
@@ -178,7 +182,7 @@ namespace Broadcast
                     {
                         if (CheckMoji)
                         {
-                            if (FormRemarks.SelectedIndex == 0)
+                            if (remarks == 0)
                             {
                                 // The AppID is sent as the bare query string, and a reply
                                 // containing "OK!" means this device is already registered, so no
@@ -186,10 +190,13 @@ namespace Broadcast
                                 if (dra.GetDorakokoPage(_URL.Dorakoko + "Activation.cgi?" + Properties.Settings.Default.AppID).Contains("OK!"))
                                 {
                                     _ = MessageBox.Show("この端末は、すでに登録されています。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
-                                    Properties.Settings.Default.DorakokoActivation = true;
-                                    this.Activation.Text = "アクティベーション済み";
-                                    FormRemarks.SelectedIndex = 0;
-                                    FormUpload.Enabled = false;
+                                    Invoke((MethodInvoker)(() =>
+                                    {
+                                        Properties.Settings.Default.DorakokoActivation = true;
+                                        this.Activation.Text = "アクティベーション済み";
+                                        FormRemarks.SelectedIndex = 0;
+                                        FormUpload.Enabled = false;
+                                    }));
                                     return;
                                 }
                                 else
@@ -198,16 +205,19 @@ namespace Broadcast
                                     // which is why FormUpload_Click rejects '&', '=' and ',' in
                                     // the display name and limits both IDs to a fixed character
                                     // set.
-                                    if (dra.GetDorakokoPage(_URL.Dorakoko + "Account.cgi?" + "AppID=" + Properties.Settings.Default.AppID + "&UserName=" + FormName.Text + "&UserID=" + FormImakokoID.Text + "&NicoID=" + FormNicoID.Text + "&Remarks=NewID").Contains("OK!"))
+                                    if (dra.GetDorakokoPage(_URL.Dorakoko + "Account.cgi?" + "AppID=" + Properties.Settings.Default.AppID + "&UserName=" + formName + "&UserID=" + formImakokoID + "&NicoID=" + formNicoID + "&Remarks=NewID").Contains("OK!"))
                                     {
                                         _ = MessageBox.Show("新規登録が完了しました。", "完了", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
-                                        Properties.Settings.Default.DorakokoActivation = true;
-                                        this.Activation.Text = "アクティベーション済み";
-                                        this.Activation.Enabled = false;
-                                        FormRemarks.SelectedIndex = 1;
-                                        FormUpload.Enabled = false;
-                                        this.ImakokoUser.Text = FormImakokoID.Text;
-                                        Properties.Settings.Default.ImakokoUser = FormImakokoID.Text;
+                                        Invoke((MethodInvoker)(() =>
+                                        {
+                                            Properties.Settings.Default.DorakokoActivation = true;
+                                            this.Activation.Text = "アクティベーション済み";
+                                            this.Activation.Enabled = false;
+                                            FormRemarks.SelectedIndex = 1;
+                                            FormUpload.Enabled = false;
+                                            this.ImakokoUser.Text = FormImakokoID.Text;
+                                            Properties.Settings.Default.ImakokoUser = FormImakokoID.Text;
+                                        }));
                                     }
                                     else
                                     {
@@ -218,43 +228,49 @@ namespace Broadcast
                                     }
                                 }
                             }
-                            else if (FormRemarks.SelectedIndex == 1)
+                            else if (remarks == 1)
                             {
-                                if (dra.GetDorakokoPage(_URL.Dorakoko + "Account.cgi?" + "AppID=" + Properties.Settings.Default.AppID + "&UserName=" + FormName.Text + "&UserID=" + FormImakokoID.Text + "&NicoID=" + FormNicoID.Text + "&Remarks=ChangeID").Contains("OK!"))
+                                if (dra.GetDorakokoPage(_URL.Dorakoko + "Account.cgi?" + "AppID=" + Properties.Settings.Default.AppID + "&UserName=" + formName + "&UserID=" + formImakokoID + "&NicoID=" + formNicoID + "&Remarks=ChangeID").Contains("OK!"))
                                 {
                                     _ = MessageBox.Show("修正が完了しました。", "完了", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
-                                    Properties.Settings.Default.DorakokoActivation = true;
-                                    this.Activation.Text = "アクティベーション済み";
-                                    this.Activation.Enabled = false;
-                                    FormRemarks.SelectedIndex = 1;
-                                    FormUpload.Enabled = false;
-                                    this.ImakokoUser.Text = FormImakokoID.Text;
-                                    Properties.Settings.Default.ImakokoUser = FormImakokoID.Text;
-                                    _Broadcast1.SetDorakokoName();
+                                    Invoke((MethodInvoker)(() =>
+                                    {
+                                        Properties.Settings.Default.DorakokoActivation = true;
+                                        this.Activation.Text = "アクティベーション済み";
+                                        this.Activation.Enabled = false;
+                                        FormRemarks.SelectedIndex = 1;
+                                        FormUpload.Enabled = false;
+                                        this.ImakokoUser.Text = FormImakokoID.Text;
+                                        Properties.Settings.Default.ImakokoUser = FormImakokoID.Text;
+                                        _Broadcast1.SetDorakokoName();
+                                    }));
                                 }
                                 else
                                 {
                                     _ = MessageBox.Show("申請に失敗しました。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
                                 }
                             }
-                            else if (FormRemarks.SelectedIndex == 2 && MessageBox.Show("アカウントを削除しますか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
+                            else if (remarks == 2 && MessageBox.Show("アカウントを削除しますか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
                             {
-                                if (dra.GetDorakokoPage(_URL.Dorakoko + "Account.cgi?" + "AppID=" + Properties.Settings.Default.AppID + "&UserName=" + FormName.Text + "&UserID=" + FormImakokoID.Text + "&NicoID=" + FormNicoID.Text + "&Remarks=DeleteID").Contains("OK!"))
+                                if (dra.GetDorakokoPage(_URL.Dorakoko + "Account.cgi?" + "AppID=" + Properties.Settings.Default.AppID + "&UserName=" + formName + "&UserID=" + formImakokoID + "&NicoID=" + formNicoID + "&Remarks=DeleteID").Contains("OK!"))
                                 {
                                     _ = MessageBox.Show("削除が完了しました。", "完了", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
-                                    Properties.Settings.Default.DorakokoActivation = false;
-                                    this.Activation.Text = "アクティベーション";
-                                    this.Activation.Enabled = true;
-                                    FormRemarks.SelectedIndex = 0;
-                                    FormUpload.Enabled = true;
-                                    this.FormName.Text = "";
-                                    this.FormImakokoID.Text = "";
-                                    this.FormNicoID.Text = "";
-                                    this.ImakokoUser.Text = "";
-                                    // After deletion the form is cleared, then the ID field is
-                                    // refilled from the stored user ID so a fresh registration can
-                                    // start.
-                                    GetNicoID_Click(this, EventArgs.Empty);
+                                    Invoke((MethodInvoker)(() =>
+                                    {
+                                        Properties.Settings.Default.DorakokoActivation = false;
+                                        this.Activation.Text = "アクティベーション";
+                                        this.Activation.Enabled = true;
+                                        FormRemarks.SelectedIndex = 0;
+                                        FormUpload.Enabled = true;
+                                        this.FormName.Text = "";
+                                        this.FormImakokoID.Text = "";
+                                        this.FormNicoID.Text = "";
+                                        this.ImakokoUser.Text = "";
+                                        // After deletion the form is cleared, then the ID field is
+                                        // refilled from the stored user ID so a fresh registration can
+                                        // start.
+                                        GetNicoID_Click(this, EventArgs.Empty);
+                                    }));
                                 }
                                 else
                                 {
@@ -275,7 +291,7 @@ namespace Broadcast
                 // This is reached on every path, including errors and the early return's absence.
                 // Only the "already registered" branch returns before here, so the button stays
                 // disabled in that case.
-                FormUpload.Enabled = true;
+                Invoke((MethodInvoker)(() => FormUpload.Enabled = true));
             });
         }
         private void FormRemarks_SelectedIndexChanged(object sender, EventArgs e)
@@ -653,9 +669,13 @@ namespace Broadcast
         private void Button11_Click(object sender, EventArgs e)
         {
             //削除ボタン
+            if (dataGridView5.CurrentRow == null || dataGridView5.CurrentRow.IsNewRow)
+            {
+                return;
+            }
             int x = dataGridView5.CurrentRow.Index;
-            // There is no try block here, unlike the move buttons, so a missing current row or an
-            // out-of-range index after deleting the last row is not caught here.
+            // There is no try block here, unlike the move buttons, so an out-of-range index after
+            // deleting the last row is not caught here.
             dataGridView5.Rows.RemoveAt(x);
 
             // The same index x now points to the row that followed the deleted one, so the
@@ -779,9 +799,12 @@ namespace Broadcast
         private void Button5_Click(object sender, EventArgs e)
         {
             //削除ボタン
+            if (dataGridView6.CurrentRow == null || dataGridView6.CurrentRow.IsNewRow)
+            {
+                return;
+            }
             int x = dataGridView6.CurrentRow.Index;
-            // As with the text-output list, there is no guard, so deleting when no row is current,
-            // or selecting index x after the last row is gone, throws.
+            // As with the text-output list, selecting index x after the last row is gone throws.
             dataGridView6.Rows.RemoveAt(x);
 
             dataGridView6.CurrentCell = dataGridView6[dataGridView6.CurrentCell.ColumnIndex, x];
