@@ -82,9 +82,14 @@ namespace Broadcast
 
 		private void Button12_Click(object sender, EventArgs e)
 		{
+			if (dataGridView7.CurrentRow == null || dataGridView7.CurrentRow.IsNewRow)
+			{
+				return;
+			}
 			int index = dataGridView7.CurrentRow.Index;
 			dataGridView7.Rows.RemoveAt(index);
-			dataGridView7.CurrentCell = dataGridView7[dataGridView7.CurrentCell.ColumnIndex, index];
+			if (dataGridView7.CurrentCell != null)
+				dataGridView7.CurrentCell = dataGridView7[dataGridView7.CurrentCell.ColumnIndex, index];
 			dataGridView7.Refresh();
 		}
 
