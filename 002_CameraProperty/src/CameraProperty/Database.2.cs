@@ -93,8 +93,8 @@ namespace CameraProperty
         public static void SaveDevice(string DataSource,string Moniker, bool UseDevice,string DeviceList,bool AutoFocusCheck,string Focus,string Iris,bool AutoGainCheck,string Gain,string Brightness,string Contrast,string Saturation,bool AutoWhiteBalanceCheck,string WhiteBalance,bool RightLight)
         {
             // Writes one column per statement on a single connection. Each step first runs an
-            // UPDATE keyed on Moniker. An INSERT of the Moniker and that one column runs only when
-            // the UPDATE throws.
+            // UPDATE keyed on Moniker. An INSERT of the Moniker and that one column runs when the
+            // UPDATE throws, and for the first column also when the UPDATE changes no row.
             SQLiteConnection sqliteConnection = new SQLiteConnection(DataSource);
 
             sqliteConnection.Open();
@@ -103,7 +103,10 @@ namespace CameraProperty
 
             try
             {
-                sqliteCommand.ExecuteNonQuery();
+                if (sqliteCommand.ExecuteNonQuery() == 0)
+                {
+                    throw new SQLiteException("No row for this moniker");
+                }
             }
             catch
             {
