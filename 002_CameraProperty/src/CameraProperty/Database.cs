@@ -104,7 +104,7 @@ namespace CameraProperty
                             Command.Parameters.Add(new SQLiteParameter("@AutoWhiteBalanceCheck", AutoWhiteBalanceCheck.ToString()));
                             Command.Parameters.Add(new SQLiteParameter("@WhiteBalance", WhiteBalance));
                             Command.Parameters.Add(new SQLiteParameter("@RightLight", RightLight.ToString()));
-                            Command.ExecuteNonQueryAsync();
+                            Command.ExecuteNonQuery();
                         }
 
                         //もしデータベースに同じMonikerNameが見つからなかったらInsitでデータを新規保存する
@@ -130,7 +130,7 @@ namespace CameraProperty
                             Command.Parameters.Add(new SQLiteParameter("@AutoWhiteBalanceCheck", AutoWhiteBalanceCheck.ToString()));
                             Command.Parameters.Add(new SQLiteParameter("@WhiteBalance", WhiteBalance));                            
                             Command.Parameters.Add(new SQLiteParameter("@RightLight", RightLight.ToString()));
-                            Command.ExecuteNonQueryAsync();
+                            Command.ExecuteNonQuery();
                         }
                        
                     }
