@@ -192,6 +192,14 @@ namespace RemoteKey
 
             // The selector limits the watcher to devices exposing ServiceUuid. Each call replaces
             // the DeviceWatcher property with a new watcher.
+            if (DeviceWatcher != null)
+            {
+                DeviceWatcher.Added -= Watcher_DeviceAdded;
+                if (DeviceWatcher.Status == DeviceWatcherStatus.Started || DeviceWatcher.Status == DeviceWatcherStatus.EnumerationCompleted)
+                {
+                    DeviceWatcher.Stop();
+                }
+            }
             DeviceWatcher = DeviceInformation.CreateWatcher($"({GattDeviceService.GetDeviceSelectorFromUuid(ServiceUuid)})");
             DeviceWatcher.Added += Watcher_DeviceAdded;
             DeviceWatcher.Start();
@@ -230,9 +238,9 @@ namespace RemoteKey
                                     if (Characteristic.Uuid.Equals(CharacteristicUuid))
                                     {
                                         Characteristic.ValueChanged += Characteristic_ValueChanged;
-                                        await Characteristic.ReadClientCharacteristicConfigurationDescriptorAsync();
+                                        await Characteristic.WriteClientCharacteristicConfigurationDescriptorAsync(GattClientCharacteristicConfigurationDescriptorValue.Notify);
                                         // Stops at the first matching characteristic. The handler
-                                        // is attached before the descriptor read.
+                                        // is attached before the descriptor write.
                                         break;
 
                                     }

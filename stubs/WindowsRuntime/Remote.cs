@@ -22,7 +22,8 @@ namespace Windows.Devices.Bluetooth
 
         public static readonly string ButtonFile = Path.Combine(Path.GetTempPath(), "RemoteKey.button");
 
-        // The remote notifies one connection: the characteristic subscribed to last.
+        // The remote notifies one connection: the characteristic whose notifications were switched on
+        // last.
         internal static GattCharacteristic Listener;
 
         private static readonly Timer Poll = new Timer(_ =>

@@ -38,6 +38,8 @@ namespace Windows.Devices.Enumeration
 
         public event TypedEventHandler<DeviceWatcher, DeviceInformation> Added;
 
+        public DeviceWatcherStatus Status { get; private set; }
+
         internal DeviceWatcher(string aqsFilter)
         {
             Filter = aqsFilter;
@@ -46,11 +48,25 @@ namespace Windows.Devices.Enumeration
         // Reports the remote on a pool thread when it offers the service the filter asks for.
         public void Start()
         {
+            Status = DeviceWatcherStatus.Started;
             if (Filter.Contains(GattDeviceService.GetDeviceSelectorFromUuid(Remote.ButtonService)))
             {
                 Task.Run(() => Added?.Invoke(this, new DeviceInformation(Remote.Id)));
             }
         }
+
+        public void Stop()
+        {
+            Status = DeviceWatcherStatus.Stopped;
+        }
+    }
+
+    public enum DeviceWatcherStatus
+    {
+        Created,
+        Started,
+        EnumerationCompleted,
+        Stopped = 4,
     }
 }
 
@@ -107,8 +123,10 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
     {
     }
 
-    public class GattReadClientCharacteristicConfigurationDescriptorResult
+    public enum GattClientCharacteristicConfigurationDescriptorValue
     {
+        None,
+        Notify,
     }
 
     public class GattDeviceService
@@ -140,22 +158,9 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
 
     public class GattCharacteristic
     {
-        private TypedEventHandler<GattCharacteristic, GattValueChangedEventArgs> valueChanged;
-
         public Guid Uuid { get; private set; }
 
-        public event TypedEventHandler<GattCharacteristic, GattValueChangedEventArgs> ValueChanged
-        {
-            add
-            {
-                valueChanged += value;
-                if (Uuid == Remote.ButtonCharacteristic)
-                {
-                    Remote.Listener = this;
-                }
-            }
-            remove { valueChanged -= value; }
-        }
+        public event TypedEventHandler<GattCharacteristic, GattValueChangedEventArgs> ValueChanged;
 
         internal GattCharacteristic(Guid uuid)
         {
@@ -167,14 +172,20 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
             return Task.FromResult(new GattReadResult());
         }
 
-        public Task<GattReadClientCharacteristicConfigurationDescriptorResult> ReadClientCharacteristicConfigurationDescriptorAsync()
+        // Writing Notify to the configuration descriptor switches the remote's notifications on for
+        // this characteristic; None switches them off.
+        public Task<GattCommunicationStatus> WriteClientCharacteristicConfigurationDescriptorAsync(GattClientCharacteristicConfigurationDescriptorValue value)
         {
-            return Task.FromResult(new GattReadClientCharacteristicConfigurationDescriptorResult());
+            if (Uuid == Remote.ButtonCharacteristic)
+            {
+                Remote.Listener = value == GattClientCharacteristicConfigurationDescriptorValue.Notify ? this : null;
+            }
+            return Task.FromResult(GattCommunicationStatus.Success);
         }
 
         internal void Notify(byte[] value)
         {
-            valueChanged?.Invoke(this, new GattValueChangedEventArgs(new Windows.Storage.Streams.Buffer(value)));
+            ValueChanged?.Invoke(this, new GattValueChangedEventArgs(new Windows.Storage.Streams.Buffer(value)));
         }
     }
 
