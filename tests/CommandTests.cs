@@ -44,6 +44,17 @@ namespace Tests
         }
 
         [Fact]
+        public void OperatorCommentCommandPostsThePermLineAndTheClearCommandOnlyClears()
+        {
+            live.Program.Set("Command3", true);
+            live.Program.Comment("/運営コメ消去");
+            live.Posted("/clear");
+            live.Program.Comment("/運営コメ お知らせ");
+            live.Posted("/perm お知らせ");
+            Assert.DoesNotContain("perm消去", live.Posts());
+        }
+
+        [Fact]
         public void CommentMenuRegistersTheCommenterAsNgOnTheSite()
         {
             live.Program.SetField("SelectUserID", "7000001");

@@ -71,6 +71,12 @@ namespace Tests
             live.Program.Set("JukeboxStopRe", "曲を止めました");
             live.Program.Comment("曲を止めて");
             live.Posted("曲を止めました");
+            // A volume keyword in half-width letters matches a comment typed the same way.
+            live.Program.Set("JukeboxRequestVolume", "vol");
+            live.Program.Set("JukeboxVolumeChange", true);
+            live.Program.Set("JukeboxVolumeChangeRe", "音量を$volumeにしました");
+            live.Program.Comment("vol50");
+            live.Posted("音量を50にしました");
         }
 
         [Fact]

@@ -117,6 +117,29 @@ namespace Tests
         }
 
         [Fact]
+        public void TextOutputWritesItsListInTurnAndStartsAgainAfterAZeroSecondWait()
+        {
+            live.Program.Execute("DataSourceUserData", "INSERT INTO TextOutput (コマンド, 値) VALUES (@p0, @p1)", "テキスト", "テキスト出力の行");
+            live.Program.Execute("DataSourceUserData", "INSERT INTO TextOutput (コマンド, 値) VALUES (@p0, @p1)", "待機時間", "0");
+            live.Program.Set("TextOutputRe", "$text");
+            live.Program.Set("TextOutput", true);
+            live.Program.Run(w => { w.DataLoad(); return null; });
+            string file = (string)live.Program.Run(w => ProgramSettings["UserDataPath"]) + "TextOutput.txt";
+            try
+            {
+                Wait(() => File.Exists(file) && File.ReadAllText(file) == "テキスト出力の行", "no text output");
+                File.Delete(file);
+                Wait(() => File.Exists(file), "no text output after the wait");
+            }
+            finally
+            {
+                live.Program.Set("TextOutput", false);
+                live.Program.Execute("DataSourceUserData", "DELETE FROM TextOutput");
+                live.Program.Run(w => { w.DataLoad(); return null; });
+            }
+        }
+
+        [Fact]
         public void WikiGivesTheArticlesFirstSentenceOrTheNotFoundReply()
         {
             Directory.CreateDirectory(Path.Combine(live.Data, "wikipedia"));

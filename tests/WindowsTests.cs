@@ -743,6 +743,8 @@ namespace Tests
                     ("Enquete", typeof(Broadcast.Enquete)),
                     ("MovieQuote", typeof(Broadcast.MovieQuote)),
                 };
+                // As at a first start, no programme is in the history that the player copies.
+                Field<ToolStripComboBox>(window, "LVnum").Items.Clear();
                 foreach (var (item, form) in windows)
                 {
                     try
