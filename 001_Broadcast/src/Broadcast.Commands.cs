@@ -431,7 +431,7 @@ namespace Broadcast
 
         private void ToolStripNGWord_Click(object sender, EventArgs e)
         {
-            NGWord(SelectUserMassage);
+            NGWord(SelectUserMessage);
         }
 
         public void NGWord(string NGMessage)
@@ -496,11 +496,11 @@ namespace Broadcast
         /// Only the first "lv" number found is used, and the player is opened first if it is not
         /// yet shown.
         /// </summary>
-        public void CheckLVNo(string Massage)
+        public void CheckLVNo(string Message)
         {
             System.Text.RegularExpressions.Regex Cut = new System.Text.RegularExpressions.Regex(@"(lv[0-9]+)", System.Text.RegularExpressions.RegexOptions.None);
 
-            if (Cut.IsMatch(Massage))
+            if (Cut.IsMatch(Message))
             {
                 if (_Player == null)
                 {
@@ -508,7 +508,7 @@ namespace Broadcast
                 }
 
                 // The break means only the first match is handled.
-                foreach (System.Text.RegularExpressions.Match m in Cut.Matches(Massage))
+                foreach (System.Text.RegularExpressions.Match m in Cut.Matches(Message))
                 {
                     ChangePlayerWindow(m.Value);
                     break;
@@ -522,11 +522,11 @@ namespace Broadcast
         /// Handles only the first sm/nm ID in the message. Both branches return on the first
         /// iteration.
         /// </summary>
-        public void CheckSMNoAsync(int ChatNo, string Massage)
+        public void CheckSMNoAsync(int ChatNo, string Message)
         {
             System.Text.RegularExpressions.Regex SmMoveCut = new System.Text.RegularExpressions.Regex(@"((sm|nm)[0-9]+)", System.Text.RegularExpressions.RegexOptions.None);
 
-            foreach (System.Text.RegularExpressions.Match m in SmMoveCut.Matches(Massage))
+            foreach (System.Text.RegularExpressions.Match m in SmMoveCut.Matches(Message))
             {
                 // With the second folder selected in the open quote window, the image is fetched
                 // instead of queueing the ID.

@@ -155,7 +155,7 @@ namespace Broadcast
         {
             DestinationFlagNo = -1;
             TransmissionGPS = false;
-            LoadDistination();
+            LoadDestination();
             MakeDestinationList();
             Distance.Text = "--,---,---";
             Direction.Text = "---------";

@@ -749,8 +749,8 @@ namespace Broadcast
 
                         // プレイリスト更新
                         ListBox CalcList = new ListBox();
-                        List<string> SerchResult = new List<string>();
-                        SerchResult.Add("");
+                        List<string> SearchResult = new List<string>();
+                        SearchResult.Add("");
                         dataSet5.Tables["Music"].Rows.Clear();
 
                         int i = 0;
@@ -803,7 +803,7 @@ namespace Broadcast
 
                                 // This is added even if tag reading failed, so that list positions
                                 // stay aligned with FileList indexes.
-                                SerchResult.Add(SearchResultAdd);
+                                SearchResult.Add(SearchResultAdd);
                                 CalcList.Items.Add(i.ToString("D" + FileList.Count.ToString().Length.ToString()) + " : " + SearchResultAdd);
 
                                 System.Data.DataRow dr = dataSet5.Tables["Music"].NewRow();
@@ -821,7 +821,7 @@ namespace Broadcast
                         // paths set earlier. It keeps the blank entry at index 0.
                         SearchMusicList.Clear();
 
-                        foreach (string str in SerchResult)
+                        foreach (string str in SearchResult)
                         {
                             SearchMusicList.Add(str);
                         }

@@ -570,7 +570,7 @@ namespace Broadcast
         /// Reports whether both coordinate strings parse as decimal. The parsed value itself is
         /// discarded.
         /// </summary>
-        private bool TryPaeseDecimal()
+        private bool TryParseDecimal()
         {
             decimal val;
             bool lat = decimal.TryParse(Class.LiveParameter.Lat, out val);

@@ -84,7 +84,7 @@ namespace Broadcast
 						MessageBoxButtons.YesNo, MessageBoxIcon.Warning,
 						MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
 					{
-						WindowLocatioinReset();
+						WindowLocationReset();
 					}
 				}
 			}
@@ -174,8 +174,8 @@ namespace Broadcast
 				}));
 			}
 
-			if (WindowLocatioinResetFlag)
-				AllWindowLocatioinReset();
+			if (WindowLocationResetFlag)
+				AllWindowLocationReset();
 
 			StartTimers();
 

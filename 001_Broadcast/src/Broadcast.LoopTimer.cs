@@ -141,8 +141,8 @@ namespace Broadcast
                                 StatusSpeed.Text = "速度 " + Math.Round(gpsV, 1).ToString("0.0") + " km/h";
                                 StatusSatellite.Text = "衛星捕捉数 " + gpsC.ToString() + " 機";
                                 // The heading and its reference point are handled only when
-                                // TryPaeseDecimal succeeds.
-                                if (TryPaeseDecimal())
+                                // TryParseDecimal succeeds.
+                                if (TryParseDecimal())
                                 {
                                     bool flag = true;
                                     if (LiveParameter.StartLive)

@@ -727,7 +727,7 @@ public partial class Broadcast : Form
                             // monitoring is on. Otherwise it is forced true.
                             Class.LiveParameter.ConnectNetwork = true;
                             SpeedDownRed = false;
-                            NewtworkSpeedForeColor(Color.Cyan);
+                            NetworkSpeedForeColor(Color.Cyan);
                         }
                         else
                         {
@@ -737,11 +737,11 @@ public partial class Broadcast : Form
                             // or once SpeedDownRed is set, the color is orange.
                             if (!SpeedDownRed && Speed > 64)
                             {
-                                NewtworkSpeedForeColor(Color.Yellow);
+                                NetworkSpeedForeColor(Color.Yellow);
                             }
                             else
                             {
-                                NewtworkSpeedForeColor(Color.DarkOrange);
+                                NetworkSpeedForeColor(Color.DarkOrange);
                             }
                         }
                     }
@@ -750,7 +750,7 @@ public partial class Broadcast : Form
                         Class.LiveParameter.ConnectNetwork = true;
                         SpeedDownRed = false;
 
-                        NewtworkSpeedForeColor(Color.Cyan);
+                        NetworkSpeedForeColor(Color.Cyan);
                         SetNetworkSpeedLabel(Color.Cyan);
                     }
                 }
@@ -762,7 +762,7 @@ public partial class Broadcast : Form
                     NetworkUpDown.Text = "Download";
 
                     Class.LiveParameter.ConnectNetwork = true;
-                    NewtworkSpeedForeColor(Color.Cyan);
+                    NetworkSpeedForeColor(Color.Cyan);
                     if (!Properties.Settings.Default.NetworkMonitoring)
                     {
                         SetNetworkSpeedLabel(Color.Cyan);
@@ -845,7 +845,7 @@ public partial class Broadcast : Form
         });
     }
 
-    private void NewtworkSpeedForeColor(Color ForeColor)
+    private void NetworkSpeedForeColor(Color ForeColor)
     {
         // Invoke moves the color change onto the UI thread, because callers may run on other
         // threads.

@@ -72,7 +72,7 @@ public partial class Broadcast : Form
     /// <summary>
     /// （ユーザーインフォメーション）ユーザー情報表示パネルに表示するメッセージ
     /// </summary>
-    private string SelectUserMassage;
+    private string SelectUserMessage;
 
     /// <summary>
     /// （ユーザーインフォメーション）ユーザー情報表示パネルに表示するUserID
@@ -174,17 +174,17 @@ public partial class Broadcast : Form
 
     private void URLOpenToolStripMenuItem_Click(object sender, EventArgs e)
     {
-        if (!string.IsNullOrEmpty(SelectUserMassage))
+        if (!string.IsNullOrEmpty(SelectUserMessage))
         {
-            OpenUserInfo(SelectUserMassage, "", "URL");
+            OpenUserInfo(SelectUserMessage, "", "URL");
         }
     }
 
     private void ToolStripGoogle_Click(object sender, EventArgs e)
     {
-        if (!string.IsNullOrEmpty(SelectUserMassage))
+        if (!string.IsNullOrEmpty(SelectUserMessage))
         {
-            OpenUserInfo(_URL.GoogleSearch + SelectUserMassage, "", "検索");
+            OpenUserInfo(_URL.GoogleSearch + SelectUserMessage, "", "検索");
         }
     }
 
@@ -436,7 +436,7 @@ public partial class Broadcast : Form
         }
     }
 
-    private void WindowLocatioinReset()
+    private void WindowLocationReset()
     {
         Properties.Settings.Default.LocationLock = false;
         Properties.Settings.Default.MainLocation = new Point(0, 0);
@@ -456,11 +456,11 @@ public partial class Broadcast : Form
         }
     }
 
-    private void AllWindowLocatioinReset()
+    private void AllWindowLocationReset()
     {
         // Only the main window is moved right away; the other windows only have their saved
         // settings reset, so they use the new positions the next time they read them.
-        WindowLocatioinReset();
+        WindowLocationReset();
         Properties.Settings.Default.AnalyserLocation = new Point(0, 0);
         Properties.Settings.Default.AnalyserSize = new Size(530, 487);
         Properties.Settings.Default.CommentVewerWindowLock = false;

@@ -80,7 +80,7 @@ namespace Broadcast
                 splitContainer1.SplitterDistance = 0;
                 SplitContainer1_SplitterMoved();
 
-                WindowMwnuOff();
+                WindowMenuOff();
 
                 // The resize handlers are called by hand because setting these properties in code
                 // does not start a user resize, and the end handler also saves the size and
@@ -303,7 +303,7 @@ namespace Broadcast
                 WindowResize();
                 ChangeShortcutButton();
                 ChangeStatusView();
-                WindowMwnuOff();
+                WindowMenuOff();
                 splitContainer1.SplitterDistance = Properties.Settings.Default.SplitterDistance;
                 ResetPosition();
                 SplitContainer1_SplitterMoved();
@@ -387,7 +387,7 @@ namespace Broadcast
                 splitContainer1.SplitterDistance = 0;
                 SplitContainer1_SplitterMoved();
 
-                WindowMwnuOff();
+                WindowMenuOff();
                 Broadcast_SizeChanged(this, EventArgs.Empty);
                 Broadcast_ResizeEnd(this, EventArgs.Empty);
                 Refresh();
@@ -455,7 +455,7 @@ namespace Broadcast
                 StopPlayerWindow();
                 WindowResize();
                 ChangeStatusView();
-                WindowMwnuOff();
+                WindowMenuOff();
 
                 // Favorites are turned off when entering jukebox mode, and FavoriteView is called
                 // to update the view.
@@ -509,7 +509,7 @@ namespace Broadcast
         }
 
         //ウィンドウがオンのとき非表示にする
-        private void WindowMwnuOff()
+        private void WindowMenuOff()
         {
             OperationPanel.Visible = false;
             Jukebox.Visible = false;
@@ -899,7 +899,7 @@ namespace Broadcast
             // before the menu logic.
             SelectUserNum = SelectRow.Cells[1].Value.ToString();
             SelectUserName = GetBSPname(SelectRow.Cells[3].Value.ToString());
-            SelectUserMassage = GetBSPcomment(SelectRow.Cells[4].Value.ToString());
+            SelectUserMessage = GetBSPcomment(SelectRow.Cells[4].Value.ToString());
             SelectUserID = SelectRow.Cells[5].Value.ToString();
             string propertyColor = SelectRow.Cells[7].Value.ToString();
             //セルはかわらないけどdoubleクリックのときはイベントが1回しか起きないのを防止
@@ -1015,7 +1015,7 @@ namespace Broadcast
                     _User.pictureBox1.BackgroundImage = new Bitmap(Properties.Resources.blank);
                 }
                 UserColorChanged(UserID);
-                _User.CopyCemment(UserID, dataSet1);
+                _User.CopyComment(UserID, dataSet1);
                 dataGridView1.ClearSelection();
             }
 
@@ -1078,7 +1078,7 @@ namespace Broadcast
             {
                 // Passing true keeps the text on the clipboard after the program exits; clipboard
                 // errors are ignored.
-                Clipboard.SetDataObject(SelectUserMassage, true);
+                Clipboard.SetDataObject(SelectUserMessage, true);
             }
             catch
             { }

@@ -50,7 +50,7 @@ namespace Broadcast
         }
         #endregion
 
-        private void SendFCG(string UserName, string ChatMessage, string CahtNo, bool ChatIsOwner, bool ChatIsOperator, string ChatUserID)
+        private void SendFCG(string UserName, string ChatMessage, string ChatNo, bool ChatIsOwner, bool ChatIsOperator, string ChatUserID)
         {
             if (Properties.Settings.Default.Html5CommentGenerator)
             {
@@ -118,7 +118,7 @@ namespace Broadcast
                     xelm.Attributes.Append(ChatSID);
 
                     xelm.InnerText = ChatMessage;
-                    no.Value = CahtNo;
+                    no.Value = ChatNo;
                     time.Value = GetUnixTime(DateTime.Now);
                     handle.Value = UserName;
                     owner.Value = UserLevel;

@@ -257,7 +257,7 @@ namespace Broadcast
             this.Scrolling = true;
             this.SelectUserNum = "";
             this.SelectUserNumOld = "";
-            this.SelectUserMassage = "";
+            this.SelectUserMessage = "";
             this.SelectUserID = "";
             this.SelectUserColor = "";
             this.SelectUserName = "";
@@ -410,7 +410,7 @@ namespace Broadcast
                     }
                     if (text.Contains("/WindowReset"))
                     {
-                        this.WindowLocatioinResetFlag = true;
+                        this.WindowLocationResetFlag = true;
                     }
                     // Any argument containing "lv" is taken as a live ID. The loop stops there, so
                     // switches after it are ignored. RestartNow later skips the screen message and
@@ -580,7 +580,7 @@ namespace Broadcast
             this.splitContainer1.SplitterDistance = global::Broadcast.Properties.Settings.Default.SplitterDistance;
             this.dataGridView1.Size = new Size(791, 276);
             this.Info_Label.Location = new Point(this.Info_Label.Location.X - 25, 10);
-            if (this.WindowLocatioinResetFlag)
+            if (this.WindowLocationResetFlag)
             {
                 this.ToolStripCommendMode_Click(this, EventArgs.Empty);
             }

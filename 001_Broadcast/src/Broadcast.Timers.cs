@@ -1236,7 +1236,7 @@ namespace Broadcast
             // The no-broadcast zones are saved before the lists are reloaded, so the reload picks
             // up the changes.
             Database.MoveNonTransmissionZone();
-            LoadDistination();
+            LoadDestination();
             LoadDestinationList();
         }
 

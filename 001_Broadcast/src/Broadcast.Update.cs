@@ -609,7 +609,7 @@ namespace Broadcast
             catch { }
         }
 
-        public void LoadDistination()
+        public void LoadDestination()
         {
             TransmissionGPS = true;
             try

@@ -129,7 +129,7 @@ namespace Broadcast
         /// </summary>
         private readonly bool RestartNow;
 
-        private readonly bool WindowLocatioinResetFlag;
+        private readonly bool WindowLocationResetFlag;
 
         //投稿したコメントの表示色
         private string PostGeneralColor;

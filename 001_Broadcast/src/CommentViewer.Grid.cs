@@ -156,7 +156,7 @@ namespace Broadcast
         /// <summary>
         /// Saves the widths with the slots ColumnSetting reads: column 2 in ColumnWidth_7.
         /// </summary>
-        private void ColumnWhdth()
+        private void ColumnWidth()
         {
             try
             {
@@ -187,7 +187,7 @@ namespace Broadcast
             SelectRow = dataGridView2.Rows[e.RowIndex];
             SelectUserNum = SelectRow.Cells[1].Value.ToString();
             SelectUserName = _Broadcast1.GetBSPname(SelectRow.Cells[3].Value.ToString());
-            SelectUserMassage = _Broadcast1.GetBSPcomment(SelectRow.Cells[4].Value.ToString());
+            SelectUserMessage = _Broadcast1.GetBSPcomment(SelectRow.Cells[4].Value.ToString());
             SelectUserID = SelectRow.Cells[5].Value.ToString();
             string propertyColor = SelectRow.Cells[7].Value.ToString();
             // A second click on the same comment closes the menu instead of opening it again.
@@ -359,7 +359,7 @@ namespace Broadcast
         {
             try
             {
-                Clipboard.SetDataObject(SelectUserMassage, true);
+                Clipboard.SetDataObject(SelectUserMessage, true);
             }
             catch
             {
@@ -379,17 +379,17 @@ namespace Broadcast
 
         private void URLOpenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(SelectUserMassage))
+            if (!string.IsNullOrEmpty(SelectUserMessage))
             {
-                _Broadcast1.OpenUserInfo(SelectUserMassage, "", "URL");
+                _Broadcast1.OpenUserInfo(SelectUserMessage, "", "URL");
             }
         }
 
         private void ToolStripGoogle_Click(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(SelectUserMassage))
+            if (!string.IsNullOrEmpty(SelectUserMessage))
             {
-                _Broadcast1.OpenUserInfo(_URL.GoogleSearch + SelectUserMassage, "", "検索");
+                _Broadcast1.OpenUserInfo(_URL.GoogleSearch + SelectUserMessage, "", "検索");
             }
         }
 
@@ -400,7 +400,7 @@ namespace Broadcast
 
         private void ToolStripNGWord_Click(object sender, EventArgs e)
         {
-            _Broadcast1.NGWord(SelectUserMassage);
+            _Broadcast1.NGWord(SelectUserMessage);
         }
 
         private void ToolStripAddNG_Click(object sender, EventArgs e)

@@ -138,7 +138,7 @@ namespace Broadcast
                 {
                     if (MessageBox.Show("ウィンドウ位置をリセットしますか？", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
                     {
-                        WindowLocatioinReset();
+                        WindowLocationReset();
                     }
                 }
             }
@@ -169,7 +169,7 @@ namespace Broadcast
             base.WndProc(ref m);
         }
 
-        private void WindowLocatioinReset()
+        private void WindowLocationReset()
         {
             // The lock is cleared first so the window can move. The result is 800x480 at the
             // origin, in the normal state.

@@ -31,7 +31,7 @@ namespace Broadcast
         string SelectUserNum = "";
         string SelectUserNumOld = "";
 
-        string SelectUserMassage = "";
+        string SelectUserMessage = "";
         string SelectUserID = "";
         string SelectUserColor = "";
         string SelectUserName = "";
@@ -402,7 +402,7 @@ namespace Broadcast
 
             // The copy is queued and runs after Load returns, so the status text set just above
             // stays visible until the copy finishes and clears it.
-            CopyCemment();       
+            CopyComment();       
 
             Taskmenu();
         }
@@ -412,7 +412,7 @@ namespace Broadcast
         /// through Invoke, so the row imports and grid updates all happen on the UI thread and
         /// block it while they run.
         /// </summary>
-        public void  CopyCemment()
+        public void  CopyComment()
         {
             Task.Run(() =>
             {
@@ -565,7 +565,7 @@ namespace Broadcast
             global::Broadcast.Properties.Settings.Default.CommentViewerLocation = this.Location;
 
             ColumnDisplayIndexChanged();
-            ColumnWhdth();
+            ColumnWidth();
         }
 
         private void CommentViewerReset_Click(object sender, EventArgs e)

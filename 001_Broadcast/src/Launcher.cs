@@ -347,7 +347,7 @@ namespace Broadcast
                 {
                     if (MessageBox.Show("ウィンドウ位置をリセットしますか？", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
                     {
-                        WindowLocatioinReset();
+                        WindowLocationReset();
                     }
                 }
             }
@@ -357,7 +357,7 @@ namespace Broadcast
             base.WndProc(ref m);
         }
 
-        private void WindowLocatioinReset()
+        private void WindowLocationReset()
         {
             Properties.Settings.Default.LauncherLocation = new Point(0, 0);
             Properties.Settings.Default.LauncherSize = new Size(800, 340);

@@ -119,7 +119,7 @@ namespace Broadcast
                     case 0x01:
                         if (MessageBox.Show("ウィンドウ位置をリセットしますか？", "警告", MessageBoxButtons.YesNo,
                                 MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1,
-                                MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes) WindowLocatioinReset();
+                                MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes) WindowLocationReset();
 
                         break;
                 }
@@ -128,7 +128,7 @@ namespace Broadcast
             base.WndProc(ref m);
         }
 
-        private void WindowLocatioinReset()
+        private void WindowLocationReset()
         {
             Properties.Settings.Default.LiveConsoleLocation = new System.Drawing.Point(0, 0);
             // Location is bound to this setting, so the window and the stored value stay in step.

@@ -403,7 +403,7 @@ namespace Broadcast
                     // window. Only Yes performs the reset; No leaves everything unchanged.
                     if (MessageBox.Show("ウィンドウ位置をリセットしますか？", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
                     {
-                        WindowLocatioinReset();
+                        WindowLocationReset();
                     }
                 }
             }
@@ -464,7 +464,7 @@ namespace Broadcast
         /// <summary>
         /// ウィンドウ位置をリセット
         /// </summary>
-        private void WindowLocatioinReset()
+        private void WindowLocationReset()
         {
 
             // Unlock first so that the WndProc lock branch no longer blocks moving and sizing;

@@ -2989,7 +2989,7 @@ namespace Broadcast
                     // confirms.
                     if (MessageBox.Show("ウィンドウ位置をリセットしますか？", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
                     {
-                        WindowLocatioinReset();
+                        WindowLocationReset();
                     }
                 }
             }
@@ -3003,7 +3003,7 @@ namespace Broadcast
         /// the primary screen. The setting is written before the form is moved, so the form's
         /// Location binding and the setting agree on the new point.
         /// </summary>
-        private void WindowLocatioinReset()
+        private void WindowLocationReset()
         {
             Properties.Settings.Default.LocationWindowLock = false;
             Properties.Settings.Default.LocationDisplayDesignerLocation = new Point(0, 0);

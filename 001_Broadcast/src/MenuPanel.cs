@@ -1000,7 +1000,7 @@ namespace Broadcast {
                 // call below.
                 if (wid == MENU_ID_01) {                   //メニュー項目1
                     if (MessageBox.Show("ウィンドウ位置をリセットしますか？", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == System.Windows.Forms.DialogResult.Yes)
-                        WindowLocatioinReset();
+                        WindowLocationReset();
                 }
             }
 
@@ -1041,7 +1041,7 @@ namespace Broadcast {
             base.WndProc(ref m);
         }
 
-        private void WindowLocatioinReset() {
+        private void WindowLocationReset() {
             // The lock is cleared first so the reset panel can be moved again and the lock branch
             // in WndProc no longer applies.
             Properties.Settings.Default.MenuPanelWindowLock = false;

@@ -1414,7 +1414,7 @@ namespace Broadcast
                     // The default button is Yes here, unlike the skin resets.
                     if (MessageBox.Show("ウィンドウ位置をリセットしますか？", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
                     {
-                        WindowLocatioinReset();
+                        WindowLocationReset();
                     }
                 }
             }
@@ -1427,7 +1427,7 @@ namespace Broadcast
         /// <summary>
         /// ウィンドウ位置をリセットさせます
         /// </summary>
-        private void WindowLocatioinReset()
+        private void WindowLocationReset()
         {
             // The form's Location is data-bound to this setting with OnPropertyChanged, so the
             // setting and the window stay in step. (0, 0) is the top-left corner of the primary

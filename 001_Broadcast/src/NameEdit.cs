@@ -357,7 +357,7 @@ namespace Broadcast
                 {
                     if (MessageBox.Show("ウィンドウ位置をリセットしますか？", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
                     {
-                        WindowLocatioinReset();
+                        WindowLocationReset();
                     }
                 }
             }
@@ -369,7 +369,7 @@ namespace Broadcast
         /// <summary>
         /// ウィンドウ位置とサイズのリセット
         /// </summary>
-        private void WindowLocatioinReset()
+        private void WindowLocationReset()
         {
             // Location is data-bound to NameEditLocation, while Size is not, so both settings are
             // written first and then applied to the form.

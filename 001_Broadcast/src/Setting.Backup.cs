@@ -385,7 +385,7 @@ namespace Broadcast
 						if (MessageBox.Show("ウィンドウ位置をリセットしますか？", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Warning,
 						MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
 						{
-							WindowLocatioinReset();
+							WindowLocationReset();
 						}
 						break;
 				}
@@ -395,7 +395,7 @@ namespace Broadcast
 			base.WndProc(ref m);
 		}
 
-		private void WindowLocatioinReset()
+		private void WindowLocationReset()
 		{
 			// ウィンドウ位置をリセット
 			Properties.Settings.Default.SettingBounds = new Rectangle(new Point(0, 0), new Size(614, 465));

@@ -7,7 +7,7 @@ namespace Broadcast
     /// <summary>
     /// ユーザー: one viewer's icon, ID, name (コテハン) and colour, with the comments they wrote in
     /// this session. The main window fills the controls after Show and hands over its comment
-    /// table through CopyCemment.
+    /// table through CopyComment.
     /// </summary>
     public partial class User : Form
     {
@@ -39,7 +39,7 @@ namespace Broadcast
         /// <summary>
         /// Lists the rows of the main window's comment table (Table1) whose ID is userID.
         /// </summary>
-        public void CopyCemment(string userID, DataSet dataSet1)
+        public void CopyComment(string userID, DataSet dataSet1)
         {
             CommentTable.Rows.Clear();
             foreach (DataRow row in dataSet1.Tables["Table1"].Rows)

@@ -270,14 +270,14 @@ namespace Broadcast
             // added. base.WndProc still runs for every message, including this one.
             if (m.Msg == 274 && (m.WParam.ToInt32() & 65535) == 1 && MessageBox.Show("ウィンドウ位置をリセットしますか？", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
             {
-                WindowLocatioinReset();
+                WindowLocationReset();
             }
 
             base.WndProc(ref m);
         }
 
         // Token: 0x060000B1 RID: 177 RVA: 0x0000BFCC File Offset: 0x0000A1CC
-        private void WindowLocatioinReset()
+        private void WindowLocationReset()
         {
             // Defaults are 800x481 at the screen origin. They are written to settings first, then
             // applied to the window.

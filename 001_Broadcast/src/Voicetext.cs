@@ -631,14 +631,14 @@ namespace Broadcast
                         MessageBoxDefaultButton.Button1,
                         MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
                     {
-                        WindowLocatioinReset();
+                        WindowLocationReset();
                     }
                 }
             }
             base.WndProc(ref m);
         }
 
-        private void WindowLocatioinReset()
+        private void WindowLocationReset()
         {
             //ウィンドウ位置
             Properties.Settings.Default.VoicetextBounds = new Rectangle(new Point(0, 0), new Size(320, 184));

@@ -308,7 +308,7 @@ namespace Broadcast {
                 // which start at 0xF000.
                 if ((m.WParam.ToInt32() & 0xFFFF) == (int)MENU_ID_01) {//クリック時
                     if (MessageBox.Show("ウィンドウ位置をリセットしますか？", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes) {
-                        WindowLocatioinReset();
+                        WindowLocationReset();
                     }
                 }
             }
@@ -317,7 +317,7 @@ namespace Broadcast {
         }
 
         //枠取り位置リセット
-        private void WindowLocatioinReset() {
+        private void WindowLocationReset() {
             // Resets to the origin at 1120×721. The normal state is set before Bounds so the
             // rectangle applies to a non-maximized window.
             Properties.Settings.Default.WakutoriLocation = new System.Drawing.Point(0, 0);

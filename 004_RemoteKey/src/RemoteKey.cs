@@ -22,12 +22,12 @@ namespace RemoteKey
     {
         /// <summary>
         /// ServiceUuid and CharacteristicUuid locate the characteristic that sends button bytes.
-        /// The Battely pair is read only by HoldServiceAsync.
+        /// The Battery pair is read only by HoldServiceAsync.
         /// </summary>
         private Guid ServiceUuid = new Guid("5405db60-38ba-11e4-8928-0002a5d5c51b");
         private Guid CharacteristicUuid = new Guid("959ca0e0-38ba-11e4-bca3-0002a5d5c51b");
-        private Guid BattelyService = new Guid("0000180F-0000-1000-8000-00805f9b34fb");
-        private Guid BattelyCharacteristicUuid = new Guid("00002A1B-0000-1000-8000-00805f9b34fb");
+        private Guid BatteryService = new Guid("0000180F-0000-1000-8000-00805f9b34fb");
+        private Guid BatteryCharacteristicUuid = new Guid("00002A1B-0000-1000-8000-00805f9b34fb");
         private DeviceWatcher DeviceWatcher { get; set; }
         private DeviceInformation _DeviceInformation;
         private BackgroundWorker _RestartTimer = new BackgroundWorker();
@@ -114,7 +114,7 @@ namespace RemoteKey
             }
         }
         /// <summary>
-        /// Reads the BattelyCharacteristicUuid value and discards it; the read itself is the
+        /// Reads the BatteryCharacteristicUuid value and discards it; the read itself is the
         /// traffic that keeps the link awake. Any failure, including an unreachable device, is
         /// swallowed.
         /// </summary>
@@ -129,14 +129,14 @@ namespace RemoteKey
 
                     foreach (var GattService in Services.Services)
                     {
-                        if (GattService.Uuid.Equals(BattelyService))
+                        if (GattService.Uuid.Equals(BatteryService))
                         {
                             var Characteristics = await GattService.GetCharacteristicsAsync();
                             if (Characteristics.Status == GattCommunicationStatus.Success)
                             {
                                 foreach (var Characteristic in Characteristics.Characteristics)
                                 {
-                                    if (Characteristic.Uuid.Equals(BattelyCharacteristicUuid))
+                                    if (Characteristic.Uuid.Equals(BatteryCharacteristicUuid))
                                     {
                                         await Characteristic.ReadValueAsync();
                                     }
@@ -581,7 +581,7 @@ namespace RemoteKey
                                            MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly)
                                     == DialogResult.Yes)
                                 {
-                                    WindowLocatioinReset();
+                                    WindowLocationReset();
 
                                 }
                             }
@@ -600,7 +600,7 @@ namespace RemoteKey
         /// equal. Nothing is saved until FormClosing. 368 x 165 is the outer size, with the width
         /// matching MinimumSize.
         /// </summary>
-        private void WindowLocatioinReset()
+        private void WindowLocationReset()
         {
             Properties.Settings.Default.Location = new Point(0, 0);
             Properties.Settings.Default.Size = new Size(368, 165);

@@ -1189,7 +1189,7 @@ namespace CameraProperty
         {
             if (m.Msg == 274 && (m.WParam.ToInt32() & 0xFFFF) == 1 && MessageBox.Show("ウィンドウ位置をリセットしますか？", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
             {
-                WindowLocatioinReset();
+                WindowLocationReset();
             }
 
             // Always passed on, so other system commands still work.
@@ -1199,7 +1199,7 @@ namespace CameraProperty
         /// <summary>
         /// Location is data-bound to this setting, so both are set to the screen origin.
         /// </summary>
-        private void WindowLocatioinReset()
+        private void WindowLocationReset()
         {
             Settings.Default.CameraPropertyLocation = new Point(0, 0);
             Location = Settings.Default.CameraPropertyLocation;
