@@ -151,7 +151,7 @@ namespace Broadcast
         /// Clears the active destination state and rebuilds the list before a slot's saved values
         /// are applied. Running it afterwards would wipe those values.
         /// </summary>
-        private void Des_Reset()
+        private void ResetActiveDestination()
         {
             DestinationFlagNo = -1;
             TransmissionGPS = false;
@@ -170,7 +170,7 @@ namespace Broadcast
             if (Des1.Checked)
             {
                 Settings.Default.DesLastCheck = 0;
-                Des_Reset();
+                ResetActiveDestination();
                 // A saved name is restored only while it still exists in the rebuilt list.
                 // Otherwise the slot is reset to the placeholder values the UI shows.
                 if (DestinationListBox.Items.Contains(Settings.Default.Des1Name) && !string.IsNullOrEmpty(Settings.Default.Des1Name))
@@ -189,7 +189,7 @@ namespace Broadcast
                     Settings.Default.Des1Red = "0";
                     Settings.Default.Des1Remarks = "";
                     toolTip1.SetToolTip(Des1, "");
-                    DesReset();
+                    ClearDestinationInputs();
                 }
                 // Mirrors the choice onto the separate destination window when it is open.
                 if (_Destination != null)
@@ -203,7 +203,7 @@ namespace Broadcast
             if (Des2.Checked)
             {
                 Settings.Default.DesLastCheck = 1;
-                Des_Reset();
+                ResetActiveDestination();
                 if (DestinationListBox.Items.Contains(Settings.Default.Des2Name) && !string.IsNullOrEmpty(Settings.Default.Des2Name))
                 {
                     DestinationListBox.Text = Settings.Default.Des2Name;
@@ -220,7 +220,7 @@ namespace Broadcast
                     Settings.Default.Des2Red = "0";
                     Settings.Default.Des2Remarks = "";
                     toolTip1.SetToolTip(Des2, "");
-                    DesReset();
+                    ClearDestinationInputs();
                 }
                 if (_Destination != null)
                 {
@@ -233,7 +233,7 @@ namespace Broadcast
             if (Des3.Checked)
             {
                 Settings.Default.DesLastCheck = 2;
-                Des_Reset();
+                ResetActiveDestination();
                 if (DestinationListBox.Items.Contains(Settings.Default.Des3Name) && !string.IsNullOrEmpty(Settings.Default.Des3Name))
                 {
                     DestinationListBox.Text = Settings.Default.Des3Name;
@@ -250,7 +250,7 @@ namespace Broadcast
                     Settings.Default.Des3Red = "0";
                     Settings.Default.Des3Remarks = "";
                     toolTip1.SetToolTip(Des3, "");
-                    DesReset();
+                    ClearDestinationInputs();
                 }
                 if (_Destination != null)
                 {
@@ -263,7 +263,7 @@ namespace Broadcast
             if (Des4.Checked)
             {
                 Settings.Default.DesLastCheck = 3;
-                Des_Reset();
+                ResetActiveDestination();
                 if (DestinationListBox.Items.Contains(Settings.Default.Des4Name) && !string.IsNullOrEmpty(Settings.Default.Des4Name))
                 {
                     DestinationListBox.Text = Settings.Default.Des4Name;
@@ -280,7 +280,7 @@ namespace Broadcast
                     Settings.Default.Des4Red = "0";
                     Settings.Default.Des4Remarks = "";
                     toolTip1.SetToolTip(Des4, "");
-                    DesReset();
+                    ClearDestinationInputs();
                 }
                 if (_Destination != null)
                 {
@@ -293,7 +293,7 @@ namespace Broadcast
             if (Des5.Checked)
             {
                 Settings.Default.DesLastCheck = 4;
-                Des_Reset();
+                ResetActiveDestination();
                 if (DestinationListBox.Items.Contains(Settings.Default.Des5Name) && !string.IsNullOrEmpty(Settings.Default.Des5Name))
                 {
                     DestinationListBox.Text = Settings.Default.Des5Name;
@@ -310,7 +310,7 @@ namespace Broadcast
                     Settings.Default.Des5Red = "0";
                     Settings.Default.Des5Remarks = "";
                     toolTip1.SetToolTip(Des5, "");
-                    DesReset();
+                    ClearDestinationInputs();
                 }
                 if (_Destination != null)
                 {
@@ -323,7 +323,7 @@ namespace Broadcast
             if (Des6.Checked)
             {
                 Settings.Default.DesLastCheck = 5;
-                Des_Reset();
+                ResetActiveDestination();
                 if (DestinationListBox.Items.Contains(Settings.Default.Des6Name) && !string.IsNullOrEmpty(Settings.Default.Des6Name))
                 {
                     DestinationListBox.Text = Settings.Default.Des6Name;
@@ -340,7 +340,7 @@ namespace Broadcast
                     Settings.Default.Des6Red = "0";
                     Settings.Default.Des6Remarks = "";
                     toolTip1.SetToolTip(Des6, "");
-                    DesReset();
+                    ClearDestinationInputs();
                 }
                 if (_Destination != null)
                 {
@@ -352,7 +352,7 @@ namespace Broadcast
         /// <summary>
         /// Shows the placeholder coordinates and clears the selection with index -1.
         /// </summary>
-        private void DesReset()
+        private void ClearDestinationInputs()
         {
             DesLat.Text = "--.-------";
             DesLon.Text = "---.------";

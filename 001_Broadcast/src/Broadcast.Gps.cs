@@ -277,11 +277,11 @@ namespace Broadcast
                             // no network or during TransmissionGPS.
                             if (!(TransmissionGPS) & Class.LiveParameter.ConnectNetwork | bViewing)                            
                             {
-                                using (var aa = new NetworkAccess4())
+                                using (var addressAccess = new NetworkAccess4())
                                 {
 
                                     var url = string.Format(_URL.AddName, Properties.Settings.Default.GeocodingHostName, Class.LiveParameter.Lat, Class.LiveParameter.Lon);
-                                    var Address = aa.GetAddressPage(url);
+                                    var Address = addressAccess.GetAddressPage(url);
                                     // An empty <pname> means the response has no usable address,
                                     // and every displayed value then stays as before.
                                     if (!string.IsNullOrEmpty(Regex.Match(Address, @"<pname>(.*?)</pname>").Groups[1].Value))
@@ -426,15 +426,15 @@ namespace Broadcast
         {
             string LD = "";
 
-            using (var bb = new NetworkAccess4())
+            using (var addressAccess = new NetworkAccess4())
             {
                 if (!string.IsNullOrEmpty(Properties.Settings.Default.YahooAPI))
                 {
-                    LD = bb.GetAddressPage(string.Format(_URL.PlaceInfo, Lat, Lon, Properties.Settings.Default.YahooAPI));
+                    LD = addressAccess.GetAddressPage(string.Format(_URL.PlaceInfo, Lat, Lon, Properties.Settings.Default.YahooAPI));
 
                     if (LD.Contains("<Error>"))
                     {
-                        LD = bb.GetAddressPage(string.Format(_URL.AddName, _URL.Geocoding, Lat, Lon));
+                        LD = addressAccess.GetAddressPage(string.Format(_URL.AddName, _URL.Geocoding, Lat, Lon));
                     }
 
                     Roadname = Regex.Match(LD, @"<Roadname>(.*?)</Roadname>").Groups[1].Value;
@@ -442,7 +442,7 @@ namespace Broadcast
                 else
                 if ((Properties.Settings.Default.GeocodingHostName.StartsWith(_URL.Geocoding)))
                 {
-                    var url = bb.GetAddressPage(string.Format(_URL.AddName, _URL.Geocoding, Lat, Lon));
+                    var url = addressAccess.GetAddressPage(string.Format(_URL.AddName, _URL.Geocoding, Lat, Lon));
                     Roadname = Regex.Match(url, @"<Roadname>(.*?)</Roadname>").Groups[1].Value;
                 }
             }
@@ -476,9 +476,9 @@ namespace Broadcast
                     }
 
                     // Runs of full-width digits, letters, colon, hyphen and ideographic space are
-                    // passed through MyReplacer.
+                    // passed through ToNarrow.
                     Regex regex = new Regex("[０-９Ａ-Ｚａ-ｚ：－\u3000]+");
-                    Roadname = regex.Replace(Roadname, MyReplacer);
+                    Roadname = regex.Replace(Roadname, ToNarrow);
                 }
                 else
                 {

@@ -852,7 +852,7 @@ namespace Broadcast
                 // resets it, even after an error.
                 if (!NonConvert)
                 {
-                    Comment = AutoRespons(Comment);
+                    Comment = AutoResponseAnswer(Comment);
                 }
                 #endregion
             }

@@ -21,7 +21,7 @@ namespace Broadcast
         #region 自動応答
 
         // The words of the コマンド column that make a row answer only under a condition; a row
-        // with another word is a command the caster types, which AutoRespons expands.
+        // with another word is a command the caster types, which AutoResponseAnswer expands.
         private static readonly string[] AutoResponseModes = { "first", "pure", "once", "only" };
 
         // The programme the once/only records belong to, and those records: search texts
@@ -113,7 +113,7 @@ namespace Broadcast
         /// A text the caster posts that is a row's command (not one of the condition words)
         /// becomes that row's answer.
         /// </summary>
-        public string AutoRespons(string comment)
+        public string AutoResponseAnswer(string comment)
         {
             if (!Settings.Default.AutoResponse)
             {

@@ -719,7 +719,7 @@ namespace Broadcast
                                         // ideographic spaces are narrowed to half-width, so the
                                         // display uses one width.
                                         Regex myRegex = new Regex("[０-９Ａ-Ｚａ-ｚ：－\u3000]+");
-                                        string result2 = myRegex.Replace(display, new MatchEvaluator(MyReplacer));
+                                        string result2 = myRegex.Replace(display, ToNarrow);
                                         SendLocationDisplay(result2);
                                     }
                                 }
@@ -745,7 +745,7 @@ namespace Broadcast
                 }
             }
         }
-        private static string MyReplacer(Match m)
+        private static string ToNarrow(Match m)
         {
             return Strings.StrConv(m.Value, VbStrConv.Narrow, 0);
         }

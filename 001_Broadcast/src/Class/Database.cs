@@ -28,7 +28,7 @@ namespace Broadcast.Class
 
         #region Helpers
 
-        private static string Q(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
+        private static string QuoteIdentifier(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
 
         private static SQLiteConnection Open(string dataSource)
         {
@@ -93,7 +93,7 @@ namespace Broadcast.Class
         /// <summary>Reads a whole table into the data set's table of the given name, matching the columns by name.</summary>
         private static void Fill(DataSet dataSet, string dataSource, string table, string dataSetTable)
         {
-            using (var adapter = new SQLiteDataAdapter("SELECT * FROM " + Q(table), dataSource))
+            using (var adapter = new SQLiteDataAdapter("SELECT * FROM " + QuoteIdentifier(table), dataSource))
             {
                 adapter.Fill(dataSet, dataSetTable);
             }
@@ -110,7 +110,7 @@ namespace Broadcast.Class
             using (var transaction = connection.BeginTransaction())
             {
                 var targetColumns = new List<string>();
-                using (var command = new SQLiteCommand("PRAGMA table_info(" + Q(table) + ")", connection))
+                using (var command = new SQLiteCommand("PRAGMA table_info(" + QuoteIdentifier(table) + ")", connection))
                 using (var reader = command.ExecuteReader())
                 {
                     while (reader.Read())
@@ -119,7 +119,7 @@ namespace Broadcast.Class
                     }
                 }
                 var columns = dataTable.Columns.Cast<DataColumn>().Where(c => targetColumns.Contains(c.ColumnName)).ToList();
-                string sql = "INSERT INTO " + Q(table) + " (" + string.Join(", ", columns.Select(c => Q(c.ColumnName))) + ") VALUES (" +
+                string sql = "INSERT INTO " + QuoteIdentifier(table) + " (" + string.Join(", ", columns.Select(c => QuoteIdentifier(c.ColumnName))) + ") VALUES (" +
                     string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")";
                 foreach (DataRow row in dataTable.Rows)
                 {
@@ -135,7 +135,7 @@ namespace Broadcast.Class
 
         private static void MakeUserTable(SQLiteConnection connection, string community)
         {
-            Execute(connection, "CREATE TABLE IF NOT EXISTS " + Q(community) + " " + UserStructure);
+            Execute(connection, "CREATE TABLE IF NOT EXISTS " + QuoteIdentifier(community) + " " + UserStructure);
         }
 
         private static string[] UserRow(string uid, string community)
@@ -144,7 +144,7 @@ namespace Broadcast.Class
             {
                 MakeUserTable(connection, community);
             }
-            return Row(UserId, "SELECT NG, Name, Color, Date, Icon FROM " + Q(community) + " WHERE ID = @p0", uid);
+            return Row(UserId, "SELECT NG, Name, Color, Date, Icon FROM " + QuoteIdentifier(community) + " WHERE ID = @p0", uid);
         }
 
         #endregion
@@ -154,7 +154,7 @@ namespace Broadcast.Class
         /// <summary>Creates the table with the given column list unless it is there.</summary>
         public static void MakeTable(string dataSource, string table, string structure)
         {
-            Execute(dataSource, "CREATE TABLE IF NOT EXISTS " + Q(table) + " " + structure);
+            Execute(dataSource, "CREATE TABLE IF NOT EXISTS " + QuoteIdentifier(table) + " " + structure);
         }
 
         /// <summary>
@@ -177,15 +177,15 @@ namespace Broadcast.Class
         {
             using (var connection = Open(dataSource))
             {
-                Execute(connection, "DROP TABLE IF EXISTS " + Q(table));
-                Execute(connection, "CREATE TABLE " + Q(table) + " " + structure);
+                Execute(connection, "DROP TABLE IF EXISTS " + QuoteIdentifier(table));
+                Execute(connection, "CREATE TABLE " + QuoteIdentifier(table) + " " + structure);
             }
         }
 
         /// <summary>Drops the table if it is there; a name already in quotes is used as it is.</summary>
         public static void DeleteTable(string dataSource, string table)
         {
-            Execute(dataSource, "DROP TABLE IF EXISTS " + (table.StartsWith("'") ? table : Q(table)));
+            Execute(dataSource, "DROP TABLE IF EXISTS " + (table.StartsWith("'") ? table : QuoteIdentifier(table)));
         }
 
         /// <summary>The value stored under key in table Settings, or "" when there is none.</summary>
@@ -236,7 +236,7 @@ namespace Broadcast.Class
             using (var connection = Open(UserId))
             {
                 MakeUserTable(connection, community);
-                string table = Q(community);
+                string table = QuoteIdentifier(community);
                 if (Execute(connection, "UPDATE " + table + " SET Date = @p1, Name = CASE WHEN @p2 = '' THEN Name ELSE @p2 END, Icon = CASE WHEN @p3 = '' THEN Icon ELSE @p3 END WHERE ID = @p0",
                     uid, now, chatName ?? "", icon ?? "") == 0)
                 {
@@ -250,7 +250,7 @@ namespace Broadcast.Class
             using (var connection = Open(UserId))
             {
                 MakeUserTable(connection, community);
-                Execute(connection, "DELETE FROM " + Q(community) + " WHERE ID = @p0", uid);
+                Execute(connection, "DELETE FROM " + QuoteIdentifier(community) + " WHERE ID = @p0", uid);
             }
         }
 
@@ -261,7 +261,7 @@ namespace Broadcast.Class
             {
                 User_Add(uid, chatName, "", community);
             }
-            Execute(UserId, "UPDATE " + Q(community) + " SET Name = @p1 WHERE ID = @p0", uid, chatName);
+            Execute(UserId, "UPDATE " + QuoteIdentifier(community) + " SET Name = @p1 WHERE ID = @p0", uid, chatName);
         }
 
         public static void User_Color(string uid, string color, string community)
@@ -270,7 +270,7 @@ namespace Broadcast.Class
             {
                 User_Add(uid, "", "", community);
             }
-            Execute(UserId, "UPDATE " + Q(community) + " SET Color = @p1 WHERE ID = @p0", uid, color);
+            Execute(UserId, "UPDATE " + QuoteIdentifier(community) + " SET Color = @p1 WHERE ID = @p0", uid, color);
         }
 
         public static void User_NG(string uid, bool ng, string community)
@@ -279,7 +279,7 @@ namespace Broadcast.Class
             {
                 User_Add(uid, "", "", community);
             }
-            Execute(UserId, "UPDATE " + Q(community) + " SET NG = @p1 WHERE ID = @p0", uid, ng.ToString());
+            Execute(UserId, "UPDATE " + QuoteIdentifier(community) + " SET NG = @p1 WHERE ID = @p0", uid, ng.ToString());
         }
 
         /// <summary>The stored colour of the user, or color left as it is when there is none.</summary>
@@ -310,7 +310,7 @@ namespace Broadcast.Class
             {
                 MakeUserTable(connection, community);
             }
-            foreach (string[] row in Rows(UserId, "SELECT NG, ID, Name, Color, Date FROM " + Q(community)))
+            foreach (string[] row in Rows(UserId, "SELECT NG, ID, Name, Color, Date FROM " + QuoteIdentifier(community)))
             {
                 dataGridView.Rows.Add(new object[] { row[0] == "True", "", row[1], row[2], row[3], row[4] });
             }
@@ -324,7 +324,7 @@ namespace Broadcast.Class
             {
                 MakeUserTable(connection, community);
                 var icons = new Dictionary<string, string>();
-                using (var command = new SQLiteCommand("SELECT ID, Icon FROM " + Q(community), connection))
+                using (var command = new SQLiteCommand("SELECT ID, Icon FROM " + QuoteIdentifier(community), connection))
                 using (var reader = command.ExecuteReader())
                 {
                     while (reader.Read())
@@ -332,7 +332,7 @@ namespace Broadcast.Class
                         icons[reader[0].ToString()] = reader[1].ToString();
                     }
                 }
-                Execute(connection, "DELETE FROM " + Q(community));
+                Execute(connection, "DELETE FROM " + QuoteIdentifier(community));
                 foreach (DataGridViewRow row in dataGridView.Rows)
                 {
                     if (row.IsNewRow)
@@ -341,7 +341,7 @@ namespace Broadcast.Class
                     }
                     string id = row.Cells[2].Value?.ToString() ?? "";
                     icons.TryGetValue(id, out string icon);
-                    Execute(connection, "INSERT INTO " + Q(community) + " (NG, ID, Name, Color, Date, Icon) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
+                    Execute(connection, "INSERT INTO " + QuoteIdentifier(community) + " (NG, ID, Name, Color, Date, Icon) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
                         (Convert.ToBoolean(row.Cells[0].Value ?? false)).ToString(), id, row.Cells[3].Value?.ToString() ?? "",
                         row.Cells[4].Value?.ToString() ?? "", row.Cells[5].Value?.ToString() ?? "", icon ?? "");
                 }
@@ -644,7 +644,7 @@ namespace Broadcast.Class
         {
             string source = Settings.Default.DataSourceDestination;
             nonTransmissionZone.AddRange(Rows(source, "SELECT * FROM NonTransmissionZone"));
-            destinationList.AddRange(Rows(source, "SELECT * FROM " + Q(table)));
+            destinationList.AddRange(Rows(source, "SELECT * FROM " + QuoteIdentifier(table)));
         }
 
         /// <summary>
@@ -670,7 +670,7 @@ namespace Broadcast.Class
         /// <summary>True when the nickname is in the table (UserLocation = NG, UserLocationAlways = always watched).</summary>
         public static bool UserLocation(string nickname, string table)
         {
-            return Row(UserData, "SELECT 1 FROM " + Q(table) + " WHERE Name = @p0", nickname) != null;
+            return Row(UserData, "SELECT 1 FROM " + QuoteIdentifier(table) + " WHERE Name = @p0", nickname) != null;
         }
 
         /// <summary>
