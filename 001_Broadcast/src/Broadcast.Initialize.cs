@@ -78,7 +78,7 @@ namespace Broadcast
 		{
 			if (WM_SYSCOMMAND == m.Msg)
 			{
-				if ((m.WParam.ToInt32() & 0xffff) == 0x0001)
+				if ((m.WParam.ToInt32() & 0xffff) == MENU_ID_01)
 				{
 					if (MessageBox.Show("ウィンドウ位置をリセットしますか？", "警告",
 						MessageBoxButtons.YesNo, MessageBoxIcon.Warning,
@@ -94,7 +94,7 @@ namespace Broadcast
 				// WM_SYSCOMMAND メッセージで、SC_MOVE が指定された場合は
 				if (WM_SYSCOMMAND == m.Msg)
 				{
-					if ((m.WParam.ToInt64() & 0xfff0) == 0xF010) // SC_MOVE=0xF010
+					if ((m.WParam.ToInt64() & 0xfff0) == SC_MOVE)
 					{
 						// どんなに移動指示があったとしても無視する
 						m.Result = IntPtr.Zero;

@@ -701,10 +701,10 @@ namespace Broadcast
             NativeMethods.InsertMenuItem(systemMenu, 5u, true, ref separatorItem);
             NativeMethods.MENUITEMINFO resetItem = default(NativeMethods.MENUITEMINFO);
             resetItem.cbSize = (uint)Marshal.SizeOf(resetItem);
-            // 66 is MIIM_ID | MIIM_STRING (0x02 | 0x40), so wID and dwTypeData are both applied.
-            // Command ID 1 identifies this item when it is clicked.
-            resetItem.fMask = 66u;
-            resetItem.wID = 1u;
+            // wID and dwTypeData are both applied. Command ID MENU_ID_01 identifies this item when
+            // it is clicked.
+            resetItem.fMask = MIIM_ID | MIIM_STRING;
+            resetItem.wID = MENU_ID_01;
             resetItem.dwTypeData = "ウィンドウ位置リセット";
             NativeMethods.InsertMenuItem(systemMenu, 6u, true, ref resetItem);
         }
@@ -731,9 +731,8 @@ namespace Broadcast
             {
                 NativeMethods.SetProcessDPIAware();
                 IntPtr dC = NativeMethods.GetWindowDC(IntPtr.Zero);
-                // 88 and 90 are LOGPIXELSX and LOGPIXELSY, and 96 DPI means 100% scaling. The help
-                // page opens only when both axes differ from 96.
-                if (NativeMethods.GetDeviceCaps(dC, 88) != 96 && NativeMethods.GetDeviceCaps(dC, 90) != 96)
+                // 96 DPI means 100% scaling. The help page opens only when both axes differ from 96.
+                if (NativeMethods.GetDeviceCaps(dC, LOGPIXELSX) != 96 && NativeMethods.GetDeviceCaps(dC, LOGPIXELSY) != 96)
                 {
                     this.OpenUserInfo(this._URL.Scaling, "", "画面スケーリングについて");
                 }

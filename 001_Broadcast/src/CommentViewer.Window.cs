@@ -122,8 +122,8 @@ namespace Broadcast
 
             NativeMethods.MENUITEMINFO menuItemInfo2 = new NativeMethods.MENUITEMINFO();
             menuItemInfo2.cbSize = (uint)System.Runtime.InteropServices.Marshal.SizeOf(menuItemInfo2);
-            menuItemInfo2.fMask = 0x00000042;
-            menuItemInfo2.wID = 1;
+            menuItemInfo2.fMask = MIIM_STRING | MIIM_ID;
+            menuItemInfo2.wID = MENU_ID_01;
             menuItemInfo2.dwTypeData = "ウィンドウ位置リセット";
             NativeMethods.InsertMenuItem(systemMenuHandle, 6, true, ref menuItemInfo2);
         }
@@ -132,9 +132,9 @@ namespace Broadcast
         {
             if (m.Msg == WM_SYSCOMMAND)
             {
-                // ID 1 is the reset item that Taskmenu adds. After the dialog, the message still
+                // MENU_ID_01 is the reset item that Taskmenu adds. After the dialog, the message still
                 // goes on to base.WndProc.
-                if ((m.WParam.ToInt32() & 0xFFFF) == 1)
+                if ((m.WParam.ToInt32() & 0xFFFF) == MENU_ID_01)
                 {
                     if (MessageBox.Show("ウィンドウ位置をリセットしますか？", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
                     {

@@ -369,7 +369,7 @@ namespace Broadcast
             {
                 cbSize = (uint)Marshal.SizeOf(typeof(NativeMethods.MENUITEMINFO)),
                 fMask = NativeMethods.MIIM_ID | NativeMethods.MIIM_TYPE,
-                wID = 1,
+                wID = MENU_ID_01,
                 dwTypeData = "ウィンドウ位置リセット",
             };
 
@@ -394,10 +394,9 @@ namespace Broadcast
                 // ユーザーがタスクメニューから選択したのであればメニューのIDが 1〜 数字で飛んでくる
                 // デフォルトのタスクメニューの ID はすべて 4桁で下4桁は使用されないため 1つの判定で イベントを分ける
                 Int32 iCOMMAND = (m.WParam.ToInt32() & 0xffff); // LOWORD
-                // ID 1 is the wID given to the reset item in Taskmenu; the two values must be
-                // changed together. System commands such as SC_MOVE sit at 0xF000 and above, so
-                // their low word never equals 1.
-                if (iCOMMAND == 1)
+                // MENU_ID_01 is the wID given to the reset item in Taskmenu. System commands such as
+                // SC_MOVE sit at 0xF000 and above, so their low word never equals it.
+                if (iCOMMAND == MENU_ID_01)
                 {
                     // DefaultDesktopOnly shows the box on the default desktop with no owner
                     // window. Only Yes performs the reset; No leaves everything unchanged.

@@ -365,10 +365,10 @@ namespace Broadcast
 
 			NativeMethods.MENUITEMINFO mii2 = new NativeMethods.MENUITEMINFO();
 			mii2.cbSize = (uint)Marshal.SizeOf(mii2);
-			// MIIM_ID | MIIM_STRING. The command id and text are set, and wID 1 must match the
+			// The command id and text are set, and wID MENU_ID_01 must match the
 			// case handled in WndProc.
-			mii2.fMask = 0x00000002 | 0x00000040;
-			mii2.wID = 1;
+			mii2.fMask = MIIM_ID | MIIM_STRING;
+			mii2.wID = MENU_ID_01;
 			mii2.dwTypeData = "ウィンドウ位置リセット";
 
 			NativeMethods.InsertMenuItem(hSysMenu, 6, true, ref mii2);

@@ -246,19 +246,19 @@ namespace Broadcast
         {
             // A bRevert of 0 returns the window's own system menu for editing. Items are inserted
             // by position: a separator (MIIM_FTYPE, MFT_SEPARATOR) at 5, then item MENU_ID_01 with
-            // text (MIIM_STRING | MIIM_ID = 66) at 6.
+            // text (MIIM_STRING | MIIM_ID) at 6.
             nint systemMenu = NativeMethods.GetSystemMenu(Handle, 0u);
             NativeMethods.MENUITEMINFO minfo;
             minfo = default;
             minfo.cbSize = (uint)Marshal.SizeOf(minfo);
-            minfo.fMask = 256u;
-            minfo.fType = 2048u;
+            minfo.fMask = MIIM_FTYPE;
+            minfo.fType = MFT_SEPARATOR;
             NativeMethods.InsertMenuItem(systemMenu, 5u, true, ref minfo);
             NativeMethods.MENUITEMINFO minfo2;
             minfo2 = default;
             minfo2.cbSize = (uint)Marshal.SizeOf(minfo2);
-            minfo2.fMask = 66u;
-            minfo2.wID = 1u;
+            minfo2.fMask = MIIM_STRING | MIIM_ID;
+            minfo2.wID = MENU_ID_01;
             minfo2.dwTypeData = "ウィンドウ位置リセット";
             NativeMethods.InsertMenuItem(systemMenu, 6u, true, ref minfo2);
         }
@@ -266,9 +266,9 @@ namespace Broadcast
         // Token: 0x060000B0 RID: 176 RVA: 0x0000BF97 File Offset: 0x0000A197
         protected override void WndProc(ref Message m)
         {
-            // A WM_SYSCOMMAND (274) whose low word is MENU_ID_01 comes from the item Taskmenu
+            // A WM_SYSCOMMAND whose low word is MENU_ID_01 comes from the item Taskmenu
             // added. base.WndProc still runs for every message, including this one.
-            if (m.Msg == 274 && (m.WParam.ToInt32() & 65535) == 1 && MessageBox.Show("ウィンドウ位置をリセットしますか？", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
+            if (m.Msg == WM_SYSCOMMAND && (m.WParam.ToInt32() & 65535) == MENU_ID_01 && MessageBox.Show("ウィンドウ位置をリセットしますか？", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
             {
                 WindowLocationReset();
             }

@@ -1168,26 +1168,25 @@ namespace CameraProperty
             IntPtr systemMenu = NativeMethods.GetSystemMenu(Handle, 0u);
             NativeMethods.MENUITEMINFO lpmii = default;
             lpmii.cbSize = (uint)Marshal.SizeOf(lpmii);
-            // MIIM_FTYPE with fType MFT_SEPARATOR (2048).
-            lpmii.fMask = 256u;
-            lpmii.fType = 2048u;
+            lpmii.fMask = MIIM_FTYPE;
+            lpmii.fType = MFT_SEPARATOR;
             NativeMethods.InsertMenuItem(systemMenu, 5u, byPosition: true, ref lpmii);
             NativeMethods.MENUITEMINFO lpmii2 = default;
             lpmii2.cbSize = (uint)Marshal.SizeOf(lpmii2);
-            // 66 = MIIM_STRING (64) | MIIM_ID (2), so both the text and wID are read.
-            lpmii2.fMask = 66u;
-            lpmii2.wID = 1u;
+            // Both the text and wID are read.
+            lpmii2.fMask = MIIM_STRING | MIIM_ID;
+            lpmii2.wID = MENU_ID_01;
             lpmii2.dwTypeData = "ウィンドウ位置リセット";
             NativeMethods.InsertMenuItem(systemMenu, 6u, byPosition: true, ref lpmii2);
         }
 
         /// <summary>
         /// The low 16 bits of wParam carry the menu ID. Because &amp;&amp; short-circuits, the
-        /// question appears only for ID 1 of WM_SYSCOMMAND (274).
+        /// question appears only for ID MENU_ID_01 of WM_SYSCOMMAND.
         /// </summary>
         protected override void WndProc(ref Message m)
         {
-            if (m.Msg == 274 && (m.WParam.ToInt32() & 0xFFFF) == 1 && MessageBox.Show("ウィンドウ位置をリセットしますか？", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
+            if (m.Msg == WM_SYSCOMMAND && (m.WParam.ToInt32() & 0xFFFF) == MENU_ID_01 && MessageBox.Show("ウィンドウ位置をリセットしますか？", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
             {
                 WindowLocationReset();
             }
