@@ -209,7 +209,7 @@ namespace Broadcast
       }
       // The result is an anonymous type, so callers outside this assembly can read Lat and Lon
       // only by reflection or dynamic.
-      return (object)new
+      return new
       {
         Lat = x,
         Lon = y
