@@ -424,7 +424,7 @@ namespace Broadcast
                     string a = "";
                     if (LiveParameter.ConnectNetwork)
                     {
-                        using (var NetworkAccess = new NetworkAccess3())
+                        using (var NetworkAccess = new DorakokoAccess())
                         {
                             a = NetworkAccess.GetDorakokoPage(_URL.Dorakoko + "dorakokonow.txt");
                         }

@@ -278,7 +278,7 @@ namespace Broadcast
             }
             while (true)
             {
-                using (NetworkAccess1 nc = new NetworkAccess1())
+                using (NicoPageAccess nc = new NicoPageAccess())
                 {
                     try
                     {
@@ -876,7 +876,7 @@ namespace Broadcast
                                     // サーバーのリクエスト初期化
                                     global::Broadcast.Class.Database.RequestDelete();
 
-                                    using (NetworkAccess5 ChangeOP = new NetworkAccess5())
+                                    using (RemoteAccess ChangeOP = new RemoteAccess())
                                     {
                                         ChangeOP.GetRemote(_URL.Playlist + "data/" + Properties.Settings.Default.UserID + ".txt");
                                         ChangeOP.GetRemote(_URL.Playlist + "PlaylistControl.cgi?" + Properties.Settings.Default.AppID + "&null&");
@@ -1059,7 +1059,7 @@ namespace Broadcast
         {
             try
             {
-                using (NetworkAccess5 ns = new NetworkAccess5())
+                using (RemoteAccess ns = new RemoteAccess())
                 {
                     string res = ns.GetRemote(_URL.Playlist + "Remote/" + Properties.Settings.Default.AppID + ".txt");
                     if (!string.IsNullOrEmpty(res))

@@ -277,7 +277,7 @@ namespace Broadcast
                             // no network or during TransmissionGPS.
                             if (!(TransmissionGPS) & Class.LiveParameter.ConnectNetwork | bViewing)                            
                             {
-                                using (var addressAccess = new NetworkAccess4())
+                                using (var addressAccess = new AddressAccess())
                                 {
 
                                     var url = string.Format(_URL.AddName, Properties.Settings.Default.GeocodingHostName, Class.LiveParameter.Lat, Class.LiveParameter.Lon);
@@ -426,7 +426,7 @@ namespace Broadcast
         {
             string LD = "";
 
-            using (var addressAccess = new NetworkAccess4())
+            using (var addressAccess = new AddressAccess())
             {
                 if (!string.IsNullOrEmpty(Properties.Settings.Default.YahooAPI))
                 {
@@ -615,7 +615,7 @@ namespace Broadcast
                                     des = "&ObrarioID=" + Properties.Settings.Default.ImakokoUser + "&DestinationLat=" + DesLat.Text + "&DestinationLon=" + DesLon.Text;
                                 }
 
-                                    using (var networkAccess3 = new NetworkAccess3())
+                                    using (var networkAccess3 = new DorakokoAccess())
 
                                 {
                                     // The response is fetched but not used afterwards.

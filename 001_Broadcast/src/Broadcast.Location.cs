@@ -67,7 +67,7 @@ namespace Broadcast
             OtherLat = lat;
             OtherLon = lon;
             string page;
-            using (var na = new NetworkAccess4())
+            using (var na = new AddressAccess())
             {
                 page = na.GetAddressPage(string.Format(_URL.AddName, Settings.Default.GeocodingHostName, lat, lon));
             }
@@ -111,7 +111,7 @@ namespace Broadcast
             string page = "";
             if (!string.IsNullOrEmpty(Settings.Default.YahooAPI))
             {
-                using (var na = new NetworkAccess2())
+                using (var na = new PageAccess())
                 {
                     page = na.GetPage(string.Format(_URL.LocalSearchWord, Settings.Default.YahooAPI, LiveParameter.Lat, LiveParameter.Lon, Uri.EscapeDataString(facilitiesString))).Replace("\n", "");
                 }
@@ -215,7 +215,7 @@ namespace Broadcast
             try
             {
                 JObject weather;
-                using (var na = new NetworkAccess2())
+                using (var na = new PageAccess())
                 {
                     weather = JObject.Parse(na.GetPage(string.Format(_URL.Weather, lat, lon)));
                 }
@@ -309,7 +309,7 @@ namespace Broadcast
                 return "";
             }
             string page;
-            using (var na = new NetworkAccess2())
+            using (var na = new PageAccess())
             {
                 page = na.GetPage(string.Format(_URL.GeoCoder, Settings.Default.YahooAPI, Uri.EscapeDataString(add))).Replace("\n", "");
             }
@@ -325,7 +325,7 @@ namespace Broadcast
             {
                 return "";
             }
-            using (var na = new NetworkAccess2())
+            using (var na = new PageAccess())
             {
                 string altitude = Regex.Match(na.GetPage(string.Format(_URL.Altitude, Settings.Default.YahooAPI, lat, lon)), "<Altitude>(.*?)</Altitude>").Groups[1].Value;
                 return double.TryParse(altitude, NumberStyles.Float, CultureInfo.InvariantCulture, out double high) ? high.ToString("0.0", CultureInfo.InvariantCulture) + "m" : "";
@@ -339,7 +339,7 @@ namespace Broadcast
             {
                 return "";
             }
-            using (var na = new NetworkAccess2())
+            using (var na = new PageAccess())
             {
                 string feature = Regex.Match(na.GetPage(string.Format(_URL.Station, Settings.Default.YahooAPI, lat, lon)).Replace("\n", ""), "<Feature>(.*?)</Feature>").Groups[1].Value;
                 return Regex.Match(feature, "<Name>(.*?)</Name>").Groups[1].Value;

@@ -423,7 +423,7 @@ public partial class Broadcast : Form
                                     {
                                         Apps = "None";
                                     }
-                                    using (var cont = new NetworkAccess2())
+                                    using (var cont = new PageAccess())
                                     {
                                         _ = cont.GetPage(_URL.Obrario + "Log/Extension.cgi?" +
                                             default_community + "&" +

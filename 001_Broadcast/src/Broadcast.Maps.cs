@@ -168,7 +168,7 @@ namespace Broadcast
             }
             // The length, "m:ss" or "h:mm:ss", from the video's information; a minute when unknown.
             TimeSpan length = TimeSpan.FromMinutes(1);
-            using (var na = new NetworkAccess2())
+            using (var na = new PageAccess())
             {
                 string[] parts = Regex.Match(na.GetPage(Settings.Default.ThumbInfoServer + id), "<length>(.*?)</length>").Groups[1].Value.Split(':');
                 if (parts.All(p => int.TryParse(p, out _)) && parts.Length >= 2)

@@ -207,7 +207,7 @@ namespace Broadcast
         {
             string date = DateTime.Now.ToString("yyyy/MM/dd");
             string text = "";
-            using (var na = new NetworkAccess2())
+            using (var na = new PageAccess())
             {
                 try
                 {
@@ -231,7 +231,7 @@ namespace Broadcast
         public void SlopeInfo(string name, string uRL)
         {
             string page;
-            using (var na = new NetworkAccess6())
+            using (var na = new SlopeAccess())
             {
                 page = na.GetDamSlopePage(uRL);
             }
@@ -257,7 +257,7 @@ namespace Broadcast
         public void Wiki(string keyword)
         {
             string text = "";
-            using (var na = new NetworkAccess2())
+            using (var na = new PageAccess())
             {
                 try
                 {
@@ -300,21 +300,21 @@ namespace Broadcast
                 uRL = "h" + uRL;
             }
             string page;
-            using (var na = new NetworkAccess2())
+            using (var na = new PageAccess())
             {
                 page = na.GetPage(uRL);
             }
             string charset = Regex.Match(page, "charset=[\"']?([-\\w]+)", RegexOptions.IgnoreCase).Groups[1].Value.ToLowerInvariant();
             if (charset == "shift_jis" || charset == "shift-jis" || charset == "sjis" || charset == "x-sjis" || charset == "windows-31j")
             {
-                using (var na = new NetworkAccess7())
+                using (var na = new ShiftJisPageAccess())
                 {
                     page = na.GetShiftJisPage(uRL);
                 }
             }
             else if (charset == "euc-jp" || charset == "x-euc-jp")
             {
-                using (var na = new NetworkAccess8())
+                using (var na = new EucPageAccess())
                 {
                     page = na.GetEucPage(uRL);
                 }

@@ -527,7 +527,7 @@ namespace Broadcast
         }
         private void AutoExtendWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            using (NetworkAccess1 Na = new NetworkAccess1())
+            using (NicoPageAccess Na = new NicoPageAccess())
             {
                 try
                 {
@@ -660,7 +660,7 @@ namespace Broadcast
 
         private void LocationInfo()
         {
-            using (NetworkAccess2 Na = new NetworkAccess2())
+            using (PageAccess Na = new PageAccess())
             {
                 try
                 {

@@ -287,7 +287,7 @@ namespace Broadcast
             {
                 isFollow.BackgroundImage = Properties.Resources.Follow_Off;
             }));
-            using (NetworkAccess1 networkAccess = new NetworkAccess1())
+            using (NicoPageAccess networkAccess = new NicoPageAccess())
             {
                 // ユーザー情報
                 Properties.Settings.Default.InfoUser = "";
@@ -737,7 +737,7 @@ namespace Broadcast
                 }
                 if (string.IsNullOrEmpty(wsUri))
                 {
-                    using (NetworkAccess1 network = new NetworkAccess1())
+                    using (NicoPageAccess network = new NicoPageAccess())
                     {
                         try
                         {

@@ -178,7 +178,7 @@ namespace Broadcast
                 // sees on failure is the upload button being enabled again.
                 try
                 {
-                    using (var dra = new NetworkAccess3())
+                    using (var dra = new DorakokoAccess())
                     {
                         if (CheckMoji)
                         {
@@ -313,7 +313,7 @@ namespace Broadcast
         }
         private void Activation_Click(object sender, EventArgs e)
         {
-            using (var dra = new NetworkAccess3())
+            using (var dra = new DorakokoAccess())
             {
                 try
                 {

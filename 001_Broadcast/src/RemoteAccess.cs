@@ -5,19 +5,18 @@ using System.Threading.Tasks;
 
 namespace Broadcast
 {
-  class NetworkAccess4 : IDisposable
+  class RemoteAccess : IDisposable
   {
     /// <summary>
-    /// Skips the request when LiveParameter.ConnectNetwork is off; a failure or null result gives
-    /// "".
+    /// Returns "" while offline per LiveParameter.ConnectNetwork, or on any failure.
     /// </summary>
-    public string GetAddressPage(string url)
+    public string GetRemote(string url)
     {
       string result = "";
       try
       {
         if (LiveParameter.ConnectNetwork)
-          result = AddressPage(url).Result;
+          result = Remote(url).Result;
       }
       catch
       {
@@ -27,11 +26,11 @@ namespace Broadcast
       return result;
     }
 
-    static async Task<string> AddressPage(string URL)
+    static async Task<string> Remote(string URL)
     {
       string result = "";
-      // 8-second timeout, with a new client for each call.
-      using (HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(8) })
+      // The shortest timeout of these helpers at 5 seconds.
+      using (HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(5) })
       {
         try
         {

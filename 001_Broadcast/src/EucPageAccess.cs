@@ -7,18 +7,18 @@ using System.Threading.Tasks;
 
 namespace Broadcast
 {
-  class NetworkAccess7 : IDisposable
+  class EucPageAccess : IDisposable
   {
     /// <summary>
-    /// Returns "" while offline or on any failure; the body is decoded as Shift_JIS.
+    /// Returns "" while offline or on failure; the body is decoded as EUC-JP.
     /// </summary>
-    public string GetShiftJisPage(string url)
+    public string GetEucPage(string url)
     {
       string result = "";
       try
       {
         if (LiveParameter.ConnectNetwork)
-          result = ShiftJisPage(url).Result;
+          result = EucPage(url).Result;
       }
       catch
       {
@@ -28,7 +28,7 @@ namespace Broadcast
       return result;
     }
 
-    static async Task<string> ShiftJisPage(string URL)
+    static async Task<string> EucPage(string URL)
     {
       string result = "";
       using (HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(10) })
@@ -36,14 +36,13 @@ namespace Broadcast
         try
         {
           HttpResponseMessage response = await client.GetAsync(URL).ConfigureAwait(false);
-          // Turns an HTTP error status into an exception, so it yields "" instead of decoding an
-          // error body.
+          // A non-success status throws here and ends as "" instead of being decoded.
           response.EnsureSuccessStatusCode();
-          // The body is decoded as Shift_JIS whatever the response charset says.
-          Encoding enc = Encoding.GetEncoding("shift_jis");
+          // The body is decoded as EUC-JP whatever the response declares.
+          Encoding enc = Encoding.GetEncoding("euc-jp");
           using (Stream stream = await response.Content.ReadAsStreamAsync().ConfigureAwait(false))
           {
-            // A byte order mark, if present, overrides the Shift_JIS default.
+            // Detection is on, so a byte order mark overrides EUC-JP.
             using (TextReader reader = new StreamReader(stream, enc, true))
             {
               result = await reader.ReadToEndAsync().ConfigureAwait(false);

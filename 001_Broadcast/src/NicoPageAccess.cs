@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 
 namespace Broadcast
 {
-  class NetworkAccess1 : IDisposable
+  class NicoPageAccess : IDisposable
   {
     /// <summary>
     /// min is the timeout in seconds. Blocks on the call, and any failure, null included, becomes

@@ -5,18 +5,19 @@ using System.Threading.Tasks;
 
 namespace Broadcast
 {
-  class NetworkAccess3 : IDisposable
+  class PageAccess : IDisposable
   {
     /// <summary>
-    /// Fetches only while LiveParameter.ConnectNetwork is set; any other outcome returns "".
+    /// Returns "" without any request when LiveParameter.ConnectNetwork is false, and also on any
+    /// error.
     /// </summary>
-    public string GetDorakokoPage(string url)
+    public string GetPage(string url)
     {
       string result = "";
       try
       {
         if (LiveParameter.ConnectNetwork)
-          result = Dorakoko(url).Result;
+          result = Page(url).Result;
       }
       catch
       {
@@ -26,11 +27,11 @@ namespace Broadcast
       return result;
     }
 
-    static async Task<string> Dorakoko(string URL)
+    static async Task<string> Page(string URL)
     {
       string result = "";
-      // 10-second timeout; errors are swallowed and give "".
-      using (HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(10) })
+      // 15-second timeout; a new client for each call.
+      using (HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(15) })
       {
         try
         {

@@ -7,18 +7,18 @@ using System.Threading.Tasks;
 
 namespace Broadcast
 {
-  class NetworkAccess8 : IDisposable
+  class ShiftJisPageAccess : IDisposable
   {
     /// <summary>
-    /// Returns "" while offline or on failure; the body is decoded as EUC-JP.
+    /// Returns "" while offline or on any failure; the body is decoded as Shift_JIS.
     /// </summary>
-    public string GetEucPage(string url)
+    public string GetShiftJisPage(string url)
     {
       string result = "";
       try
       {
         if (LiveParameter.ConnectNetwork)
-          result = EucPage(url).Result;
+          result = ShiftJisPage(url).Result;
       }
       catch
       {
@@ -28,7 +28,7 @@ namespace Broadcast
       return result;
     }
 
-    static async Task<string> EucPage(string URL)
+    static async Task<string> ShiftJisPage(string URL)
     {
       string result = "";
       using (HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(10) })
@@ -36,13 +36,14 @@ namespace Broadcast
         try
         {
           HttpResponseMessage response = await client.GetAsync(URL).ConfigureAwait(false);
-          // A non-success status throws here and ends as "" instead of being decoded.
+          // Turns an HTTP error status into an exception, so it yields "" instead of decoding an
+          // error body.
           response.EnsureSuccessStatusCode();
-          // The body is decoded as EUC-JP whatever the response declares.
-          Encoding enc = Encoding.GetEncoding("euc-jp");
+          // The body is decoded as Shift_JIS whatever the response charset says.
+          Encoding enc = Encoding.GetEncoding("shift_jis");
           using (Stream stream = await response.Content.ReadAsStreamAsync().ConfigureAwait(false))
           {
-            // Detection is on, so a byte order mark overrides EUC-JP.
+            // A byte order mark, if present, overrides the Shift_JIS default.
             using (TextReader reader = new StreamReader(stream, enc, true))
             {
               result = await reader.ReadToEndAsync().ConfigureAwait(false);

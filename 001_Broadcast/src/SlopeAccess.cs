@@ -5,19 +5,18 @@ using System.Threading.Tasks;
 
 namespace Broadcast
 {
-  class NetworkAccess2 : IDisposable
+  class SlopeAccess : IDisposable
   {
     /// <summary>
-    /// Returns "" without any request when LiveParameter.ConnectNetwork is false, and also on any
-    /// error.
+    /// Only fetches when LiveParameter.ConnectNetwork is true; every failure becomes "".
     /// </summary>
-    public string GetPage(string url)
+    public string GetDamSlopePage(string url)
     {
       string result = "";
       try
       {
         if (LiveParameter.ConnectNetwork)
-          result = Page(url).Result;
+          result = DamSlope(url).Result;
       }
       catch
       {
@@ -27,11 +26,11 @@ namespace Broadcast
       return result;
     }
 
-    static async Task<string> Page(string URL)
+    static async Task<string> DamSlope(string URL)
     {
       string result = "";
-      // 15-second timeout; a new client for each call.
-      using (HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(15) })
+      // A 60-second timeout allows for slow responses; the call blocks for that long at most.
+      using (HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(60) })
       {
         try
         {

@@ -5,18 +5,19 @@ using System.Threading.Tasks;
 
 namespace Broadcast
 {
-  class NetworkAccess5 : IDisposable
+  class AddressAccess : IDisposable
   {
     /// <summary>
-    /// Returns "" while offline per LiveParameter.ConnectNetwork, or on any failure.
+    /// Skips the request when LiveParameter.ConnectNetwork is off; a failure or null result gives
+    /// "".
     /// </summary>
-    public string GetRemote(string url)
+    public string GetAddressPage(string url)
     {
       string result = "";
       try
       {
         if (LiveParameter.ConnectNetwork)
-          result = Remote(url).Result;
+          result = AddressPage(url).Result;
       }
       catch
       {
@@ -26,11 +27,11 @@ namespace Broadcast
       return result;
     }
 
-    static async Task<string> Remote(string URL)
+    static async Task<string> AddressPage(string URL)
     {
       string result = "";
-      // The shortest timeout of these helpers at 5 seconds.
-      using (HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(5) })
+      // 8-second timeout, with a new client for each call.
+      using (HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(8) })
       {
         try
         {

@@ -5,18 +5,18 @@ using System.Threading.Tasks;
 
 namespace Broadcast
 {
-  class NetworkAccess6 : IDisposable
+  class DorakokoAccess : IDisposable
   {
     /// <summary>
-    /// Only fetches when LiveParameter.ConnectNetwork is true; every failure becomes "".
+    /// Fetches only while LiveParameter.ConnectNetwork is set; any other outcome returns "".
     /// </summary>
-    public string GetDamSlopePage(string url)
+    public string GetDorakokoPage(string url)
     {
       string result = "";
       try
       {
         if (LiveParameter.ConnectNetwork)
-          result = DamSlope(url).Result;
+          result = Dorakoko(url).Result;
       }
       catch
       {
@@ -26,11 +26,11 @@ namespace Broadcast
       return result;
     }
 
-    static async Task<string> DamSlope(string URL)
+    static async Task<string> Dorakoko(string URL)
     {
       string result = "";
-      // A 60-second timeout allows for slow responses; the call blocks for that long at most.
-      using (HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(60) })
+      // 10-second timeout; errors are swallowed and give "".
+      using (HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(10) })
       {
         try
         {
