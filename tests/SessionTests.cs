@@ -302,6 +302,21 @@ namespace Tests
         /// Ends the caster's programme on air on the site and takes the next slot by the menu, and waits
         /// until the program is on air on it; gives its ID.
         /// </summary>
+        [Fact]
+        public void LiveConsoleOpensOnAirWhereItWasLeft()
+        {
+            OnAir();
+            live.Program.Set("LiveConsoleLocation", new System.Drawing.Point(123, 45));
+            Assert.Equal("{X=123,Y=45}", live.Program.Run(w =>
+            {
+                w.Console_Click(w, EventArgs.Empty);
+                Form console = Application.OpenForms.OfType<Broadcast.LiveConsole>().Single();
+                string at = console.Location.ToString();
+                console.Close();
+                return at;
+            }));
+        }
+
         private string OnAir()
         {
             string user = inside.Setting("UserID"), token = inside.Parameter("AccessToken"), old = inside.Saved("LiveID");
@@ -363,6 +378,8 @@ namespace Tests
                 live.Program.Set("AlertPostMessage", true);
                 live.Program.Set("AlertPopup", true);
                 live.Program.Set("AlertViewTime", 10);
+                // A chosen background picture that was since deleted leaves the built-in one.
+                live.Program.Set("AlertBackImagePath", Path.Combine(live.Data, "消えた画像.jpg"));
                 // Signed in, the program reads the followed programmes at once (once it has seen
                 // the network) and then every minute: one begun after the first reading is new.
                 Wait(() => (bool)live.Program.Run(w => Broadcast.Class.LiveParameter.ConnectNetwork), "no network");

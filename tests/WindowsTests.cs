@@ -105,6 +105,12 @@ namespace Tests
         }
 
         [Fact]
+        public void MenuPanelDesignerKeepsTheColourWhenItsPickIsCancelled()
+        {
+            Passes(session.MenuPanelColour());
+        }
+
+        [Fact]
         public void EachToolWindowOpensFromItsMenuAndClosesOnTheSecondClick()
         {
             Passes(session.ToolWindows());
@@ -244,9 +250,14 @@ namespace Tests
             // setting changed there are saved on closing and read back by the main window.
             public string Settings() => OnUi(() =>
             {
+                // A chosen alert picture that was since deleted does not stop the rest loading.
+                object picture = ProgramSettings["AlertBackImagePath"];
+                ProgramSettings["AlertBackImagePath"] = "/消えた画像.jpg";
                 Field<ToolStripMenuItem>(window, "Setting").PerformClick();
                 var setting = Until(() => Application.OpenForms.OfType<Broadcast.Setting>().FirstOrDefault(f => f.Visible));
                 Wait(1000);
+                ProgramSettings["AlertBackImagePath"] = picture;
+                Assert.NotEmpty(Field<ComboBox>(setting, "AlertScreen").Items);
                 var tabs = Field<TabControl>(setting, "tabControl1").TabPages.Cast<TabPage>().Select(t => t.Name).ToList();
                 Assert.Equal(23, tabs.Count);
                 Assert.Equal(new[] { "ジュークボックス", "運営コメ特権", "テキスト出力", "キー割り当て" }, tabs.Skip(19));
@@ -760,6 +771,32 @@ namespace Tests
                     {
                         throw new Exception(item, e);
                     }
+                }
+            });
+
+            // メニューパネル's designer (its right-click): a colour pick that is cancelled keeps the
+            // stored colour.
+            public string MenuPanelColour() => OnUi(() =>
+            {
+                var settings = ProgramSettings;
+                object colour = settings["MenuPanelBackColor"];
+                settings["MenuPanelBackColor"] = System.Drawing.Color.Olive;
+                Click("MenuPanel");
+                var panel = Until(() => Application.OpenForms.OfType<Broadcast.MenuPanel>().FirstOrDefault(f => f.Visible));
+                try
+                {
+                    typeof(Broadcast.MenuPanel).GetMethod("OpenDesigner", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, null);
+                    var designer = Until(() => Application.OpenForms.OfType<Broadcast.MenuPanelDesigner>().FirstOrDefault(f => f.Visible));
+                    // The dialog is answered as a user who cancels it.
+                    Field<Button>(designer, "MenuPanelBackColor").PerformClick();
+                    Assert.Equal(System.Drawing.Color.Olive, settings["MenuPanelBackColor"]);
+                    designer.Close();
+                }
+                finally
+                {
+                    settings["MenuPanelBackColor"] = colour;
+                    Click("MenuPanel");
+                    Until(() => panel.IsDisposed ? "" : null);
                 }
             });
 

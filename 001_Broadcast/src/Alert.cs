@@ -35,7 +35,7 @@ namespace Broadcast
                 System.Threading.Thread.GetDomain().UnhandledException +=
                     Application_UnhandledException;
 
-                if (!string.IsNullOrEmpty(Settings.Default.AlertBackImagePath))
+                if (System.IO.File.Exists(Settings.Default.AlertBackImagePath))
                 {
                     BackgroundImage = Image.FromFile(Settings.Default.AlertBackImagePath);
                 }

@@ -216,8 +216,8 @@ namespace Broadcast
                 AlertVolumeText.Text = Settings.Default.AlertVolume.ToString();
                 AlertViewTime.Value = Settings.Default.AlertViewTime;
                 AlertViewTimeText.Text = Settings.Default.AlertViewTime.ToString();
-                // With no saved path, the built-in alert image is shown.
-                if (!string.IsNullOrEmpty(Settings.Default.AlertBackImagePath))
+                // With no saved path, or one whose file is gone, the built-in alert image is shown.
+                if (System.IO.File.Exists(Settings.Default.AlertBackImagePath))
                 {
                     AlertBackImage.Image = Image.FromFile(Settings.Default.AlertBackImagePath);
                 }

@@ -113,12 +113,22 @@ namespace Broadcast
         }
         private void AlertView_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // Under Mono, a saved value that is not listed selects nothing and raises this too;
+            // the saved value is then kept.
+            if (AlertView.SelectedItem == null)
+            {
+                return;
+            }
             Properties.Settings.Default.AlertView = AlertView.SelectedItem.ToString();
         }
         private void AlertScreen_SelectedIndexChanged(object sender, EventArgs e)
         {
             // int.Parse throws if the selected item is not an integer string, so the list items
-            // must be plain numbers.
+            // must be plain numbers. A saved screen beyond the count selects nothing.
+            if (AlertScreen.SelectedItem == null)
+            {
+                return;
+            }
             Properties.Settings.Default.AlertScreen = int.Parse(AlertScreen.SelectedItem.ToString());
         }
         #endregion
@@ -852,6 +862,10 @@ namespace Broadcast
         #region 速度表記
         private void SelectSign_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (SelectSign.SelectedItem == null)
+            {
+                return;
+            }
             Properties.Settings.Default.SelectSign = SelectSign.SelectedItem.ToString();
         }
         private void SelectSign_DropDownClosed(object sender, EventArgs e)
@@ -862,6 +876,10 @@ namespace Broadcast
         #region 坂路表記
         private void SelectSlope_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (SelectSlope.SelectedItem == null)
+            {
+                return;
+            }
             Properties.Settings.Default.SlopeText = SelectSlope.SelectedItem.ToString();
         }
         private void SelectSlope_DropDownClosed(object sender, EventArgs e)
