@@ -178,7 +178,7 @@ namespace Broadcast
             this.Location = global::Broadcast.Properties.Settings.Default.LiveConsoleLocation;
             this.Name = "LiveConsole";
             this.Opacity = 0D;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "配信コンソール";
             this.TopMost = true;
             this.Load += new System.EventHandler(this.LiveConsole_Load);
