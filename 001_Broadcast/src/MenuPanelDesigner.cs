@@ -255,21 +255,21 @@ namespace Broadcast
 
         private void MenuPanelFontColorOn_Click(object sender, EventArgs e)
         {
-            Settings.Default.MenuPanelFontColorOn = BackColorDialog(Color.Yellow);
+            Settings.Default.MenuPanelFontColorOn = BackColorDialog(Settings.Default.MenuPanelFontColorOn);
             MenuPanelFontColorOn.BackColor = Settings.Default.MenuPanelFontColorOn;
             MenuPanel.ButtonView();
         }
 
         private void MenuPanelFontColorOff_Click(object sender, EventArgs e)
         {
-            Settings.Default.MenuPanelFontColorOff = BackColorDialog(Color.White);
+            Settings.Default.MenuPanelFontColorOff = BackColorDialog(Settings.Default.MenuPanelFontColorOff);
             MenuPanelFontColorOff.BackColor = Settings.Default.MenuPanelFontColorOff;
             MenuPanel.ButtonView();
         }
 
         /// <summary>
-        /// On cancel this returns Default, not the colour already stored. Callers pass their Skin 1
-        /// colour, so a cancelled pick stores that colour.
+        /// On cancel this returns Default. Callers pass the colour already stored, so a cancelled
+        /// pick keeps it.
         /// </summary>
         private Color BackColorDialog(Color Default)
         {
@@ -283,14 +283,14 @@ namespace Broadcast
 
         private void MenuPanelBackColor_Click(object sender, EventArgs e)
         {
-            Settings.Default.MenuPanelBackColor = BackColorDialog(Color.White);
+            Settings.Default.MenuPanelBackColor = BackColorDialog(Settings.Default.MenuPanelBackColor);
             MenuPanelBackColor.BackColor = Settings.Default.MenuPanelBackColor;
             MenuPanel.ButtonView();
         }
 
         private void MenuPanelBorderColor_Click(object sender, EventArgs e)
         {
-            Settings.Default.MenuPanelBorderColor = BackColorDialog(Color.RoyalBlue);
+            Settings.Default.MenuPanelBorderColor = BackColorDialog(Settings.Default.MenuPanelBorderColor);
             MenuPanelBorderColor.BackColor = Settings.Default.MenuPanelBorderColor;
             MenuPanel.ButtonView();
         }
@@ -524,99 +524,99 @@ namespace Broadcast
             switch (SelectPanel.Text)
             {
                 case "配信開始":
-                    Settings.Default.MenuPanelStartLiveColor = BackColorDialog(Color.RoyalBlue);
+                    Settings.Default.MenuPanelStartLiveColor = BackColorDialog(Settings.Default.MenuPanelStartLiveColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelStartLiveColor;
                     break;
                 case "枠取り":
-                    Settings.Default.MenuPanelWakutoriColor = BackColorDialog(Color.DeepSkyBlue);
+                    Settings.Default.MenuPanelWakutoriColor = BackColorDialog(Settings.Default.MenuPanelWakutoriColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelWakutoriColor;
                     break;
                 case "次枠取り":
-                    Settings.Default.MenuPanelNextLiveColor = BackColorDialog(Color.DarkSeaGreen);
+                    Settings.Default.MenuPanelNextLiveColor = BackColorDialog(Settings.Default.MenuPanelNextLiveColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelNextLiveColor;
                     break;
                 case "自動次枠取り":
-                    Settings.Default.MenuPanelAutoNextLiveColor = BackColorDialog(Color.Coral);
+                    Settings.Default.MenuPanelAutoNextLiveColor = BackColorDialog(Settings.Default.MenuPanelAutoNextLiveColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelAutoNextLiveColor;
                     break;
                 case "自動延長":
-                    Settings.Default.MenuPanelAutoExtendColor = BackColorDialog(Color.IndianRed);
+                    Settings.Default.MenuPanelAutoExtendColor = BackColorDialog(Settings.Default.MenuPanelAutoExtendColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelAutoExtendColor;
                     break;
                 case "再接続":
-                    Settings.Default.MenuPanelReloadColor = BackColorDialog(Color.SteelBlue);
+                    Settings.Default.MenuPanelReloadColor = BackColorDialog(Settings.Default.MenuPanelReloadColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelReloadColor;
                     break;
                 case "シーンチェンジ":
-                    Settings.Default.MenuPanelResetColor = BackColorDialog(Color.Crimson);
+                    Settings.Default.MenuPanelResetColor = BackColorDialog(Settings.Default.MenuPanelResetColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelResetColor;
                     break;
                 case "GPS":
-                    Settings.Default.MenuPanelGPSchangeColor = BackColorDialog(Color.Purple);
+                    Settings.Default.MenuPanelGPSchangeColor = BackColorDialog(Settings.Default.MenuPanelGPSchangeColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelGPSchangeColor;
                     break;
                 case "外部配信ツール":
-                    Settings.Default.MenuPanelToolColor = BackColorDialog(Color.DarkOrange);
+                    Settings.Default.MenuPanelToolColor = BackColorDialog(Settings.Default.MenuPanelToolColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelToolColor;
                     break;
                 case "マイク":
-                    Settings.Default.MenuPanelMikeMuteColor = BackColorDialog(Color.Crimson);
+                    Settings.Default.MenuPanelMikeMuteColor = BackColorDialog(Settings.Default.MenuPanelMikeMuteColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelMikeMuteColor;
                     break;
                 case "スピーカー":
-                    Settings.Default.MenuPanelSpeakerMuteColor = BackColorDialog(Color.ForestGreen);
+                    Settings.Default.MenuPanelSpeakerMuteColor = BackColorDialog(Settings.Default.MenuPanelSpeakerMuteColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelSpeakerMuteColor;
                     break;
                 case "読み上げ":
-                    Settings.Default.MenuPanelBouyomiColor = BackColorDialog(Color.MediumVioletRed);
+                    Settings.Default.MenuPanelBouyomiColor = BackColorDialog(Settings.Default.MenuPanelBouyomiColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelBouyomiColor;
                     break;
                 case "受信たん":
-                    Settings.Default.MenuPanelPlayerColor = BackColorDialog(Color.DarkSlateGray);
+                    Settings.Default.MenuPanelPlayerColor = BackColorDialog(Settings.Default.MenuPanelPlayerColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelPlayerColor;
                     break;
                 case "ドラココなう！":
-                    Settings.Default.MenuPanelMapColor = BackColorDialog(Color.DarkRed);
+                    Settings.Default.MenuPanelMapColor = BackColorDialog(Settings.Default.MenuPanelMapColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelMapColor;
                     break;
                 case "配信コンソール":
-                    Settings.Default.MenuPanelConsoleColor = BackColorDialog(Color.SeaGreen);
+                    Settings.Default.MenuPanelConsoleColor = BackColorDialog(Settings.Default.MenuPanelConsoleColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelConsoleColor;
                     break;
                 case "自動アンケート":
-                    Settings.Default.MenuPanelEnqueteColor = BackColorDialog(Color.DodgerBlue);
+                    Settings.Default.MenuPanelEnqueteColor = BackColorDialog(Settings.Default.MenuPanelEnqueteColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelEnqueteColor;
                     break;
                 case "引用":
-                    Settings.Default.MenuPanelQuoteColor = BackColorDialog(Color.Chocolate);
+                    Settings.Default.MenuPanelQuoteColor = BackColorDialog(Settings.Default.MenuPanelQuoteColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelQuoteColor;
                     break;
                 case "メモ編集":
-                    Settings.Default.MenuPanelMemoColor = BackColorDialog(Color.DarkGreen);
+                    Settings.Default.MenuPanelMemoColor = BackColorDialog(Settings.Default.MenuPanelMemoColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelMemoColor;
                     break;
                 case "予約枠タイマー":
-                    Settings.Default.MenuPanelReservationsColor = BackColorDialog(Color.Teal);
+                    Settings.Default.MenuPanelReservationsColor = BackColorDialog(Settings.Default.MenuPanelReservationsColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelReservationsColor;
                     break;
                 case "再ログイン":
-                    Settings.Default.MenuPanelReLoginColor = BackColorDialog(Color.Brown);
+                    Settings.Default.MenuPanelReLoginColor = BackColorDialog(Settings.Default.MenuPanelReLoginColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelReLoginColor;
                     break;
                 case "再起動":
-                    Settings.Default.MenuPanelReStartColor = BackColorDialog(Color.MidnightBlue);
+                    Settings.Default.MenuPanelReStartColor = BackColorDialog(Settings.Default.MenuPanelReStartColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelReStartColor;
                     break;
                 case "配信停止":
-                    Settings.Default.MenuPanelStopLiveColor = BackColorDialog(Color.Red);
+                    Settings.Default.MenuPanelStopLiveColor = BackColorDialog(Settings.Default.MenuPanelStopLiveColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelStopLiveColor;
                     break;
                 case "設定":
-                    Settings.Default.MenuPanelSettingColor = BackColorDialog(Color.DimGray);
+                    Settings.Default.MenuPanelSettingColor = BackColorDialog(Settings.Default.MenuPanelSettingColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelSettingColor;
                     break;
                 case "終了":
-                    Settings.Default.MenuPanelAppEndColor = BackColorDialog(Color.Maroon);
+                    Settings.Default.MenuPanelAppEndColor = BackColorDialog(Settings.Default.MenuPanelAppEndColor);
                     PanelColor.BackColor = Settings.Default.MenuPanelAppEndColor;
                     break;
             }
