@@ -128,6 +128,17 @@ namespace Tests
                 ((ToolStripItem)Field<object>(w, "ToolStripCommendMode")).PerformClick();
                 return Field<object>(w, "CustomMapPanel.Location") + " " + (Field<object>(w, "webView4.Parent") == Field<object>(w, "CustomMapPanel")) + " " + Field<object>(w, "DorakokoMapPanel.Visible") + " " + Field<object>(w, "webView5.IsDisposed");
             }));
+            // Before the first poll of the sharing users, their list opens and closes.
+            live.Program.SetField("userLocation", null);
+            Assert.Equal("▶ ◀", live.Program.Run(w =>
+            {
+                var list = (Button)Field<object>(w, "DorakokoUserListButton");
+                var click = typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                click.Invoke(list, new object[] { EventArgs.Empty });
+                string opened = list.Text;
+                click.Invoke(list, new object[] { EventArgs.Empty });
+                return opened + " " + list.Text;
+            }));
         }
 
         [Fact]

@@ -660,8 +660,8 @@ namespace Broadcast
                 double φ1 = Radians((double)Mypy);
                 double τ2 = Radians((double)Topx);
                 double φ2 = Radians((double)Topy);
-                double Y = Math.Sin(φ2 - τ2) * Math.Cos(φ1);
-                double X = Math.Cos(τ1) * Math.Sin(φ1) - Math.Sin(τ1) * Math.Cos(φ1) * Math.Cos(φ2 - τ2);
+                double Y = Math.Sin(φ2 - φ1) * Math.Cos(τ2);
+                double X = Math.Cos(τ1) * Math.Sin(τ2) - Math.Sin(τ1) * Math.Cos(τ2) * Math.Cos(φ2 - φ1);
                 double D = (Math.Atan2(Y, X)) * 180 / Math.PI;
                 // Adding 360 and taking the modulus maps Atan2's range of -180 to 180 onto 0 to
                 // 360 before the division.
@@ -724,7 +724,7 @@ namespace Broadcast
                 toolStrip1.Focus();
                 DorakokoUserList.Visible = false;
                 DorakokoUserListButton.Text = "◀";
-                myLocation = FindUser(userLocation.points, DorakokoUser);
+                myLocation = FindUser(userLocation?.points, DorakokoUser);
                 if (myLocation == null)
                 {
                     RemoveMarker();
