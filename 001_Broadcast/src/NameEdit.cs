@@ -193,13 +193,18 @@ namespace Broadcast
             if (e.ColumnIndex == 1)
             {
                 // デフォルト画像
-                e.Value = new Bitmap(Properties.Resources.NullImage);
+                e.Value = Properties.Resources.NullImage;
 
                 // The picture column is 1, so the ID is read from the column right after it.
                 string ImagePath = Properties.Settings.Default.ImagePath + dataGridView[e.ColumnIndex + 1, e.RowIndex].Value.ToString() + ".jpg";
+                // The picture is copied and its file closed at once, so the file can be deleted or
+                // replaced while the grid shows it.
                 if (System.IO.File.Exists(ImagePath))
                 {
-                    e.Value = new Bitmap(ImagePath);
+                    using (Bitmap image = new Bitmap(ImagePath))
+                    {
+                        e.Value = new Bitmap(image);
+                    }
                 }
             }
         }
