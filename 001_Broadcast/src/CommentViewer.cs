@@ -433,7 +433,12 @@ namespace Broadcast
                             dataSet1.Tables["Table1"].ImportRow(row);
                         }
 
-                        dataGridView1.FirstDisplayedScrollingRowIndex = 0;
+                        // Setting the first row of an empty grid throws, so an empty visitor
+                        // list is not scrolled.
+                        if (dataGridView1.Rows.Count > 0)
+                        {
+                            dataGridView1.FirstDisplayedScrollingRowIndex = 0;
+                        }
                         dataGridView1.ClearSelection();
 
                         decimal RowCount = _dataSet2.Tables["Table1"].Rows.Count;
@@ -449,7 +454,10 @@ namespace Broadcast
                         // CommentViewerScrolling runs after every comment row is present, and the
                         // grid is then moved back to its first row.
                         CommentViewerScrolling();
-                        dataGridView2.FirstDisplayedScrollingRowIndex = 0;
+                        if (dataGridView2.Rows.Count > 0)
+                        {
+                            dataGridView2.FirstDisplayedScrollingRowIndex = 0;
+                        }
                         dataGridView2.ClearSelection();
 
                         StartView();
