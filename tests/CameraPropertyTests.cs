@@ -216,14 +216,17 @@ namespace Tests
         public void AutomaticModeWritesTheSavedProfileWhenDayAndNightChange()
         {
             Form1 form = Start();
-            foreach (var (radio, brightness) in new[] { ("radioButton1", 50), ("radioButton2", 200) })
+            foreach (var (radio, brightness, autoWhiteBalance) in new[] { ("radioButton1", 50, true), ("radioButton2", 200, false) })
             {
                 Get<RadioButton>(form, radio).Checked = true;
                 Get<CheckBox>(form, "DeviceCheck").Checked = true;
                 Scroll(form, "BrightnessBar", brightness);
+                Get<CheckBox>(form, "AutoWhiteBalanceCheck").Checked = autoWhiteBalance;
                 Get<Button>(form, "Save").PerformClick();
             }
 
+            // On screen, not saved: the stored night profile's manual white balance is written.
+            Get<CheckBox>(form, "AutoWhiteBalanceCheck").Checked = true;
             CameraFilter.Values.Clear();
             typeof(Form1).GetField("Sunrise", Member).SetValue(form, "23:59");
             typeof(Form1).GetField("Sunset", Member).SetValue(form, "23:59");
@@ -231,6 +234,7 @@ namespace Tests
             Assert.Equal(" 停 止", Get<ToolStripButton>(form, "onStart").Text);
             Assert.True(Wait(() => CameraFilter.Values.TryGetValue(Camera + "Brightness", out var value) && value.Value == 200));
             Assert.True(Get<RadioButton>(form, "radioButton2").Checked);
+            Assert.Equal((int)VideoProcAmpFlags.Manual, CameraFilter.Values[Camera + "WhiteBalance"].Flags);
 
             // Day from 0:00 to 23:59: the next tick switches to day and writes the day profile.
             typeof(Form1).GetField("Sunrise", Member).SetValue(form, "0:00");

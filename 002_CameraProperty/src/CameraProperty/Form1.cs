@@ -716,7 +716,7 @@ namespace CameraProperty
 
         private void ChangeSetting()
         {
-            SetAmpControl(SelectMoniker, WhiteBalanceBar.Value, GainBar.Value, IrisBar.Value, BrightnessBar.Value, ContrastBar.Value, SaturationBar.Value);
+            SetAmpControl(SelectMoniker, WhiteBalanceBar.Value, GainBar.Value, IrisBar.Value, BrightnessBar.Value, ContrastBar.Value, SaturationBar.Value, AutoWhiteBalanceCheck.Checked);
         }
 
         /// <summary>
@@ -797,7 +797,7 @@ namespace CameraProperty
         /// Same lookup and graph setup as SetExposureAndFocus, but for IAMVideoProcAmp properties
         /// 3–8.
         /// </summary>
-        private void SetAmpControl(string cameraMon, int WhiteBalance, int Gain, int Iris, int Brightness, int Contrast, int Saturation)
+        private void SetAmpControl(string cameraMon, int WhiteBalance, int Gain, int Iris, int Brightness, int Contrast, int Saturation, bool AutoWhiteBalanceCheck)
         {
             DsDevice[] array = DsDevice.GetDevicesOfCat(FilterCategory.VideoInputDevice);
             try
@@ -820,7 +820,7 @@ namespace CameraProperty
                 IAMVideoProcAmp iAMVideoProcAmp = ppFilter as IAMVideoProcAmp;
                 if (SettingNo == 3)
                 {
-                    if (AutoWhiteBalanceCheck.Checked)
+                    if (AutoWhiteBalanceCheck)
                     {
                         iAMVideoProcAmp.Set(VideoProcAmpProperty.WhiteBalance, WhiteBalance, VideoProcAmpFlags.Auto);
                     }
@@ -1119,17 +1119,17 @@ namespace CameraProperty
                 SettingNo = 9;
                 SetExposureAndFocus(monikerName, AutoFocusValue, Gain, AutoFocus, AutoGain, Light);
                 SettingNo = 3;
-                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation);
+                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation, AutoWhiteBalance);
                 SettingNo = 4;
-                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation);
+                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation, AutoWhiteBalance);
                 SettingNo = 5;
-                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation);
+                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation, AutoWhiteBalance);
                 SettingNo = 6;
-                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation);
+                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation, AutoWhiteBalance);
                 SettingNo = 7;
-                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation);
+                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation, AutoWhiteBalance);
                 SettingNo = 8;
-                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation);
+                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation, AutoWhiteBalance);
             }
         }
 
