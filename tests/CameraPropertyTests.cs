@@ -9,6 +9,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using AForge.Video.DirectShow;
 using CameraProperty;
 using DirectShowLib;
 using Xunit;
@@ -307,6 +308,21 @@ namespace Tests
             Thread.Sleep(300);
             Application.DoEvents();
             Assert.NotEqual(new Size(640, 480), picture.Image.Size);
+        }
+
+        [Fact]
+        public void DeviceUpdateWhileThePreviewRunsStopsTheOldDeviceAndPreviewsTheChosenOne()
+        {
+            Form1 form = Start();
+            Get<Button>(form, "Start").PerformClick();
+            VideoCaptureDevice old = Get<VideoCaptureDevice>(form, "videoDevice");
+            Assert.True(old.IsRunning);
+
+            // The list is filled again and its first camera chosen, at 320 x 240.
+            Get<Button>(form, "Device").PerformClick();
+            Assert.False(old.IsRunning);
+            Assert.True(Wait(() => Get<PictureBox>(form, "VideoFlame").Image?.Size == new Size(320, 240)));
+            Assert.Equal("映像停止", Get<Button>(form, "Start").Text);
         }
 
         [Fact]

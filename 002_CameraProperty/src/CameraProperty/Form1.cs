@@ -468,14 +468,21 @@ namespace CameraProperty
 
         /// <summary>
         /// Opens the chosen camera, lists its frame sizes and loads its saved settings for the
-        /// active day or night mode. Without a moniker at this index, the indexer throws and
-        /// nothing changes.
+        /// active day or night mode. A running preview moves from the old camera to the chosen
+        /// one. Without a moniker at this index, the indexer throws and nothing changes.
         /// </summary>
         private void DeviceName_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
                 SelectMoniker = MonikerName[DeviceList.SelectedIndex].ToString();
+                if (videoDevice != null && videoDevice.IsRunning)
+                {
+                    videoDevice.NewFrame -= VideoDevice_NewFrame;
+                    videoDevice.SignalToStop();
+                    videoDevice.WaitForStop();
+                }
+
                 videoDevice = new VideoCaptureDevice(SelectMoniker);
                 videoCapabilities = videoDevice.VideoCapabilities;
                 Resolution.Items.Clear();
@@ -496,6 +503,12 @@ namespace CameraProperty
                     {
                         Resolution.SelectedItem = "320 x 240";
                     }
+                }
+
+                if (StartStop)
+                {
+                    videoDevice.NewFrame += VideoDevice_NewFrame;
+                    videoDevice.Start();
                 }
 
                 // The key is "True/<moniker>" for day or "False/<moniker>" for night, from
