@@ -298,9 +298,17 @@ namespace Tests
         {
             Form1 form = Start();
             PictureBox picture = Get<PictureBox>(form, "VideoFlame");
+            Thread window = Thread.CurrentThread;
+            bool elsewhere = false;
+            picture.Invalidated += (sender, e) => elsewhere |= Thread.CurrentThread != window;
             Get<Button>(form, "Start").PerformClick();
             Assert.Equal("映像停止", Get<Button>(form, "Start").Text);
             Assert.True(Wait(() => picture.Image?.Size == new Size(640, 480)));
+            // Each frame is set on the window's thread, and the frame it replaces is disposed.
+            Image first = picture.Image;
+            Assert.True(Wait(() => picture.Image != first));
+            Assert.Throws<ArgumentException>(() => first.Width);
+            Assert.False(elsewhere);
 
             Get<Button>(form, "Start").PerformClick();
             Assert.Equal("映像開始", Get<Button>(form, "Start").Text);

@@ -585,9 +585,19 @@ namespace CameraProperty
                 if (StartStop)
                 {
                     // AForge disposes the frame after the handler returns, so the picture box
-                    // keeps its own copy.
+                    // keeps its own copy. The copy is set on the window's thread, with BeginInvoke
+                    // because stopping waits there for this thread, and the copy it replaces is
+                    // disposed once the box no longer shows it.
                     Bitmap image = (Bitmap)eventArgs.Frame.Clone();
-                    VideoFlame.Image = image;
+                    BeginInvoke((Action)(() =>
+                    {
+                        if (StartStop)
+                        {
+                            Image previous = VideoFlame.Image;
+                            VideoFlame.Image = image;
+                            previous?.Dispose();
+                        }
+                    }));
                 }
             }
             catch
