@@ -9,6 +9,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using AForge.Video.DirectShow;
 using CameraProperty;
 using DirectShowLib;
 using Xunit;
@@ -216,14 +217,17 @@ namespace Tests
         public void AutomaticModeWritesTheSavedProfileWhenDayAndNightChange()
         {
             Form1 form = Start();
-            foreach (var (radio, brightness) in new[] { ("radioButton1", 50), ("radioButton2", 200) })
+            foreach (var (radio, brightness, autoWhiteBalance) in new[] { ("radioButton1", 50, true), ("radioButton2", 200, false) })
             {
                 Get<RadioButton>(form, radio).Checked = true;
                 Get<CheckBox>(form, "DeviceCheck").Checked = true;
                 Scroll(form, "BrightnessBar", brightness);
+                Get<CheckBox>(form, "AutoWhiteBalanceCheck").Checked = autoWhiteBalance;
                 Get<Button>(form, "Save").PerformClick();
             }
 
+            // On screen, not saved: the stored night profile's manual white balance is written.
+            Get<CheckBox>(form, "AutoWhiteBalanceCheck").Checked = true;
             CameraFilter.Values.Clear();
             typeof(Form1).GetField("Sunrise", Member).SetValue(form, "23:59");
             typeof(Form1).GetField("Sunset", Member).SetValue(form, "23:59");
@@ -231,6 +235,7 @@ namespace Tests
             Assert.Equal(" 停 止", Get<ToolStripButton>(form, "onStart").Text);
             Assert.True(Wait(() => CameraFilter.Values.TryGetValue(Camera + "Brightness", out var value) && value.Value == 200));
             Assert.True(Get<RadioButton>(form, "radioButton2").Checked);
+            Assert.Equal((int)VideoProcAmpFlags.Manual, CameraFilter.Values[Camera + "WhiteBalance"].Flags);
 
             // Day from 0:00 to 23:59: the next tick switches to day and writes the day profile.
             typeof(Form1).GetField("Sunrise", Member).SetValue(form, "0:00");
@@ -293,9 +298,17 @@ namespace Tests
         {
             Form1 form = Start();
             PictureBox picture = Get<PictureBox>(form, "VideoFlame");
+            Thread window = Thread.CurrentThread;
+            bool elsewhere = false;
+            picture.Invalidated += (sender, e) => elsewhere |= Thread.CurrentThread != window;
             Get<Button>(form, "Start").PerformClick();
             Assert.Equal("映像停止", Get<Button>(form, "Start").Text);
             Assert.True(Wait(() => picture.Image?.Size == new Size(640, 480)));
+            // Each frame is set on the window's thread, and the frame it replaces is disposed.
+            Image first = picture.Image;
+            Assert.True(Wait(() => picture.Image != first));
+            Assert.Throws<ArgumentException>(() => first.Width);
+            Assert.False(elsewhere);
 
             Get<Button>(form, "Start").PerformClick();
             Assert.Equal("映像開始", Get<Button>(form, "Start").Text);
@@ -303,6 +316,21 @@ namespace Tests
             Thread.Sleep(300);
             Application.DoEvents();
             Assert.NotEqual(new Size(640, 480), picture.Image.Size);
+        }
+
+        [Fact]
+        public void DeviceUpdateWhileThePreviewRunsStopsTheOldDeviceAndPreviewsTheChosenOne()
+        {
+            Form1 form = Start();
+            Get<Button>(form, "Start").PerformClick();
+            VideoCaptureDevice old = Get<VideoCaptureDevice>(form, "videoDevice");
+            Assert.True(old.IsRunning);
+
+            // The list is filled again and its first camera chosen, at 320 x 240.
+            Get<Button>(form, "Device").PerformClick();
+            Assert.False(old.IsRunning);
+            Assert.True(Wait(() => Get<PictureBox>(form, "VideoFlame").Image?.Size == new Size(320, 240)));
+            Assert.Equal("映像停止", Get<Button>(form, "Start").Text);
         }
 
         [Fact]

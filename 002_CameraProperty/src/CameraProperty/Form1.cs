@@ -468,14 +468,21 @@ namespace CameraProperty
 
         /// <summary>
         /// Opens the chosen camera, lists its frame sizes and loads its saved settings for the
-        /// active day or night mode. Without a moniker at this index, the indexer throws and
-        /// nothing changes.
+        /// active day or night mode. A running preview moves from the old camera to the chosen
+        /// one. Without a moniker at this index, the indexer throws and nothing changes.
         /// </summary>
         private void DeviceName_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
                 SelectMoniker = MonikerName[DeviceList.SelectedIndex].ToString();
+                if (videoDevice != null && videoDevice.IsRunning)
+                {
+                    videoDevice.NewFrame -= VideoDevice_NewFrame;
+                    videoDevice.SignalToStop();
+                    videoDevice.WaitForStop();
+                }
+
                 videoDevice = new VideoCaptureDevice(SelectMoniker);
                 videoCapabilities = videoDevice.VideoCapabilities;
                 Resolution.Items.Clear();
@@ -496,6 +503,12 @@ namespace CameraProperty
                     {
                         Resolution.SelectedItem = "320 x 240";
                     }
+                }
+
+                if (StartStop)
+                {
+                    videoDevice.NewFrame += VideoDevice_NewFrame;
+                    videoDevice.Start();
                 }
 
                 // The key is "True/<moniker>" for day or "False/<moniker>" for night, from
@@ -572,9 +585,19 @@ namespace CameraProperty
                 if (StartStop)
                 {
                     // AForge disposes the frame after the handler returns, so the picture box
-                    // keeps its own copy.
+                    // keeps its own copy. The copy is set on the window's thread, with BeginInvoke
+                    // because stopping waits there for this thread, and the copy it replaces is
+                    // disposed once the box no longer shows it.
                     Bitmap image = (Bitmap)eventArgs.Frame.Clone();
-                    VideoFlame.Image = image;
+                    BeginInvoke((Action)(() =>
+                    {
+                        if (StartStop)
+                        {
+                            Image previous = VideoFlame.Image;
+                            VideoFlame.Image = image;
+                            previous?.Dispose();
+                        }
+                    }));
                 }
             }
             catch
@@ -716,7 +739,7 @@ namespace CameraProperty
 
         private void ChangeSetting()
         {
-            SetAmpControl(SelectMoniker, WhiteBalanceBar.Value, GainBar.Value, IrisBar.Value, BrightnessBar.Value, ContrastBar.Value, SaturationBar.Value);
+            SetAmpControl(SelectMoniker, WhiteBalanceBar.Value, GainBar.Value, IrisBar.Value, BrightnessBar.Value, ContrastBar.Value, SaturationBar.Value, AutoWhiteBalanceCheck.Checked);
         }
 
         /// <summary>
@@ -797,7 +820,7 @@ namespace CameraProperty
         /// Same lookup and graph setup as SetExposureAndFocus, but for IAMVideoProcAmp properties
         /// 3–8.
         /// </summary>
-        private void SetAmpControl(string cameraMon, int WhiteBalance, int Gain, int Iris, int Brightness, int Contrast, int Saturation)
+        private void SetAmpControl(string cameraMon, int WhiteBalance, int Gain, int Iris, int Brightness, int Contrast, int Saturation, bool AutoWhiteBalanceCheck)
         {
             DsDevice[] array = DsDevice.GetDevicesOfCat(FilterCategory.VideoInputDevice);
             try
@@ -820,7 +843,7 @@ namespace CameraProperty
                 IAMVideoProcAmp iAMVideoProcAmp = ppFilter as IAMVideoProcAmp;
                 if (SettingNo == 3)
                 {
-                    if (AutoWhiteBalanceCheck.Checked)
+                    if (AutoWhiteBalanceCheck)
                     {
                         iAMVideoProcAmp.Set(VideoProcAmpProperty.WhiteBalance, WhiteBalance, VideoProcAmpFlags.Auto);
                     }
@@ -1119,17 +1142,17 @@ namespace CameraProperty
                 SettingNo = 9;
                 SetExposureAndFocus(monikerName, AutoFocusValue, Gain, AutoFocus, AutoGain, Light);
                 SettingNo = 3;
-                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation);
+                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation, AutoWhiteBalance);
                 SettingNo = 4;
-                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation);
+                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation, AutoWhiteBalance);
                 SettingNo = 5;
-                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation);
+                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation, AutoWhiteBalance);
                 SettingNo = 6;
-                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation);
+                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation, AutoWhiteBalance);
                 SettingNo = 7;
-                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation);
+                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation, AutoWhiteBalance);
                 SettingNo = 8;
-                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation);
+                SetAmpControl(monikerName, WhiteBalance, Gain, Iris, Brightness, Contrast, Saturation, AutoWhiteBalance);
             }
         }
 
