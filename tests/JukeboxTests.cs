@@ -36,6 +36,9 @@ namespace Tests
             Assert.Equal("試験楽団", live.Program.ControlText("JukeboxArtist"));
             // The remaining time counts down from the song's length as it plays.
             Wait("JukeboxTime", time => time.StartsWith("[00:00:2"));
+            // Normalising starts each song from the volume the user set, not from the last song's.
+            live.Program.Set("Normalize", true);
+            Assert.Equal(Next(), Next());
         }
 
         [Fact]
@@ -169,6 +172,15 @@ namespace Tests
             live.Program.Set("FileListSort", 1);
             live.Program.Set(slot, folder);
             live.Program.RunMethod(menu);
+        }
+
+        /// <summary>Plays the next song as the next-song button does and gives the volume it was started at.</summary>
+        private float Next()
+        {
+            object stream = live.Program.Run(w => Field<object>(w, "stream"));
+            live.Program.RunMethod("JukeboxNext_Click");
+            Started.Wait(() => !stream.Equals(live.Program.Run(w => Field<object>(w, "stream"))) && !(bool)live.Program.Run(w => Field<object>(w, "MusicPlayLoad")), "no next song");
+            return (float)live.Program.Run(w => Field<object>(w, "Volume"));
         }
 
         /// <summary>Waits (at most a minute) until the text of the main window's control passes the check.</summary>

@@ -544,6 +544,14 @@ namespace Broadcast
                             {
                                 float mag = MaxVolume; //pub変数使うと何かエラーになる？
                                 Utils.GetNormalizationGain(files, 1, -1, -1, ref mag);
+                                // The gain applies to the volume the user set: while Volume is
+                                // still the last track's result, it starts again from the volume
+                                // that result was made from.
+                                if (Volume == NormalizedVolume)
+                                {
+                                    Volume = NormalizedFrom;
+                                }
+                                NormalizedFrom = Volume;
                                 // mag is the normalisation gain from Utils.GetNormalizationGain.
                                 // For example, with Volume 0.5 and mag 1.2: 0.5 × (2 − 1.2) + 0.01
                                 // = 0.41. The result is capped at 1 and at MaxVolume + 0.1.
@@ -559,6 +567,7 @@ namespace Broadcast
                                     Volume = MaxVolume + 0.1f;
 
                                 }
+                                NormalizedVolume = Volume;
                             }
 
                             if (Bass.BASS_ChannelPlay(stream, false)) //ここはストリーム流し込んでるだけだから設定は再生前にやっても問題なし

@@ -321,6 +321,10 @@ namespace Broadcast
         private int CountDown;
         private float Volume;
 
+        // The last track's normalised volume and the volume it was made from.
+        private float NormalizedVolume;
+        private float NormalizedFrom;
+
         // ミュート用
         private float VolumeOld;
 
