@@ -39,6 +39,10 @@ namespace Tests
             // Normalising starts each song from the volume the user set, not from the last song's.
             live.Program.Set("Normalize", true);
             Assert.Equal(Next(), Next());
+            // Clearing the next song leaves the placeholder, and clearing that does nothing.
+            live.Program.RunMethod("QueClearBtn_Click");
+            live.Program.RunMethod("QueClearBtn_Click");
+            Assert.Equal("再生キューリスト", live.Program.ControlText("QueList"));
         }
 
         [Fact]

@@ -1046,12 +1046,16 @@ namespace Broadcast
 
         /// <summary>
         /// Removes the selected queue entry and resets the next-track preview. When the queue
-        /// becomes empty a placeholder item is added and selected, so SelectedIndex stays valid for
-        /// the next removal.
+        /// becomes empty a placeholder item is added and selected. The placeholder has no queue
+        /// entry, so with it (or nothing) selected there is nothing to remove.
         /// </summary>
         private void QueClearBtn_Click(object sender, EventArgs e)
         {
             int remove = QueList.SelectedIndex;
+            if (remove < 0 || remove >= Queue.Count)
+            {
+                return;
+            }
 
             Queue.RemoveAt(remove);
             QueList.Items.RemoveAt(remove);
