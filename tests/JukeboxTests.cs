@@ -39,10 +39,13 @@ namespace Tests
             // Normalising starts each song from the volume the user set, not from the last song's.
             live.Program.Set("Normalize", true);
             Assert.Equal(Next(), Next());
-            // Clearing the next song leaves the placeholder, and clearing that does nothing.
+            // Clearing the next song leaves the placeholder, and clearing that, or opening the
+            // folder once the list is cleared, does nothing.
             live.Program.RunMethod("QueClearBtn_Click");
             live.Program.RunMethod("QueClearBtn_Click");
             Assert.Equal("再生キューリスト", live.Program.ControlText("QueList"));
+            live.Program.RunMethod("PathClear");
+            live.Program.RunMethod("PlayListOpenFolder_Click");
         }
 
         [Fact]

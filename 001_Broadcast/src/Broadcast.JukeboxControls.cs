@@ -1154,11 +1154,15 @@ namespace Broadcast
         }
 
         /// <summary>
-        /// Opens the current play folder in Explorer. The play path is empty after PathClear.
+        /// Opens the current play folder in Explorer. With no play folder (the path is empty after
+        /// PathClear) there is nothing to open.
         /// </summary>
         private void PlayListOpenFolder_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(Settings.Default.JukeboxPlayPath);
+            if (!String.IsNullOrEmpty(Settings.Default.JukeboxPlayPath))
+            {
+                System.Diagnostics.Process.Start(Settings.Default.JukeboxPlayPath);
+            }
         }
         #endregion
 
