@@ -99,6 +99,18 @@ namespace Tests
             live.Program.RunMethod("SettingLoad");
             live.Program.Comment("ボイステキストで読んでね");
             Recorded("voicetext.log", "\thikari\tボイステキストで読んでね");
+            // A skip while a message is being spoken (the reader waits on the held window thread to
+            // show its speed) leaves the message that comes after the skip to be spoken.
+            live.Program.Run(w =>
+            {
+                var voice = Field<Broadcast.Voicetext>(w, "_Voicetext");
+                voice.Talk("飛ばす前の話");
+                Thread.Sleep(1000);
+                voice.TalkSkip();
+                voice.Talk("飛ばした後の話");
+                return null;
+            });
+            Recorded("voicetext.log", "\thikari\t飛ばした後の話");
         }
 
         /// <summary>

@@ -235,8 +235,8 @@ namespace Broadcast
         }
         public void TalkSkip()
         {
-            // Swaps in a new empty list rather than clearing the old one; the worker reads
-            // this.TalkList afresh on each pass.
+            // Swaps in a new empty list rather than clearing the old one; the worker takes
+            // this.TalkList afresh at the start of each pass and ends the pass on the list it took.
             this.TalkList = new List<string>();
         }
 
@@ -249,18 +249,20 @@ namespace Broadcast
             int count;
             while (true)
             {
+                // The list this pass works on.
+                List<string> talkList = this.TalkList;
                 try
                 {
                     // While muted with MuteTalkStop on, items stay queued and are spoken once mute
                     // ends.
-                    if (!(Properties.Settings.Default.MuteTalkStop && LiveParameter.TalkMute) && this.TalkList.Count > 0)
+                    if (!(Properties.Settings.Default.MuteTalkStop && LiveParameter.TalkMute) && talkList.Count > 0)
                     {
-                        string speechText = this.TalkList[0].ToString();
+                        string speechText = talkList[0].ToString();
                         // Items of 200 or more characters are dropped unspoken, measured before
                         // tags are removed.
                         if (speechText.Length >= 200)
                         {
-                            this.TalkList.RemoveAt(0);
+                            talkList.RemoveAt(0);
                             continue;
                         }
                         //全角
@@ -391,7 +393,7 @@ namespace Broadcast
                         // Sums every queued item, including the one being spoken, using the text
                         // as queued, before any tag is stripped.
                         int SpeechLength = 0;
-                        foreach (var item in TalkList)
+                        foreach (var item in talkList)
                         {
                             SpeechLength += item.Length;
                         }
@@ -530,7 +532,7 @@ namespace Broadcast
                         }
 
                         //list削除
-                        this.TalkList.RemoveAt(0);
+                        talkList.RemoveAt(0);
                         // Puts the bar back to the saved speed after a boosted item.
                         Invoke(new Action(() => trackBar2.Value = decimal.ToInt32(Properties.Settings.Default.speed)));
                     }
