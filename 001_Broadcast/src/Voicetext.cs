@@ -230,7 +230,11 @@ namespace Broadcast
 
             if (!string.IsNullOrEmpty(talkText))
             {
-                this.TalkList.Add(talkText);
+                List<string> talkList = this.TalkList;
+                lock (talkList)
+                {
+                    talkList.Add(talkText);
+                }
             }
         }
         public void TalkSkip()
@@ -249,7 +253,8 @@ namespace Broadcast
             int count;
             while (true)
             {
-                // The list this pass works on.
+                // The list this pass works on; Talk and this loop lock the list while they
+                // change or walk it.
                 List<string> talkList = this.TalkList;
                 try
                 {
@@ -262,7 +267,10 @@ namespace Broadcast
                         // tags are removed.
                         if (speechText.Length >= 200)
                         {
-                            talkList.RemoveAt(0);
+                            lock (talkList)
+                            {
+                                talkList.RemoveAt(0);
+                            }
                             continue;
                         }
                         //全角
@@ -393,9 +401,12 @@ namespace Broadcast
                         // Sums every queued item, including the one being spoken, using the text
                         // as queued, before any tag is stripped.
                         int SpeechLength = 0;
-                        foreach (var item in talkList)
+                        lock (talkList)
                         {
-                            SpeechLength += item.Length;
+                            foreach (var item in talkList)
+                            {
+                                SpeechLength += item.Length;
+                            }
                         }
 
                         // The boosts add up. With 120 queued characters it is +20+40 = +60, so
@@ -532,7 +543,10 @@ namespace Broadcast
                         }
 
                         //list削除
-                        talkList.RemoveAt(0);
+                        lock (talkList)
+                        {
+                            talkList.RemoveAt(0);
+                        }
                         // Puts the bar back to the saved speed after a boosted item.
                         Invoke(new Action(() => trackBar2.Value = decimal.ToInt32(Properties.Settings.Default.speed)));
                     }
