@@ -111,6 +111,14 @@ namespace Tests
                 return null;
             });
             Recorded("voicetext.log", "\thikari\t飛ばした後の話");
+            // A message the API cannot speak (its server unreachable) leaves the queue, and the next
+            // one is spoken.
+            live.Program.Set("VoiceTextServer", "http://127.0.0.1:1/voicetext/v1/");
+            live.Program.Comment("届かない話");
+            Started.Wait(() => (int)live.Program.Run(w => Field<object>(w, "_Voicetext.TalkList.Count")) == 0, "the queue stays blocked");
+            live.Program.Set("VoiceTextServer", live.Server + "/voicetext/v1/");
+            live.Program.Comment("次に届く話");
+            Recorded("voicetext.log", "\thikari\t次に届く話");
         }
 
         /// <summary>

@@ -253,16 +253,18 @@ namespace Broadcast
             int count;
             while (true)
             {
-                // The list this pass works on; Talk and this loop lock the list while they
-                // change or walk it.
+                // The list and the head item this pass works on; Talk and this loop lock the list
+                // while they change or walk it.
                 List<string> talkList = this.TalkList;
+                string headText = null;
                 try
                 {
                     // While muted with MuteTalkStop on, items stay queued and are spoken once mute
                     // ends.
                     if (!(Properties.Settings.Default.MuteTalkStop && LiveParameter.TalkMute) && talkList.Count > 0)
                     {
-                        string speechText = talkList[0].ToString();
+                        headText = talkList[0];
+                        string speechText = headText.ToString();
                         // Items of 200 or more characters are dropped unspoken, measured before
                         // tags are removed.
                         if (speechText.Length >= 200)
@@ -551,10 +553,19 @@ namespace Broadcast
                         Invoke(new Action(() => trackBar2.Value = decimal.ToInt32(Properties.Settings.Default.speed)));
                     }
                 }
-                catch { }
+                catch
+                {
+                    // An item whose speaking fails is dropped unspoken, so it does not block the
+                    // queue; one already removed is not removed again.
+                    lock (talkList)
+                    {
+                        if (talkList.Count > 0 && ReferenceEquals(talkList[0], headText))
+                        {
+                            talkList.RemoveAt(0);
+                        }
+                    }
+                }
 
-                // An exception skips RemoveAt, so the same head item is tried again after this
-                // pause.
                 System.Threading.Thread.Sleep(100);
 
             }
