@@ -96,9 +96,17 @@ namespace Tests
             live.Program.Set("BouyomiTalk", false);
             live.Program.Set("VoicetextTalk", true);
             live.Program.Set("VoiceTextServer", live.Server + "/voicetext/v1/");
+            live.Program.Set("speed", 100m);
             live.Program.RunMethod("SettingLoad");
             live.Program.Comment("ボイステキストで読んでね");
             Recorded("voicetext.log", "\thikari\tボイステキストで読んでね");
+            // A message of 54 characters is spoken faster; once the bar is back at the saved speed,
+            // a move of the speed bar is saved.
+            string longText = string.Concat(Enumerable.Repeat("長いお知らせです。", 6));
+            live.Program.Comment(longText);
+            Recorded("voicetext.log", "\thikari\t" + longText);
+            Wait("_Voicetext.speed_text", speed => speed == "100");
+            Assert.Equal(150m, (decimal)live.Program.Run(w => { Field<TrackBar>(w, "_Voicetext.trackBar2").Value = 150; return ProgramSettings["speed"]; }));
             // A skip while a message is being spoken (the reader waits on the held window thread to
             // show its speed) leaves the message that comes after the skip to be spoken.
             live.Program.Run(w =>

@@ -445,7 +445,7 @@ namespace Broadcast
                         }
                         // Under 50 characters the saved speed returns and any speed tag is
                         // dropped. At exactly 50 neither branch applies, so the tag or setting
-                        // value stays and SpeedFlag stays true.
+                        // value stays and SpeedFlag stays true until the item is done.
                         if(SpeechLength < 50)
                         {
                             speed = decimal.ToInt32(Properties.Settings.Default.speed);
@@ -549,8 +549,9 @@ namespace Broadcast
                         {
                             talkList.RemoveAt(0);
                         }
-                        // Puts the bar back to the saved speed after a boosted item.
-                        Invoke(new Action(() => trackBar2.Value = decimal.ToInt32(Properties.Settings.Default.speed)));
+                        // Puts the bar back to the saved speed after a boosted item; from then on
+                        // a move of the bar is saved again.
+                        Invoke(new Action(() => { trackBar2.Value = decimal.ToInt32(Properties.Settings.Default.speed); SpeedFlag = false; }));
                     }
                 }
                 catch
