@@ -106,9 +106,37 @@ namespace Tests
             live.Program.Set("BouyomiTalk", false);
             live.Program.Set("VoicetextTalk", true);
             live.Program.Set("VoiceTextServer", live.Server + "/voicetext/v1/");
+            live.Program.Set("speed", 100m);
             live.Program.RunMethod("SettingLoad");
             live.Program.Comment("ボイステキストで読んでね");
             Recorded("voicetext.log", "\thikari\tボイステキストで読んでね");
+            // A message of 54 characters is spoken faster; once the bar is back at the saved speed,
+            // a move of the speed bar is saved.
+            string longText = string.Concat(Enumerable.Repeat("長いお知らせです。", 6));
+            live.Program.Comment(longText);
+            Recorded("voicetext.log", "\thikari\t" + longText);
+            Wait("_Voicetext.speed_text", speed => speed == "100");
+            Assert.Equal(150m, (decimal)live.Program.Run(w => { Field<TrackBar>(w, "_Voicetext.trackBar2").Value = 150; return ProgramSettings["speed"]; }));
+            // A skip while a message is being spoken (the reader waits on the held window thread to
+            // show its speed) leaves the message that comes after the skip to be spoken.
+            live.Program.Run(w =>
+            {
+                var voice = Field<Broadcast.Voicetext>(w, "_Voicetext");
+                voice.Talk("飛ばす前の話");
+                Thread.Sleep(1000);
+                voice.TalkSkip();
+                voice.Talk("飛ばした後の話");
+                return null;
+            });
+            Recorded("voicetext.log", "\thikari\t飛ばした後の話");
+            // A message the API cannot speak (its server unreachable) leaves the queue, and the next
+            // one is spoken.
+            live.Program.Set("VoiceTextServer", "http://127.0.0.1:1/voicetext/v1/");
+            live.Program.Comment("届かない話");
+            Started.Wait(() => (int)live.Program.Run(w => Field<object>(w, "_Voicetext.TalkList.Count")) == 0, "the queue stays blocked");
+            live.Program.Set("VoiceTextServer", live.Server + "/voicetext/v1/");
+            live.Program.Comment("次に届く話");
+            Recorded("voicetext.log", "\thikari\t次に届く話");
         }
 
         /// <summary>

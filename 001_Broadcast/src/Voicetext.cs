@@ -230,13 +230,17 @@ namespace Broadcast
 
             if (!string.IsNullOrEmpty(talkText))
             {
-                this.TalkList.Add(talkText);
+                List<string> talkList = this.TalkList;
+                lock (talkList)
+                {
+                    talkList.Add(talkText);
+                }
             }
         }
         public void TalkSkip()
         {
-            // Swaps in a new empty list rather than clearing the old one; the worker reads
-            // this.TalkList afresh on each pass.
+            // Swaps in a new empty list rather than clearing the old one; the worker takes
+            // this.TalkList afresh at the start of each pass and ends the pass on the list it took.
             this.TalkList = new List<string>();
         }
 
@@ -249,18 +253,26 @@ namespace Broadcast
             int count;
             while (true)
             {
+                // The list and the head item this pass works on; Talk and this loop lock the list
+                // while they change or walk it.
+                List<string> talkList = this.TalkList;
+                string headText = null;
                 try
                 {
                     // While muted with MuteTalkStop on, items stay queued and are spoken once mute
                     // ends.
-                    if (!(Properties.Settings.Default.MuteTalkStop && LiveParameter.TalkMute) && this.TalkList.Count > 0)
+                    if (!(Properties.Settings.Default.MuteTalkStop && LiveParameter.TalkMute) && talkList.Count > 0)
                     {
-                        string speechText = this.TalkList[0].ToString();
+                        headText = talkList[0];
+                        string speechText = headText.ToString();
                         // Items of 200 or more characters are dropped unspoken, measured before
                         // tags are removed.
                         if (speechText.Length >= 200)
                         {
-                            this.TalkList.RemoveAt(0);
+                            lock (talkList)
+                            {
+                                talkList.RemoveAt(0);
+                            }
                             continue;
                         }
                         //全角
@@ -391,9 +403,12 @@ namespace Broadcast
                         // Sums every queued item, including the one being spoken, using the text
                         // as queued, before any tag is stripped.
                         int SpeechLength = 0;
-                        foreach (var item in TalkList)
+                        lock (talkList)
                         {
-                            SpeechLength += item.Length;
+                            foreach (var item in talkList)
+                            {
+                                SpeechLength += item.Length;
+                            }
                         }
 
                         // The boosts add up. With 120 queued characters it is +20+40 = +60, so
@@ -430,7 +445,7 @@ namespace Broadcast
                         }
                         // Under 50 characters the saved speed returns and any speed tag is
                         // dropped. At exactly 50 neither branch applies, so the tag or setting
-                        // value stays and SpeedFlag stays true.
+                        // value stays and SpeedFlag stays true until the item is done.
                         if(SpeechLength < 50)
                         {
                             speed = decimal.ToInt32(Properties.Settings.Default.speed);
@@ -530,15 +545,28 @@ namespace Broadcast
                         }
 
                         //list削除
-                        this.TalkList.RemoveAt(0);
-                        // Puts the bar back to the saved speed after a boosted item.
-                        Invoke(new Action(() => trackBar2.Value = decimal.ToInt32(Properties.Settings.Default.speed)));
+                        lock (talkList)
+                        {
+                            talkList.RemoveAt(0);
+                        }
+                        // Puts the bar back to the saved speed after a boosted item; from then on
+                        // a move of the bar is saved again.
+                        Invoke(new Action(() => { trackBar2.Value = decimal.ToInt32(Properties.Settings.Default.speed); SpeedFlag = false; }));
                     }
                 }
-                catch { }
+                catch
+                {
+                    // An item whose speaking fails is dropped unspoken, so it does not block the
+                    // queue; one already removed is not removed again.
+                    lock (talkList)
+                    {
+                        if (talkList.Count > 0 && ReferenceEquals(talkList[0], headText))
+                        {
+                            talkList.RemoveAt(0);
+                        }
+                    }
+                }
 
-                // An exception skips RemoveAt, so the same head item is tried again after this
-                // pause.
                 System.Threading.Thread.Sleep(100);
 
             }
